@@ -6,6 +6,14 @@
 namespace NordaNex {
 
   #region Struct TAuthenticationDetail
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TAuthenticationDetail_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TAuthenticationDetail();
+    }
+  }
+
   /// <summary>
   /// Remotable contract holding descriptive text about one authentication option. The activator
   /// class is what the RemObjects SDK uses to create instances while deserializing.
@@ -83,6 +91,14 @@ namespace NordaNex {
 
 
   #region Struct TLoginInfo
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TLoginInfo_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TLoginInfo();
+    }
+  }
+
   /// <summary>
   /// Session details returned after login. The field set and both streaming orders form the wire
   /// contract with the peer, so a change here must be made on both client and server.
@@ -209,6 +225,14 @@ namespace NordaNex {
 
 
   #region Struct TParamItem
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TParamItem_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TParamItem();
+    }
+  }
+
   /// <summary>
   /// Describes one query parameter: its display text, data type, default value and date calculation
   /// settings.
@@ -351,6 +375,14 @@ namespace NordaNex {
 
 
   #region Struct TReportObjects
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TReportObjects_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TReportObjects();
+    }
+  }
+
   /// <summary>
   /// Lists of database object names: tables, views and stored procedures.
   /// </summary>
@@ -414,6 +446,14 @@ namespace NordaNex {
 
 
   #region Struct TFieldInfo
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TFieldInfo_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TFieldInfo();
+    }
+  }
+
   /// <summary>
   /// Name and data type of one field, flagged when the field is an input parameter.
   /// </summary>
@@ -474,6 +514,14 @@ namespace NordaNex {
 
 
   #region Struct TEasyIPReportView
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TEasyIPReportView_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TEasyIPReportView();
+    }
+  }
+
   /// <summary>
   /// Saved report view: a name, a view type and the report data as text.
   /// </summary>
@@ -541,6 +589,14 @@ namespace NordaNex {
 
 
   #region Struct TEasyIPQuery
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TEasyIPQuery_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TEasyIPQuery();
+    }
+  }
+
   /// <summary>
   /// Named query with its SQL entries and parameter list.
   /// </summary>

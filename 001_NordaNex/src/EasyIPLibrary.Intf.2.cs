@@ -6,6 +6,14 @@ namespace NordaNex
   using RemObjects.SDK;
   
   
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TTemplateScript_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TTemplateScript();
+    }
+  }
+
   /// <summary>
   /// The activator named here creates instances when deserializing, so the public parameterless
   /// constructor must stay. ReadComplex then fills the fields in place.
@@ -205,6 +213,14 @@ namespace NordaNex
     }
   }
   
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TMissingSubnet_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TMissingSubnet();
+    }
+  }
+
   /// <summary>
   /// A subnet reported as missing. ExistingSubnet is sent alongside it as a flag; this type neither
   /// sets it nor checks it against Subnet.
@@ -335,6 +351,14 @@ namespace NordaNex
     }
   }
   
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TSubnetId_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TSubnetId();
+    }
+  }
+
   /// <summary>
   /// Base type for TDiscoverableSubnet. Its field list and order are copied by hand into the
   /// subclass's non-strict branch, so changes here must be repeated there.
@@ -409,6 +433,14 @@ namespace NordaNex
     }
   }
   
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TDiscoveryData_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TDiscoveryData();
+    }
+  }
+
   /// <summary>
   /// Discovery progress and results for one subnet. It carries the per-address records, an Error
   /// text and FinishedSubnet, together with counters passed through as sent.
@@ -627,6 +659,14 @@ namespace NordaNex
     }
   }
   
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TDiscoveryIPAddressValue_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TDiscoveryIPAddressValue();
+    }
+  }
+
   /// <summary>
   /// A single named field value for one discovered IP address, carrying both the current and the
   /// original value plus an Updated flag. Nothing in this type keeps Updated consistent with the
@@ -750,6 +790,14 @@ namespace NordaNex
     }
   }
   
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TDiscoveryIPAddressData_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TDiscoveryIPAddressData();
+    }
+  }
+
   /// <summary>
   /// Discovery results for one IP address: scanned field values, ping results and ARP entries,
   /// keyed by IPAddressId and the address text.
@@ -879,6 +927,14 @@ namespace NordaNex
     }
   }
   
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TDiscoveryResult_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TDiscoveryResult();
+    }
+  }
+
   /// <summary>
   /// Results for one subnet, identified by SubnetId alone, with no autonomous network id.
   /// </summary>
@@ -951,6 +1007,14 @@ namespace NordaNex
     }
   }
   
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TDiscoverableSubnet_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TDiscoverableSubnet();
+    }
+  }
+
   /// <summary>
   /// A subnet that can be scanned. Its identity comes from TSubnetId, and Subnet, CidrMask and
   /// TotalIPAddressCount are added.

@@ -4,6 +4,14 @@ using System.Reflection;
 
 namespace NordaNex
 {
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TEasyIPDeltaChangeValue_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TEasyIPDeltaChangeValue();
+    }
+  }
+
   /// <summary>
   /// One changed field inside a delta: its name, the value before and after the change, and a
   /// read-only flag. OldValue and NewValue travel as variants, so any value the serializer can
@@ -82,6 +90,14 @@ namespace NordaNex
     public virtual bool ReadOnly { get { return this.__ReadOnly; } set { this.__ReadOnly = value; } }
   }
 
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TEasyIPDelta_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TEasyIPDelta();
+    }
+  }
+
   /// <summary>
   /// Change set for one table, keyed by SubnetID and TableName, carrying the array of row changes
   /// written through the serializer's generic array path.
@@ -139,6 +155,14 @@ namespace NordaNex
     public virtual string TableName { get { return this.__TableName; } set { this.__TableName = value; } }
     
     public virtual TEasyIPDeltaChange[] DeltaChanges { get { return this.__DeltaChanges; } set { this.__DeltaChanges = value; } }
+  }
+
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TTableScript_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TTableScript();
+    }
   }
 
   /// <summary>
@@ -231,6 +255,14 @@ namespace NordaNex
     public virtual bool DeleteScriptEnabled { get { return this.__DeleteScriptEnabled; } set { this.__DeleteScriptEnabled = value; } }
   }
 
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TUserInfoMessage_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TUserInfoMessage();
+    }
+  }
+
   /// <summary>
   /// A message shown to a user with its text, an optional link, creation time, type and user name.
   /// Created is a DateTime value type, so an unset message carries DateTime's default rather than
@@ -305,6 +337,14 @@ namespace NordaNex
     public virtual string Username { get { return this.__Username; } set { this.__Username = value; } }
   }
 
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TDefaultValue_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TDefaultValue();
+    }
+  }
+
   /// <summary>
   /// Default value for one field, stored as a variant so any type the serializer supports as a
   /// variant can be sent.
@@ -352,6 +392,14 @@ namespace NordaNex
     
     [RemObjects.SDK.StreamAs(RemObjects.SDK.StreamingFormat.Variant)]
     public virtual object DefaultValue { get { return this.__DefaultValue; } set { this.__DefaultValue = value; } }
+  }
+
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TUserTableExtendedAttributes_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TUserTableExtendedAttributes();
+    }
   }
 
   /// <summary>

@@ -6,6 +6,14 @@ using RemObjects.SDK.Types;
 
 namespace NordaNex {
   // ################################################################### 
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TCatcheableError_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TCatcheableError();
+    }
+  }
+
   [Obfuscation(Exclude = true)]
   [Remotable( ActivatorClass = typeof(TCatcheableError_Activator) )]
   [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]

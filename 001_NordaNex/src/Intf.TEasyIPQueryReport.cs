@@ -6,6 +6,14 @@ using RemObjects.SDK.Types;
 
 namespace NordaNex {
   // ################################################################### 
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TEasyIPQueryReport_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TEasyIPQueryReport();
+    }
+  }
+
   [Obfuscation(Exclude = true)]
   [Remotable( ActivatorClass = typeof(TEasyIPQueryReport_Activator) )]
   [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]

@@ -6,6 +6,14 @@ using RemObjects.SDK.Types;
 
 namespace NordaNex {
   // ################################################################### 
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TSimpleReport_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TSimpleReport();
+    }
+  }
+
   [Obfuscation(Exclude = true)]
   [Remotable( ActivatorClass = typeof(TSimpleReport_Activator) )]
   [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]

@@ -6,7 +6,7 @@ namespace NordaNex
   
   
   [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Auto, CharSet=System.Runtime.InteropServices.CharSet.Auto)]
-  public class LoginService_AsyncProxy : BaseZaltaRiaService_AsyncProxy, ILoginService_Async {
+  public class LoginService_AsyncProxy : BaseEasyIPService_AsyncProxy, ILoginService_Async {
     
     /// <summary>
     /// This name is sent with every request unless the constructor was given an override name. The

@@ -38,6 +38,8 @@ namespace NordaNex {
     edatXml = 21,
     edatDecimal = 22,
     edatSingleFloat = 23,
+    edatForeignKeyReference = 24,
+    edatPrimaryKey = 25,
   }
   
   [System.Reflection.Obfuscation(Exclude=true)]
@@ -282,6 +284,9 @@ namespace NordaNex {
     soStartsWith = 1,
     soExactMatch = 2,
     soRegularExpression = 3,
+    IncludeChildrenOnly = 4,
+    IncludeParentsOnly = 5,
+    IncludeParentsAndChildren = 6,
   }
   
   [System.Reflection.Obfuscation(Exclude=true)]

@@ -22,5 +22,9 @@ namespace NordaNex
     dbsFailed = 3,
     dbsCancelled = 4,
     dbsComplete = 5,
+    Started = 6,
+    Busy = 7,
+    Warned = 8,
+    Disabled = 9,
   }
 }

@@ -4,6 +4,14 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 
 namespace NordaNex {
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TSubnet_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TSubnet();
+    }
+  }
+
   /// <summary>
   /// A subnet record within an autonomous network. It carries the network name so that a list of
   /// subnets can be shown without a second lookup by AutonomousNetworkId.

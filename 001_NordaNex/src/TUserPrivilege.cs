@@ -4,6 +4,14 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 
 namespace NordaNex {
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TUserPrivilege_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TUserPrivilege();
+    }
+  }
+
   /// <summary>
   /// One user's privilege entry, scoped to an autonomous network and subnet, with Root as a
   /// separate flag. The table-level rights in UserPrivilegeRights are nested inside the entry.

@@ -4,6 +4,14 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 
 namespace NordaNex {
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TUserPrivilegeRight_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TUserPrivilegeRight();
+    }
+  }
+
   /// <summary>
   /// Per-table rights held under one privilege entry. UserPrivsId refers back to the owning
   /// TUserPrivilege, and each of the four flags grants one kind of operation on TableId.

@@ -4,6 +4,14 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 
 namespace NordaNex {
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TUserTable_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TUserTable();
+    }
+  }
+
   /// <summary>
   /// Metadata about a database table as exposed to users. ParentTableId relates tables to one
   /// another, and HiddenFromUser marks tables that should not be listed.

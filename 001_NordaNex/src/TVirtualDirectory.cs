@@ -6,6 +6,14 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 
 namespace NordaNex {
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TVirtualDirectory_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TVirtualDirectory();
+    }
+  }
+
   /// <summary>
   /// A folder record. ParentId links it into a tree and ChildCount travels with it, so a client can
   /// show a folder without fetching its children first.

@@ -6,6 +6,14 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 
 namespace NordaNex {
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TVirtualFile_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TVirtualFile();
+    }
+  }
+
   /// <summary>
   /// A file record carried between client and server. Its content travels inline as FileData, next
   /// to a separate FileDataLinkId, and FileSize is an Int32, so a size above 2,147,483,647 bytes

@@ -6,6 +6,14 @@ namespace NordaNex {
     using RemObjects.DataAbstract.Schema;
     
     
+    [RemObjects.SDK.Activator]
+    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+    public class TLinkedIPAddressDescription_Activator : RemObjects.SDK.TypeActivator {
+      public override object CreateInstance() {
+        return new TLinkedIPAddressDescription();
+      }
+    }
+
     /// <summary>
     /// Serializable contract with an id and a text description. The field order depends on the
     /// serializer's RecordStrictOrder setting.
@@ -72,17 +80,25 @@ namespace NordaNex {
         }
     }
     
+    [RemObjects.SDK.Activator]
+    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+    public class TEasyIPDeltaChange_Activator : RemObjects.SDK.TypeActivator {
+      public override object CreateInstance() {
+        return new TEasyIPDeltaChange();
+      }
+    }
+
     /// <summary>
     /// One changed row: its 64-bit key and the list of changed values.
     /// </summary>
-    [RemotableAttribute(ActivatorClass=typeof(TZaltaRiaDeltaChange_Activator))]
+    [RemotableAttribute(ActivatorClass=typeof(TEasyIPDeltaChange_Activator))]
     [System.Reflection.Obfuscation(Exclude=true)]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Auto, CharSet=System.Runtime.InteropServices.CharSet.Auto)]
-    public class TZaltaRiaDeltaChange : ComplexType {
+    public class TEasyIPDeltaChange : ComplexType {
 
         private long __PrimaryKeyValue;
 
-        private TZaltaRiaDeltaChangeValue[] __ChangeValues;
+        private TEasyIPDeltaChangeValue[] __ChangeValues;
 
         /// <summary>
         /// Strict order puts the key first. The other branch puts ChangeValues first because it
@@ -91,11 +107,11 @@ namespace NordaNex {
         public override void ReadComplex(Serializer aSerializer) {
             if (aSerializer.RecordStrictOrder) {
                 this.PrimaryKeyValue = aSerializer.ReadInt64("PrimaryKeyValue");
-                // Each element is decoded through TZaltaRiaDeltaChangeValue's own ReadComplex.
-                this.ChangeValues = ((TZaltaRiaDeltaChangeValue[])(aSerializer.Read("ChangeValues", typeof(TZaltaRiaDeltaChangeValue[]), StreamingFormat.Default)));
+                // Each element is decoded through TEasyIPDeltaChangeValue's own ReadComplex.
+                this.ChangeValues = ((TEasyIPDeltaChangeValue[])(aSerializer.Read("ChangeValues", typeof(TEasyIPDeltaChangeValue[]), StreamingFormat.Default)));
             }
             else {
-                this.ChangeValues = ((TZaltaRiaDeltaChangeValue[])(aSerializer.Read("ChangeValues", typeof(TZaltaRiaDeltaChangeValue[]), StreamingFormat.Default)));
+                this.ChangeValues = ((TEasyIPDeltaChangeValue[])(aSerializer.Read("ChangeValues", typeof(TEasyIPDeltaChangeValue[]), StreamingFormat.Default)));
                 this.PrimaryKeyValue = aSerializer.ReadInt64("PrimaryKeyValue");
             }
         }
@@ -106,10 +122,10 @@ namespace NordaNex {
         public override void WriteComplex(Serializer aSerializer) {
             if (aSerializer.RecordStrictOrder) {
                 aSerializer.WriteInt64("PrimaryKeyValue", this.PrimaryKeyValue);
-                aSerializer.Write("ChangeValues", this.ChangeValues, typeof(TZaltaRiaDeltaChangeValue[]), StreamingFormat.Default);
+                aSerializer.Write("ChangeValues", this.ChangeValues, typeof(TEasyIPDeltaChangeValue[]), StreamingFormat.Default);
             }
             else {
-                aSerializer.Write("ChangeValues", this.ChangeValues, typeof(TZaltaRiaDeltaChangeValue[]), StreamingFormat.Default);
+                aSerializer.Write("ChangeValues", this.ChangeValues, typeof(TEasyIPDeltaChangeValue[]), StreamingFormat.Default);
                 aSerializer.WriteInt64("PrimaryKeyValue", this.PrimaryKeyValue);
             }
         }
@@ -126,7 +142,7 @@ namespace NordaNex {
             }
         }
         
-        public virtual TZaltaRiaDeltaChangeValue[] ChangeValues {
+        public virtual TEasyIPDeltaChangeValue[] ChangeValues {
             get {
                 return this.__ChangeValues;
             }
@@ -136,6 +152,14 @@ namespace NordaNex {
         }
     }
     
+    [RemObjects.SDK.Activator]
+    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+    public class TSimpleData_Activator : RemObjects.SDK.TypeActivator {
+      public override object CreateInstance() {
+        return new TSimpleData();
+      }
+    }
+
     /// <summary>
     /// Tabular payload: field descriptors plus rows of untyped cells in binary format.
     /// </summary>
@@ -205,6 +229,14 @@ namespace NordaNex {
         }
     }
     
+    [RemObjects.SDK.Activator]
+    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+    public class TSimpleDataField_Activator : RemObjects.SDK.TypeActivator {
+      public override object CreateInstance() {
+        return new TSimpleDataField();
+      }
+    }
+
     /// <summary>
     /// Describes one column of TSimpleData by name.
     /// </summary>
@@ -246,6 +278,14 @@ namespace NordaNex {
         }
     }
     
+    [RemObjects.SDK.Activator]
+    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+    public class TBaseZaltaRiaUser_Activator : RemObjects.SDK.TypeActivator {
+      public override object CreateInstance() {
+        return new TBaseZaltaRiaUser();
+      }
+    }
+
     /// <summary>
     /// Base type holding UserID and FullName. User and group types extend it.
     /// </summary>
@@ -290,7 +330,7 @@ namespace NordaNex {
         }
         
         /// <summary>
-        /// Streamed as Int64. TZaltaRiaUser.GroupID is Int32, so the two ids have different widths.
+        /// Streamed as Int64. TEasyIPUser.GroupID is Int32, so the two ids have different widths.
         /// </summary>
         public virtual long UserID {
             get {
@@ -312,13 +352,21 @@ namespace NordaNex {
         }
     }
     
+    [RemObjects.SDK.Activator]
+    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+    public class TEasyIPUser_Activator : RemObjects.SDK.TypeActivator {
+      public override object CreateInstance() {
+        return new TEasyIPUser();
+      }
+    }
+
     /// <summary>
     /// Full user record. It extends the base with account, login and deletion details.
     /// </summary>
-    [RemotableAttribute(ActivatorClass=typeof(TZaltaRiaUser_Activator))]
+    [RemotableAttribute(ActivatorClass=typeof(TEasyIPUser_Activator))]
     [System.Reflection.Obfuscation(Exclude=true)]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Auto, CharSet=System.Runtime.InteropServices.CharSet.Auto)]
-    public class TZaltaRiaUser : TBaseZaltaRiaUser {
+    public class TEasyIPUser : TBaseZaltaRiaUser {
 
         private int __GroupID;
 
@@ -547,15 +595,23 @@ namespace NordaNex {
         }
     }
     
+    [RemObjects.SDK.Activator]
+    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+    public class TEasyIPUserGroup_Activator : RemObjects.SDK.TypeActivator {
+      public override object CreateInstance() {
+        return new TEasyIPUserGroup();
+      }
+    }
+
     /// <summary>
     /// A group record that extends the base user fields with a list of member users.
     /// </summary>
-    [RemotableAttribute(ActivatorClass=typeof(TZaltaRiaUserGroup_Activator))]
+    [RemotableAttribute(ActivatorClass=typeof(TEasyIPUserGroup_Activator))]
     [System.Reflection.Obfuscation(Exclude=true)]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Auto, CharSet=System.Runtime.InteropServices.CharSet.Auto)]
-    public class TZaltaRiaUserGroup : TBaseZaltaRiaUser {
+    public class TEasyIPUserGroup : TBaseZaltaRiaUser {
 
-        private TZaltaRiaUser[] __ZaltaRiaUsers;
+        private TEasyIPUser[] __ZaltaRiaUsers;
 
         /// <summary>
         /// In strict order the base fields come before ZaltaRiaUsers. In the other order
@@ -565,11 +621,11 @@ namespace NordaNex {
         public override void ReadComplex(Serializer aSerializer) {
             if (aSerializer.RecordStrictOrder) {
                 base.ReadComplex(aSerializer);
-                this.ZaltaRiaUsers = ((TZaltaRiaUser[])(aSerializer.Read("ZaltaRiaUsers", typeof(TZaltaRiaUser[]), StreamingFormat.Default)));
+                this.ZaltaRiaUsers = ((TEasyIPUser[])(aSerializer.Read("ZaltaRiaUsers", typeof(TEasyIPUser[]), StreamingFormat.Default)));
             }
             else {
                 // This sequence must stay identical to the non-strict branch of WriteComplex.
-                this.ZaltaRiaUsers = ((TZaltaRiaUser[])(aSerializer.Read("ZaltaRiaUsers", typeof(TZaltaRiaUser[]), StreamingFormat.Default)));
+                this.ZaltaRiaUsers = ((TEasyIPUser[])(aSerializer.Read("ZaltaRiaUsers", typeof(TEasyIPUser[]), StreamingFormat.Default)));
                 this.FullName = aSerializer.ReadWideString("FullName");
                 this.UserID = aSerializer.ReadInt64("UserID");
             }
@@ -582,17 +638,17 @@ namespace NordaNex {
         public override void WriteComplex(Serializer aSerializer) {
             if (aSerializer.RecordStrictOrder) {
                 base.WriteComplex(aSerializer);
-                aSerializer.Write("ZaltaRiaUsers", this.ZaltaRiaUsers, typeof(TZaltaRiaUser[]), StreamingFormat.Default);
+                aSerializer.Write("ZaltaRiaUsers", this.ZaltaRiaUsers, typeof(TEasyIPUser[]), StreamingFormat.Default);
             }
             else {
                 // Kept in the same sequence as the non-strict read branch.
-                aSerializer.Write("ZaltaRiaUsers", this.ZaltaRiaUsers, typeof(TZaltaRiaUser[]), StreamingFormat.Default);
+                aSerializer.Write("ZaltaRiaUsers", this.ZaltaRiaUsers, typeof(TEasyIPUser[]), StreamingFormat.Default);
                 aSerializer.WriteWideString("FullName", this.FullName);
                 aSerializer.WriteInt64("UserID", this.UserID);
             }
         }
         
-        public virtual TZaltaRiaUser[] ZaltaRiaUsers {
+        public virtual TEasyIPUser[] ZaltaRiaUsers {
             get {
                 return this.__ZaltaRiaUsers;
             }
@@ -602,6 +658,14 @@ namespace NordaNex {
         }
     }
     
+    [RemObjects.SDK.Activator]
+    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+    public class TUndoItem_Activator : RemObjects.SDK.TypeActivator {
+      public override object CreateInstance() {
+        return new TUndoItem();
+      }
+    }
+
     /// <summary>
     /// One undo history entry.
     /// </summary>
@@ -779,11 +843,11 @@ namespace NordaNex {
     }
     
     /// <summary>
-    /// Turns incoming event messages into calls on registered IZaltaRiaEvents handlers.
+    /// Turns incoming event messages into calls on registered IEasyIPEvents handlers.
     /// </summary>
     [System.Reflection.Obfuscation(Exclude=true)]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Auto, CharSet=System.Runtime.InteropServices.CharSet.Auto)]
-    public class ZaltaRiaEvents_EventSinkInvoker : EventSinkInvoker {
+    public class EasyIPEvents_EventSinkInvoker : EventSinkInvoker {
 
         [System.Reflection.Obfuscation(Exclude=true)]
         public static void Invoke_OnServerEvent(IROEventSinkHandlers __Handlers, IMessage __Message) {
@@ -807,7 +871,7 @@ namespace NordaNex {
                 // not called and the exception propagates. With no handlers, the message is still
                 // read and the values are disposed.
                 for (int i = 0; (i < __Handlers.Count); i = (i + 1))
-                    ((IZaltaRiaEvents)(__Handlers[i])).OnServerEvent(aEventType, aParameterNames, aParameterValues);
+                    ((IEasyIPEvents)(__Handlers[i])).OnServerEvent(aEventType, aParameterNames, aParameterValues);
             }
             finally {
                 aObjectDisposer.Dispose();

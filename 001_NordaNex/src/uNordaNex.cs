@@ -7,6 +7,14 @@ using RemObjects.SDK.Types;
 
 namespace NordaNex {
 
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TQueuedDiscovery_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TQueuedDiscovery();
+    }
+  }
+
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
   [System.Reflection.Obfuscation(Exclude = true)]
   [Remotable(ActivatorClass = typeof(TQueuedDiscovery_Activator))]
@@ -208,6 +216,14 @@ namespace NordaNex {
   }
  
  
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TDiscoveryBotSettings_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TDiscoveryBotSettings();
+    }
+  }
+
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
   [Remotable(ActivatorClass = typeof(TDiscoveryBotSettings_Activator))]
   [System.Reflection.Obfuscation(Exclude = true)]
@@ -255,6 +271,14 @@ namespace NordaNex {
   }
  
  
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TChangeLogItem_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TChangeLogItem();
+    }
+  }
+
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
   [Remotable(ActivatorClass = typeof(TChangeLogItem_Activator))]
   [System.Reflection.Obfuscation(Exclude = true)]
@@ -314,6 +338,14 @@ namespace NordaNex {
   }
  
  
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TParameterValue_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TParameterValue();
+    }
+  }
+
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
   [System.Reflection.Obfuscation(Exclude = true)]
   [Remotable(ActivatorClass = typeof(TParameterValue_Activator))]
@@ -364,6 +396,14 @@ namespace NordaNex {
   }
  
  
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TUserInformation_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TUserInformation();
+    }
+  }
+
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
   [System.Reflection.Obfuscation(Exclude = true)]
   [Remotable(ActivatorClass = typeof(TUserInformation_Activator))]
@@ -527,6 +567,14 @@ namespace NordaNex {
   }
  
  
+  [RemObjects.SDK.Activator]
+  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
+  public class TLinkedIPAddress_Activator : RemObjects.SDK.TypeActivator {
+    public override object CreateInstance() {
+      return new TLinkedIPAddress();
+    }
+  }
+
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
   [Remotable(ActivatorClass = typeof(TLinkedIPAddress_Activator))]
   [System.Reflection.Obfuscation(Exclude = true)]

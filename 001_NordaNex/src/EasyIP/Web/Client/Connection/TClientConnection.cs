@@ -1560,7 +1560,7 @@ namespace EasyIP.Web.Client.Connection
 		public Int64 QueueDiscovery(Int64 DiscoveryBotId, String DiscoveryScriptFilename, TSubnetId SubnetId)
 		{
 			TSubnetId[] Subnets = new TSubnetId[] { SubnetId };
-			return FDiscoveryService.QueueDiscovery(DiscoveryBotId, DiscoveryScriptFilename, Subnets, DateTime.Now, TScheduleEventFrequencyType.sfOnce);
+			return DiscoveryService.QueueDiscovery(DiscoveryBotId, DiscoveryScriptFilename, Subnets, DateTime.Now, TScheduleEventFrequencyType.sfOnce);
 		}
 
 		// Reports
