@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Telerik.Web.UI;
-using ValdaRex.Web.Application;
 using EasyIP.Web.StateData;
 
 namespace AlveTia
@@ -40,10 +39,10 @@ namespace AlveTia
                 // check and closes the dialog.
                 switch (__Global.EasyIPStateData().OperationInfo.OperationType)
                 {
-                    case TOperationType.ot_AddAutonomousNetwork:
+                    case TOperationType.AddAutonomousNetwork:
                         EasyIPConnection.AddAutonomousNetwork(AutonomousNetworkNameEdit.Text, AutonomousNetworkNotesEdit.Text);
                         break;
-                    case TOperationType.ot_UpdateAutonomousNetwork:
+                    case TOperationType.RenameAutonomousNetwork:
                         EasyIPConnection.UpdateAutonomousNetwork(__Global.EasyIPStateData().OperationInfo.GetInt64Param("AutonomousNetworkId"), AutonomousNetworkNameEdit.Text, AutonomousNetworkNotesEdit.Text);
                         break;
                 }
@@ -77,7 +76,7 @@ namespace AlveTia
             // Only the edit case prefills the boxes. The name comes from OperationInfo, while the
             // notes are fetched again by id.
             if (!IsPostBack)
-                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.ot_UpdateAutonomousNetwork)
+                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.RenameAutonomousNetwork)
                 {
                     AutonomousNetworkNameEdit.Text = __Global.EasyIPStateData().OperationInfo.GetStringParam("AutonomousNetworkName");
                     AutonomousNetworkNotesEdit.Text = EasyIPConnection.GetAutonomousNetworkNotes(__Global.EasyIPStateData().OperationInfo.GetInt64Param("AutonomousNetworkId"));

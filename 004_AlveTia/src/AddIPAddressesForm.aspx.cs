@@ -9,9 +9,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Telerik.Web.UI;
-using ValdaRex.Web.Application;
 using EasyIP.Web.StateData;
 using NordaNex;
+using EasyIP.Web.Client.Connection;
 
 namespace AlveTia
 {
@@ -45,7 +45,7 @@ namespace AlveTia
                 Int64 NetworkId = __Global.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId");
 
                 if (RadioAddAll.Checked)
-                    __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.ot_BatchAdd;
+                    __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.AddAllIPAddresses;
                 else
                     if (RadioAddRange.Checked)
                     {
@@ -64,7 +64,7 @@ namespace AlveTia
                         // rejected. The low bound is never compared with the high bound here.
                         if (EasyIPConnection.IsIPLowerThan(Data.Rows[0]["HIGH_ADDRESS"].ToString(), EditHighIP.Text))
                             throw new EEasyIPClientError(ShineOn.Rtl.__Global.Format("High IP address must be less than %s", new object[] { EasyIPConnection.UnPadIPAddress(Data.Rows[0]["HIGH_ADDRESS"].ToString()) }));
-                        __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.ot_BatchAddRange;
+                        __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.AddIPRange;
                         __Global.EasyIPStateData().OperationInfo.SetStringParam("LowAddress", EditLowIP.Text);
                         __Global.EasyIPStateData().OperationInfo.SetStringParam("HighAddress", EditHighIP.Text);
                     }
@@ -85,7 +85,7 @@ namespace AlveTia
                                 return;
                             else
                             {
-                                __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.ot_BatchAddSelected;
+                                __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.AddIPAddresses;
                                 __Global.EasyIPStateData().OperationInfo.SetStringParam("IPAddresses", Addresses.ToString());
                             }
                         }

@@ -55,7 +55,7 @@ namespace AlveTia
             Timer1.Enabled = false;
             // Only the per-subnet (form 1) search reloads when the timer fires; a range search set
             // up by form 2 is left alone.
-            if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddUnallocatedSubnetsIpv4) ReloadSubnets();
+            if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddUnallocatedSubnet) ReloadSubnets();
         }
         protected void ddlMinimumSubnetMaskIPv6_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -137,10 +137,10 @@ namespace AlveTia
                 // The background operation follows the current search type; anything other than
                 // the IPv4 unallocated search, including the range search, is sent to the IPv6
                 // background operation.
-                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddUnallocatedSubnetsIpv4)
-                    __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddUnallocatedSubnetsIpv4BackgroundThread);
+                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddUnallocatedSubnet)
+                    __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddSelectedSubnetChildren);
                 else
-                    __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddUnallocatedSubnetsIpv6BackgroundThread);
+                    __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddSubnets);
 
                 // The progress window is opened from script after the client application loads,
                 // because the server cannot open a RadWindow directly.
@@ -171,7 +171,7 @@ namespace AlveTia
     
             // The range search always uses the AddChildSubnetsIpv4 operation type; the IP version
             // is conveyed only through the addresses and MaxCIDR.
-            __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddChildSubnetsIpv4);
+            __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddUnallocatedSubnetRange);
             __Global.EasyIPStateData().OperationInfo.SetStringParam("LowAddress", StartAddress);
             __Global.EasyIPStateData().OperationInfo.SetStringParam("HighAddress", EndAddress);
             __Global.EasyIPStateData().OperationInfo.SetInt64Param("MinCIDR", Convert.ToInt64(ddlMinimumMask.SelectedItem.Text));
@@ -215,7 +215,7 @@ namespace AlveTia
                     // 2, because the forms above it differ in height.
                     pnlList.Height = 387 + 44;
                     hdnHeight.Value = "128"; //'-- Used if the user changes the Ipv4/Ipv6 radio buttons
-                    __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddUnallocatedSubnetsIpv4);
+                    __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddUnallocatedSubnet);
                     __Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", __Global.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"));
                     __Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", lParentId);
 
@@ -228,7 +228,7 @@ namespace AlveTia
                             // Mask choices start one bit longer than the parent, so a /16 parent
                             // offers /17 to /32 with /17 selected; only strict child subnets can
                             // be found.
-                            SetComboMaskItems(ddlMinimumSubnetMaskIPv4, CidrMask + 1, 32, CidrMask + 1, TIPVers.Ipv4);
+                            SetComboMaskItems(ddlMinimumSubnetMaskIPv4, CidrMask + 1, 32, CidrMask + 1, TIPVers.ivIPv4);
                             // Items read like "/24 ...", so the first space-separated token with
                             // the slash removed gives the prefix length.
                             __Global.EasyIPStateData().OperationInfo.SetInt64Param("MinCIDR", Convert.ToInt64(ddlMinimumSubnetMaskIPv4.SelectedItem.Text.Split(new char[] { ' ' })[0].Replace("/", "")));
@@ -237,7 +237,7 @@ namespace AlveTia
                         case 6:
                             Form1Version.SelectedIndex = 1;
                             txtSubnet_Ipv6.Text = Subnet;
-                            SetComboMaskItems(ddlMinimumSubnetMaskIPv6, CidrMask + 1, 128, CidrMask + 1, TIPVers.Ipv6);
+                            SetComboMaskItems(ddlMinimumSubnetMaskIPv6, CidrMask + 1, 128, CidrMask + 1, TIPVers.ivIPv6);
                             __Global.EasyIPStateData().OperationInfo.SetInt64Param("MinCIDR", Convert.ToInt64(ddlMinimumSubnetMaskIPv6.SelectedItem.Text.Split(new char[] { ' ' })[0].Replace("/", "")));
                             __Global.EasyIPStateData().OperationInfo.SetInt64Param("MaxCIDR", 128);
                             break;
@@ -246,7 +246,7 @@ namespace AlveTia
                 else
                 {
                     //'-- Show 2nd form
-                    __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddChildSubnetsIpv4);
+                    __Global.EasyIPStateData().OperationInfo.ChangeOperationType(TOperationType.AddUnallocatedSubnetRange);
                     pnlList.Height = 387 + 3;
                     FormVerification.SelectedIndex = 1;
                     FillMinimumSubnet(ddlIPVersion.SelectedItem.Text.ToUpper());
@@ -273,9 +273,9 @@ namespace AlveTia
             int i;
 
             ddlMinimumMask.Items.Clear();
-            // TIPVers.Ipv4 upper-cased with "IV" removed becomes "IP4", which must match the IP
+            // TIPVers.ivIPv4 upper-cased with "IV" removed becomes "IPV4", which must match the IP
             // version dropdown's upper-cased text.
-            if (IPVersion_Subnet == TIPVers.Ipv4.ToString().ToUpper().Replace("IV", ""))
+            if (IPVersion_Subnet == TIPVers.ivIPv4.ToString().ToUpper().Replace("IV", ""))
             {
                 txtLowIPAddress.Text = "192.168.0.0";
                 txtHighIPAddress.Text = "192.168.0.255";

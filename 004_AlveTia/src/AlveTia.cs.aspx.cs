@@ -10,7 +10,6 @@ using NordaNex;
 using EasyIP.Web.Configuration;
 using EasyIP.Web.Cookies;
 using EasyIP.Web;
-using EasyIP.Web.Security;
 
 namespace AlveTia
 {

@@ -36,23 +36,23 @@ namespace AlveTia
 
                 switch (EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType)
                 {
-                    case TOperationType.AddUser:
-                    case TOperationType.UpdateUser:
+                    case TOperationType.Undo:
+                    case TOperationType.RemoveParentSubnet:
                     case TOperationType.AddGroup:
-                    case TOperationType.UpdateGroup:
-                    case TOperationType.AddFilter:
-                    case TOperationType.UpdateFilter:
-                    case TOperationType.AddSubnet:
-                    case TOperationType.UpdateSubnet:
+                    case TOperationType.EditGroup:
+                    case TOperationType.DeleteSubnetChildren:
+                    case TOperationType.DeleteIPAddresses:
+                    case TOperationType.AddSubnets:
+                    case TOperationType.DeleteSelectedIPAddresses:
                         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", "<script language='javascript' type='text/javascript'>Sys.Application.add_load(OpenProgressWindow);</script>", false);
                         break;
-                    case TOperationType.DeleteUser:
-                    case TOperationType.DeleteGroup:
-                    case TOperationType.DeleteFilter:
-                    case TOperationType.DeleteSubnet:
+                    case TOperationType.PasteCutItems:
+                    case TOperationType.PasteSubnetStructure:
+                    case TOperationType.PasteGroupStructure:
+                    case TOperationType.DeleteGroupOrSubnet:
                         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", "<script language='javascript' type='text/javascript'>Sys.Application.add_load(OpenProgressWindow);</script>", false);
                         break;
-                    case TOperationType.AddFavourites:
+                    case TOperationType.UpdateFavourites:
                         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", "<script language='javascript' type='text/javascript'>Sys.Application.add_load(OpenFavouriteWindow);</script>", false);
                         break;
                     case TOperationType.None:
@@ -82,8 +82,7 @@ namespace AlveTia
             {
                 switch (EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType)
                 {
-                    case TOperationType.DeleteUser:
-                    case TOperationType.DeleteGroup:
+                    case TOperationType.PasteSubnetStructure:
                         EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetBooleanParam("NoClicked", true);
                         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", "<script language='javascript' type='text/javascript'>Sys.Application.add_load(OpenProgressWindow);</script>", false);
                         break;
@@ -107,7 +106,7 @@ namespace AlveTia
         {
             if (!IsPostBack)
             {
-                Button3.Visible = EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.DeleteGroup;
+                Button3.Visible = EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.PasteSubnetStructure;
                 CheckBrowserVersion();
                 LabelMessage.Text = EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.GetStringParam("PromptMessage");
             }

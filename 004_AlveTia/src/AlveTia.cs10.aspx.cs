@@ -58,17 +58,17 @@ namespace AlveTia
             switch (Restriction.SelectedIndex)
             {
                 case 0:
-                    IPVers = TIPVers.IPNone;
+                    IPVers = TIPVers.ivGroup;
                     break;
                 case 1:
-                    IPVers = TIPVers.IPv4;
+                    IPVers = TIPVers.ivIPv4;
                     if (CheckLowIPv4.Checked)
                         LowAddress = LowIPv4.Text;
                     if (CheckHighIPv4.Checked)
                         HighAddress = HighIPv4.Text;
                     break;
                 case 2:
-                    IPVers = TIPVers.IPv6;
+                    IPVers = TIPVers.ivIPv6;
                     if (CheckLowIPv6.Checked)
                         LowAddress = LowIPv6.Text;
                     if (CheckHighIPv6.Checked)
@@ -83,7 +83,7 @@ namespace AlveTia
                     case TOperationType.AddGroup:
                         EasyIPConnection.AddGroup(EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.GetInt64Param("AutonomousNetworkId"), EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"), GroupName.Text, IPVers, LowAddress, HighAddress);
                         break;
-                    case TOperationType.UpdateGroup:
+                    case TOperationType.EditGroup:
                         EasyIPConnection.UpdateGroup(EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"), GroupName.Text, IPVers, LowAddress, HighAddress);
                         break;
                 }
@@ -105,7 +105,7 @@ namespace AlveTia
         {
             if (!IsPostBack)
             {
-                if (EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.UpdateGroup)
+                if (EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.EditGroup)
                 {
                     DataTable dataTable = EasyIPConnection.GetSubnetById(EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"), false);
                     if (dataTable.Rows.Count > 0)

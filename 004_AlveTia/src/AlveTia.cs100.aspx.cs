@@ -148,35 +148,35 @@ namespace AlveTia
             switch (rcmbSearchType.SelectedValue)
             {
                 case "0":
-                    EasyIP.Web.StateData.__Global.EasyIPStateData().SearchType = TSearchType.FITBasic;
+                    EasyIP.Web.StateData.__Global.EasyIPStateData().SearchType = TSearchType.stBasic;
                     switch (rcmbMethod.SelectedValue)
                     {
                         case "0":
-                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.FITExactMatchCase;
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soExactMatch;
                             break;
                         case "1":
-                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.FITPartialMatchCase;
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soContains;
                             break;
                         case "2":
-                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.FITExactMatchNoCase;
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soExactMatch;
                             break;
                         case "3":
-                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.FITPartialMatchNoCase;
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soContains;
                             break;
                     }
                     break;
                 case "1":
-                    EasyIP.Web.StateData.__Global.EasyIPStateData().SearchType = TSearchType.FITIndexed;
+                    EasyIP.Web.StateData.__Global.EasyIPStateData().SearchType = TSearchType.stFTS;
                     if (chkFTS.Checked == true)
-                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.FITPartialMatchCase;
+                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soContains;
                     else
-                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.FITExactMatchNoCase;
+                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soExactMatch;
                     
                     break;
             }
 
             EasyIP.Web.StateData.__Global.EasyIPStateData().SearchText = SearchText.Text;
-            EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = TGridDisplayMethod.GDMQuery;
+            EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = TGridDisplayMethod.gdmSearch;
             ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", "<script language='javascript' type='text/javascript'>Sys.Application.add_load(CloseSearchOption);</script>", false);
         }
 

@@ -49,17 +49,17 @@ namespace AlveTia
                     {
                         ProcessStatus = TProcessStatus.Finished;
                         // The missing-subnet searches close without refreshing the main page.
-                        if (TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.MissingSubnets)
+                        if (TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddUnallocatedSubnet)
                         {
                             CloseWindow(EasyIPConnection.LastAsyncError, false);
                         }
-                        else if (TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.MissingSubnets2)
+                        else if (TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddUnallocatedSubnetRange)
                         {
                             CloseWindow(EasyIPConnection.LastAsyncError, false);
                         } 
-                        else if (TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportTreeToXML || 
-                                TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportToCSV ||
-                                    TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportToHTML)
+                        else if (TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportXML || 
+                                TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportCSV ||
+                                    TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportHTML)
                         {
                             // The export file is fetched into state data before the window closes.
                             // The CloseAndDownloadFile script can then hand it to the user.
@@ -156,10 +156,10 @@ namespace AlveTia
             }
             else if (RefreshMainPage)
             {
-                if (TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportTreeToXML ||
-                    TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportToCSV ||
+                if (TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportXML ||
+                    TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportCSV ||
                     TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.GenerateReport ||
-                    TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportToHTML)
+                    TClientStateData.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportHTML)
                     ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", "<script language='javascript' type='text/javascript'>Sys.Application.add_load(CloseAndDownloadFile);</script>", false);
                 else
                     ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", "<script language='javascript' type='text/javascript'>Sys.Application.add_load(CloseAndAjax);</script>", false);
@@ -284,7 +284,7 @@ namespace AlveTia
                 {
 		            case TOperationType.Undo: EasyIPConnection.Undo();
 			            break;
-                    case TOperationType.AddGroups:
+                    case TOperationType.AddMultipleGroups:
                         {
                             TStringList GroupStringlist = new TStringList();
                             // CommaText parsing follows the TStringList rules, so quoted names can
@@ -299,34 +299,34 @@ namespace AlveTia
                                 GroupArray);
                         }
                         break;
-                    case TOperationType.DeleteDiscovery:
+                    case TOperationType.DeleteHostDiscovery:
                         EasyIPConnection.DeleteQueuedDiscovery((Int64)TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("DiscoveryId"));
                         break;
-                    case TOperationType.DeleteGroup:
+                    case TOperationType.DeleteGroupOrSubnet:
                         EasyIPConnection.DeleteGroupsOrSubnets(new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId") });
                         break;
                     case TOperationType.DeleteSubnetChildren:
                         EasyIPConnection.DeleteSubnetChildren(new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId")});
                         break;
-                    case TOperationType.FlattenSubnets:
+                    case TOperationType.RemoveParentSubnet:
                         EasyIPConnection.FlattenSubnets(new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId")});
                         break;
-                    case TOperationType.DeleteSubnetAddresses:
+                    case TOperationType.DeleteIPAddresses:
                         EasyIPConnection.DeleteAddressesFromSubnets(new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId") }); 
                         break;
-                    case TOperationType.DeleteIPAddressesById:
+                    case TOperationType.DeleteSelectedIPAddresses:
                         EasyIPConnection.DeleteIPAddressesById(TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"), 
                             TClientStateData.EasyIPStateData().OperationInfo.GetInt64Array("IPAddressIDs"));
                         break;
-                    case TOperationType.AddAddressesToSubnets:
+                    case TOperationType.AddAllIPAddresses:
                         EasyIPConnection.AddAllAddressesToSubnets(new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId") }, false);
                         break;
-                    case TOperationType.AddAddressRangeToSubnet:
+                    case TOperationType.AddIPRange:
                         EasyIPConnection.AddAddressRangeToSubnet(TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"),
                             TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("LowAddress"),
                             TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("HighAddress"), false);
                         break;
-                    case TOperationType.MoveSubnets:
+                    case TOperationType.PasteCutItems:
                         EasyIPConnection.MoveGroupsAndSubnets(TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("AutonomousNetworkId"), 
                             TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("DstSubnetId"), 
                             new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SrcSubnetId") });
@@ -342,7 +342,7 @@ namespace AlveTia
                             new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("DstSubnetId") },
                             (!(Boolean)TClientStateData.EasyIPStateData().OperationInfo.GetBooleanParam("NoClicked")));
                         break;
-		            case TOperationType.AddIPValues:
+		            case TOperationType.AddIPAddresses:
                         {
                             String[] IPArray = TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("IPAddresses").Split(',');
                             EasyIPConnection.AddAddressesToSubnet(TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"), IPArray, false);
@@ -356,7 +356,7 @@ namespace AlveTia
                             TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"),
                             TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("ExportType"));
                         break;
-                    case TOperationType.MissingSubnets: {
+                    case TOperationType.AddUnallocatedSubnet: {
                         Int64 ParentSubnetId = TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId");
                         Int64 AutonomousNetworkId = TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("AutonomousNetworkId");
                         Int64 MinCIDR = TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("MinCIDR");
@@ -383,7 +383,7 @@ namespace AlveTia
                         EasyIPConnection.GetMissingSubnets(AutonomousNetworkId, LowSubnet, HighSubnet, (int)MinCIDR, (int)MaxCIDR, ParentId);
                     }
                     break;
-                    case TOperationType.MissingSubnets2: {
+                    case TOperationType.AddUnallocatedSubnetRange: {
                         Int64 AutonomousNetworkId = TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("AutonomousNetworkId");
                         Int64 MinCIDR = TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("MinCIDR");
                         Int64 MaxCIDR = TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("MaxCIDR");
@@ -397,7 +397,7 @@ namespace AlveTia
                     break;
 
                     case TOperationType.AddSubnets:
-                    case TOperationType.AddChildSubnets:
+                    case TOperationType.AddSelectedSubnetChildren:
                         {
                         //Unpack the Subnet string
                         Int32 I = 0;
@@ -432,16 +432,16 @@ namespace AlveTia
                             case TOperationType.AddSubnets:
                                 EasyIPConnection.AddSubnets(TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("AutonomousNetworkId"), TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"), Subnets);
                                 break;
-                            case TOperationType.AddChildSubnets:
+                            case TOperationType.AddSelectedSubnetChildren:
                                 EasyIPConnection.AddChildSubnets(TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"), Subnets);
                                 break;
 		                }
                         }
 			            break;
-                    case TOperationType.AddChildren:
+                    case TOperationType.AddSubnetChildren:
                         EasyIPConnection.AddAllChildSubnets(new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId") }, (int)TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("CidrMask"));
                         break;
-                    case TOperationType.ExportTreeToXML:
+                    case TOperationType.ExportXML:
                         {
                             Int64[] SubNetArray = new Int64[1];
                             SubNetArray[0] = TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId");
@@ -454,7 +454,7 @@ namespace AlveTia
                                 TClientStateData.EasyIPStateData().OperationInfo.GetBooleanParam("Compress"));
                         }
                         break;
-                    case TOperationType.ExportToCSV:
+                    case TOperationType.ExportCSV:
                         {
                             Int64[] SubNetArray = new Int64[1];
                             SubNetArray[0] = TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId");
@@ -470,7 +470,7 @@ namespace AlveTia
                                 );
                         }
                         break;
-                    case TOperationType.ExportToHTML:
+                    case TOperationType.ExportHTML:
                         {
                             Int64[] SubNetArray = new Int64[1];
                             SubNetArray[0] = TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId");

@@ -9,7 +9,6 @@ using Telerik.Web.UI;
 using EasyIP.Web.StateData;
 using NordaNex;
 using System.Web.UI.WebControls.WebParts;
-using EasyIP.WebClient;
 
 namespace AlveTia
 {
@@ -53,8 +52,8 @@ namespace AlveTia
             btnRemove.Enabled = selectedItem != null;
             // Cancel is available only for running jobs and the log only for finished ones; any
             // selected job can be removed.
-            btnCancel.Enabled = imageCode == TDiscoveryStatus.Running.ToString();
-            btnViewLog.Enabled = imageCode == TDiscoveryStatus.Finished.ToString();
+            btnCancel.Enabled = imageCode == TDiscoveryStatus.dbsWorking.ToString();
+            btnViewLog.Enabled = imageCode == TDiscoveryStatus.dbsComplete.ToString();
         }
         protected void RGBotDiscovery_ItemCommand(object source, GridCommandEventArgs e)
         {
@@ -92,17 +91,17 @@ namespace AlveTia
                 HtmlImage imgStatus = (HtmlImage)e.Item.FindControl("imgStatus");
                 string SelectedStatus = gridItem["Status"].Text;
 
-                if (string.Equals(SelectedStatus, TDiscoveryStatus.Aborting.ToString()))
+                if (string.Equals(SelectedStatus, TDiscoveryStatus.dbsCancelling.ToString()))
                     imgStatus.Src = "Images/16x16/Enabled/BotDiscovery-Cancelled.png";
-                else if (string.Equals(SelectedStatus, TDiscoveryStatus.Waiting.ToString()))
+                else if (string.Equals(SelectedStatus, TDiscoveryStatus.dbsIdle.ToString()))
                     imgStatus.Src = "Images/16x16/Enabled/Selection_Discover.png";
-                else if (string.Equals(SelectedStatus, TDiscoveryStatus.Finished.ToString()))
+                else if (string.Equals(SelectedStatus, TDiscoveryStatus.dbsComplete.ToString()))
                     imgStatus.Src = "Images/16x16/Enabled/BotDiscovery-Complete.png";
-                else if (string.Equals(SelectedStatus, TDiscoveryStatus.Failed.ToString()))
+                else if (string.Equals(SelectedStatus, TDiscoveryStatus.dbsFailed.ToString()))
                     imgStatus.Src = "Images/16x16/Enabled/BotDiscovery-Failed.png";
-                else if (string.Equals(SelectedStatus, TDiscoveryStatus.Normal.ToString()))
+                else if (string.Equals(SelectedStatus, TDiscoveryStatus.dbsCancelled.ToString()))
                     imgStatus.Src = "Images/16x16/Enabled/BotDiscovery-Normal.png";
-                else if (string.Equals(SelectedStatus, TDiscoveryStatus.Running.ToString()))
+                else if (string.Equals(SelectedStatus, TDiscoveryStatus.dbsWorking.ToString()))
                     imgStatus.Src = "Images/16x16/Enabled/BotDiscovery-Running.png";
                     
                 // Removes the first three characters of the enum name, so "dbsRunning" is shown as
@@ -142,7 +141,7 @@ namespace AlveTia
 
             // The bytes are passed through state data, and DownloadFile.aspx reads them after the
             // redirect; the filename and content type arguments are not used here.
-            __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.DownloadFile;
+            __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.SaveLogDiscoveryLog;
             __Global.EasyIPStateData().DownloadFileData = Encoder.GetBytes(Data);
             Response.Redirect("DownloadFile.aspx");
         }

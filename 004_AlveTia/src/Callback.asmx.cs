@@ -7,7 +7,6 @@ using System.Web.Services.Protocols;
 using NordaNex;
 using EasyIP.Web.StateData;
 using EasyIP.Web.Client.Connection;
-using EasyIPLibrary;
 using System.Web.Script.Services;
 
 namespace AlveTia

@@ -11,7 +11,6 @@ using EasyIP.Web.StateData;
 using EasyIP.Web.Common;
 using System.Security.Cryptography;
 using EasyIP.Web.Configuration;
-using EasyIP.Web.Resource;
 
 namespace AlveTia
 {

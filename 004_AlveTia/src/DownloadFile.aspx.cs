@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using ValdaRex.Web.Application;
 using EasyIP.Web.StateData;
 
 namespace AlveTia
@@ -28,19 +27,19 @@ namespace AlveTia
                 // Nothing is waiting, so an empty response is sent.
                 if (__Global.EasyIPStateData().DownloadFileData != null)
                 {
-                    if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.ot_DownLoadDiscoveryLog)
+                    if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.SaveLogDiscoveryLog)
                         DownloadExportFile("discoverylog", "log", "application/txt");
                     else
-                        if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.ot_DownloadXMLImportExport)
+                        if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportXML)
                             if (__Global.EasyIPStateData().OperationInfo.GetBooleanParam("Compress") == true)
                                 DownloadExportFile("xmlexport", "xml7z", "application/octet-stream");
                             else
                                 DownloadExportFile("xmlexport", "xml", "application/xml");
                         else
-                            if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.ot_DownloadCSVImport)
+                            if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportCSV)
                                 DownloadExportFile("csvexport", "txt", "application/txt");
                             else
-                                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.ot_DownloadHTMLImport)
+                                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.ExportHTML)
                                     DownloadExportFile("htmlexport", "html", "application/html");
                                 else
                                 if (__Global.EasyIPStateData().OperationInfo.GetStringParam("ReportFileName") != "")

@@ -71,9 +71,9 @@ namespace AlveTia
 					imgStatus.Src = "Images/16x16/Enabled/DiscoveryBot-Normal.png";
 				else if (string.Equals(Status, (NordaNex.TDiscoveryStatus.Disabled).ToString()))
 					imgStatus.Src = "Images/16x16/Enabled/DiscoveryBot-Disabled.png";
-				else if (string.Equals(Status, (NordaNex.TDiscoveryStatus.Inactive).ToString()))
+				else if (string.Equals(Status, (NordaNex.TDiscoveryStatus.dbsIdle).ToString()))
 					imgStatus.Src = "Images/16x16/Enabled/DiscoveryBot-Idle.png";
-				else if (string.Equals(Status, (NordaNex.TDiscoveryStatus.Working).ToString()))
+				else if (string.Equals(Status, (NordaNex.TDiscoveryStatus.dbsWorking).ToString()))
 					imgStatus.Src = "Images/16x16/Enabled/DiscoveryBot-Running.png";
 			}
 		}

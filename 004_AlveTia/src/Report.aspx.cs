@@ -134,7 +134,7 @@ namespace AlveTia
             if (!String.IsNullOrEmpty(RadTreeView1.SelectedNode.Value) && (!String.IsNullOrEmpty((((GridEditableItem)(RGReportView.MasterTableView.Items[0])).GetDataKeyValue("Name").ToString()))))
             {
 
-                __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.otEditOutputFormat;
+                __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.GenerateReport;
 
                 __Global.EasyIPStateData().OperationInfo.SetStringParam("ReportFileName", RadTreeView1.SelectedNode.Value + ".eqc5");
 

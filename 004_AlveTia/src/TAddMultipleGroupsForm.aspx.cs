@@ -12,8 +12,6 @@ using System.Text;
 using EasyIP.Web.StateData;
 using EasyIP;
 using ShineOn.Rtl;
-using ValdaRex.Web.Application;
-using EasyIP.Web.PageObj;
 using System.Runtime.InteropServices;
 using Cookies = EasyIP.Web.Cookies.__Global;
 using EasyIPStateData = EasyIP.Web.StateData.__Global;
@@ -129,7 +127,7 @@ namespace AlveTia
 		private void CopyGroupsFromGroupSequenceToListBox(RadListBox ListBox)
 		{
 			String imageUrl = null, customImageUrl = null;
-			EasyIP.Web.Graphics.__Global.GetNodeImages(ref imageUrl, ref customImageUrl, TNodeType.ntConnected, 0, false, false);
+			EasyIP.Web.Graphics.__Global.GetNodeImages(ref imageUrl, ref customImageUrl, TNodeType.ntGroup, 0, false, false);
 
 			String[] sl = GetSequenceGroupNames();
 			ListBox.Items.Clear();

@@ -170,7 +170,7 @@ namespace AlveTia
 		{
 			// Groups have IPVersion ipvNone, so a copy goes into the group slot. Anything else
 			// goes into the subnet slot, which decides which paste branch runs.
-			if (FTreeHelper.GetNodeData(tvSubnets.SelectedNode).IPVersion == NordaNex.TIPVersion.ipvNone)
+			if (FTreeHelper.GetNodeData(tvSubnets.SelectedNode).IPVersion == NordaNex.TIPVers.ivGroup)
 				EasyIP.Web.StateData.__Global.EasyIPStateData().CopiedGroupID = FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId;
 			else
 				EasyIP.Web.StateData.__Global.EasyIPStateData().CopiedSubnetID = FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId;
@@ -187,9 +187,9 @@ namespace AlveTia
 					// The hidden field is compared without regard to case. Any value other than
 					// SUBNETS or ADDRESSES leaves SearchTable as it was.
 					if (hdnSearchText.Value.ToUpper() == "SUBNETS")
-						EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable = EasyIP.Web.Tables.TTableType.Subnet;
+						EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable = EasyIP.Web.Tables.TTableType.ttSubnets;
 					else if (hdnSearchText.Value.ToUpper() == "ADDRESSES")
-						EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable = EasyIP.Web.Tables.TTableType.IPAddress; 
+						EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable = EasyIP.Web.Tables.TTableType.ttAddresses; 
 					RebuildGrid();
 				}
 				else
@@ -250,7 +250,7 @@ namespace AlveTia
 				// a page's lifetime opens no prompt and only arms it.
 				if (hdnDeleteState.Value == "true")
 				{
-					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.DeleteIPAddress;
+					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.DeleteSelectedIPAddresses;
                     EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Array("IPAddressIDs", GetSelectedGridIPAddressIDs());
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetStringParam("PromptMessage", "Are you sure you want to delete the selected IP addresses?");
@@ -265,7 +265,7 @@ namespace AlveTia
         {
             if (CheckConnected())
             {
-                if (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.Subnet)
+                if (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.ttSubnets)
                 {
                     EasyIP.Web.StateData.__Global.EasyIPStateData().OriginalCommentText = grdData.Items[(int)ItemID]["COMMENT"].Text;
                 }
@@ -301,7 +301,7 @@ namespace AlveTia
 		
 		private void MoveTreeNode(Int64 AutonomousNetworkID, Int64 SrcSubnetID, Int64 DstSubnetID)
 		{
-			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.MoveSubnet;
+			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.PasteCutItems;
 			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", AutonomousNetworkID);
 			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SrcSubnetId", SrcSubnetID);
 			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("DstSubnetId", DstSubnetID);
@@ -315,7 +315,7 @@ namespace AlveTia
 			// are cleared here, which means a copied group or subnet can be pasted again later.
 			if (EasyIP.Web.StateData.__Global.EasyIPStateData().CutSubnetID != 0)
 			{
-				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.MoveSubnet;
+				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.PasteCutItems;
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("DstSubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SrcSubnetId", EasyIP.Web.StateData.__Global.EasyIPStateData().CutSubnetID);
@@ -328,7 +328,7 @@ namespace AlveTia
 			}
 			else if (EasyIP.Web.StateData.__Global.EasyIPStateData().CopiedGroupID != 0)
 			{
-				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.PasteGroup;
+				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.PasteGroupStructure;
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SrcGroupId", EasyIP.Web.StateData.__Global.EasyIPStateData().CopiedGroupID);
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("DstGroupId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
@@ -337,7 +337,7 @@ namespace AlveTia
 			}
 			else if (EasyIP.Web.StateData.__Global.EasyIPStateData().CopiedSubnetID != 0)
 			{
-				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.PasteSubnets;
+				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.PasteSubnetStructure;
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SrcSubnetId", EasyIP.Web.StateData.__Global.EasyIPStateData().CopiedSubnetID);
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("DstSubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetStringParam("PromptMessage", "You are about to paste the child subnet structure of the copied subnet to the selected " +
@@ -359,7 +359,7 @@ namespace AlveTia
 						Alert(RadAjaxManager1, "The parent subnet must have at least 1 child in order to reparent child subnets");
 					else
 					{
-						EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.ReParentChildSubnet;
+						EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.MergeChildSubnets;
 						EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 						OpenWindow("MergeChildSubnets.aspx", "WinMergeChildSubnets");
 					}
@@ -371,7 +371,7 @@ namespace AlveTia
 		{
 			if (CheckConnected())
 			{
-				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.AddIPAddress;
+				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.AddIPAddresses;
                 EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 				OpenWindow("AddIPAddresses.aspx", "WinAddIPAddresses");
 			}
@@ -415,7 +415,7 @@ namespace AlveTia
 
 		private void DeleteIPAddresses()
 		{
-			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.DeleteAllIPAddresses;
+			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.DeleteIPAddresses;
             EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetStringParam("PromptMessage", "Are you sure you want to delete all the IP addresses from the selected subnet?");
 			OpenWindow("Prompt.aspx", "WinPrompt");
@@ -438,7 +438,7 @@ namespace AlveTia
 
 		private void DeleteChildNodes()
 		{
-			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.DeleteChildSubnets;
+			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.DeleteSubnetChildren;
 			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 			EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetStringParam("PromptMessage", "Are you sure you want to delete the child subnets?");
 			OpenWindow("Prompt.aspx", "WinPrompt");
@@ -461,7 +461,7 @@ namespace AlveTia
 				// If the subnet row no longer exists, nothing happens.
 				if (SubnetTable.Rows.Count > 0)
 				{	
-					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.DeleteSubnet;
+					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.DeleteGroupOrSubnet;
                     EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetStringParam("PromptMessage", string.Format("Are you sure you want to delete \"{0}\"?", SubnetTable.Rows[0]["SHORT_SUBNET"].ToString()));
 					OpenWindow("Prompt.aspx", "WinPrompt");
@@ -477,7 +477,7 @@ namespace AlveTia
 				// through the group dialog.
 				if (FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId == 0)
 				{
-					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.EditAutonomousNetwork;
+					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.RenameAutonomousNetwork;
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetStringParam("AutonomousNetworkName", tvSubnets.SelectedNode.Text);
 					OpenWindow("AddAutonomousNetwork.aspx", "WinEditAutonomousNetwork");
@@ -527,23 +527,23 @@ namespace AlveTia
 			{
 				case EasyIP.Web.Types.TNodeType.ntAutonomousNetwork:
 				case EasyIP.Web.Types.TNodeType.ntGroup:
-				case EasyIP.Web.Types.TNodeType.ntSubnet:
-				case EasyIP.Web.Types.TNodeType.ntIPv4RootAutonomousNetwork:
-				case EasyIP.Web.Types.TNodeType.ntIPv6RootAutonomousNetwork:
+				case EasyIP.Web.Types.TNodeType.ntGroupWithChildren:
+				case EasyIP.Web.Types.TNodeType.ntRestrictedGroup:
+				case EasyIP.Web.Types.TNodeType.ntRestrictedGroupWithChildren:
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.AddSubnets;
                     EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);
 					OpenWindow("AddSubnets.aspx", "WinAddSubnets");
 					break;
-				case EasyIP.Web.Types.TNodeType.ntUnallocatedGroup:
-				case EasyIP.Web.Types.TNodeType.ntUnallocatedSubnet:
-					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.AddUnallocatedSubnets;
+				case EasyIP.Web.Types.TNodeType.ntSubnetWithChildren:
+				case EasyIP.Web.Types.TNodeType.ntSubnetWithPartialChildren:
+					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.AddUnallocatedSubnet;
                     EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);
 					OpenWindow("AddUnallocatedSubnets.aspx", "WinAddUnallocatedSubnet");					
 					break;				
-				case EasyIP.Web.Types.TNodeType.ntIPAddress:
-				case EasyIP.Web.Types.TNodeType.ntNetwork:
+				case EasyIP.Web.Types.TNodeType.ntSubnetWithIPAddresses:
+				case EasyIP.Web.Types.TNodeType.ntSubnet:
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.AddSubnets;
                     EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);
@@ -559,12 +559,12 @@ namespace AlveTia
 			{
 				case EasyIP.Web.Types.TNodeType.ntAutonomousNetwork:
 				case EasyIP.Web.Types.TNodeType.ntGroup:
-				case EasyIP.Web.Types.TNodeType.ntSubnet:
-				case EasyIP.Web.Types.TNodeType.ntIPv4RootAutonomousNetwork:
-				case EasyIP.Web.Types.TNodeType.ntIPv6RootAutonomousNetwork:
-				case EasyIP.Web.Types.TNodeType.ntUnallocatedGroup:
-				case EasyIP.Web.Types.TNodeType.ntUnallocatedSubnet:
-					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.AddUnallocatedSubnets;
+				case EasyIP.Web.Types.TNodeType.ntGroupWithChildren:
+				case EasyIP.Web.Types.TNodeType.ntRestrictedGroup:
+				case EasyIP.Web.Types.TNodeType.ntRestrictedGroupWithChildren:
+				case EasyIP.Web.Types.TNodeType.ntSubnetWithChildren:
+				case EasyIP.Web.Types.TNodeType.ntSubnetWithPartialChildren:
+					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.AddUnallocatedSubnet;
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId);
 					EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);
 					OpenWindow("AddUnallocatedSubnets.aspx", "WinAddUnallocatedSubnet");					
@@ -607,7 +607,7 @@ namespace AlveTia
 			// An AutonomousNetworkID of 0 means nothing is selected, so no favourite is added.
 			if (EasyIP.Web.StateData.__Global.EasyIPStateData().AutonomousNetworkID != 0)
 			{
-				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.AddFavourite;
+				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType = EasyIP.Web.StateData.TOperationType.UpdateFavourites;
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetStringParam("AutonomousNetworkId", EasyIP.Web.StateData.__Global.EasyIPStateData().AutonomousNetworkID.ToString());
 				EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.SetStringParam("SubnetId", EasyIP.Web.StateData.__Global.EasyIPStateData().SubnetID.ToString());
 
@@ -633,7 +633,7 @@ namespace AlveTia
 			EasyIP.Web.StateData.__Global.EasyIPStateData().SubnetID = FTreeHelper.GetNodeData(Node).SubnetId;	
 			EasyIP.Web.StateData.__Global.EasyIPStateData().NodeText = Node.Text;	
 			string ShortSubnet = null;
-			if (FTreeHelper.GetNodeData(Node).IPVersion == NordaNex.TIPVersion.ipvNone)
+			if (FTreeHelper.GetNodeData(Node).IPVersion == NordaNex.TIPVers.ivGroup)
 				ShortSubnet = FTreeHelper.GetNodeData(Node).ShortSubnet;
 			else
 				ShortSubnet = FTreeHelper.GetNodeData(Node).ShortSubnet + "/" + FTreeHelper.GetNodeData(Node).CidrMask;		
@@ -645,10 +645,10 @@ namespace AlveTia
 			EasyIP.Web.StateData.__Global.EasyIPStateData().NodeType = FTreeHelper.GetNodeData(tvSubnets.SelectedNode).NodeType;
 			EasyIP.Web.StateData.__Global.EasyIPStateData().RecordCount = FTreeHelper.GetNodeData(tvSubnets.SelectedNode).DataGridRecordCount;
 			// Only IP address nodes show the address table. Every other node type shows subnets.
-			if (EasyIP.Web.StateData.__Global.EasyIPStateData().NodeType == EasyIP.Web.Types.TNodeType.ntIPAddress)
-				EasyIP.Web.StateData.__Global.EasyIPStateData().DataTable = EasyIP.Web.Tables.TTableType.IPAddress;
+			if (EasyIP.Web.StateData.__Global.EasyIPStateData().NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithIPAddresses)
+				EasyIP.Web.StateData.__Global.EasyIPStateData().DataTable = EasyIP.Web.Tables.TTableType.ttAddresses;
 			else
-				EasyIP.Web.StateData.__Global.EasyIPStateData().DataTable = EasyIP.Web.Tables.TTableType.Subnet;							
+				EasyIP.Web.StateData.__Global.EasyIPStateData().DataTable = EasyIP.Web.Tables.TTableType.ttSubnets;							
 		}
 
 		private long GetGridRecordID(int RowIndex)
@@ -674,9 +674,9 @@ namespace AlveTia
 			String Result = "";
 			try
 			{
-				if (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.IPAddress)
+				if (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.ttAddresses)
 					Result = grdData.Items[RowIndex]["SHORT_IP_ADDRESS"].Text;
-				else if (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.Subnet)
+				else if (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.ttSubnets)
 					Result = grdData.Items[RowIndex]["SHORT_SUBNET"].Text;
 			}
 			catch (Exception)
@@ -708,18 +708,18 @@ namespace AlveTia
 
 		private void SaveCookieStateData()
 		{
-			EasyIP.Web.Cookies.__Global.SetSessionCookieStr(Response, "ColumnOrder-" + EasyIP.Web.StateData.TTableColumnType.Subnet.ToString(), EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnOrder(EasyIP.Web.StateData.TTableColumnType.Subnet));
-			EasyIP.Web.Cookies.__Global.SetSessionCookieStr(Response, "ColumnOrder-" + EasyIP.Web.StateData.TTableColumnType.IPAddress.ToString(), EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnOrder(EasyIP.Web.StateData.TTableColumnType.IPAddress));
-			EasyIP.Web.Cookies.__Global.SetSessionCookieStr(Response, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.Subnet.ToString(), EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnSizes(EasyIP.Web.StateData.TTableColumnType.Subnet));
-			EasyIP.Web.Cookies.__Global.SetSessionCookieStr(Response, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.IPAddress.ToString(), EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnSizes(EasyIP.Web.StateData.TTableColumnType.IPAddress));			
+			EasyIP.Web.Cookies.__Global.SetSessionCookieStr(Response, "ColumnOrder-" + EasyIP.Web.StateData.TTableColumnType.cctSubnet.ToString(), EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnOrder(EasyIP.Web.StateData.TTableColumnType.cctSubnet));
+			EasyIP.Web.Cookies.__Global.SetSessionCookieStr(Response, "ColumnOrder-" + EasyIP.Web.StateData.TTableColumnType.cctAddress.ToString(), EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnOrder(EasyIP.Web.StateData.TTableColumnType.cctAddress));
+			EasyIP.Web.Cookies.__Global.SetSessionCookieStr(Response, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.cctSubnet.ToString(), EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnSizes(EasyIP.Web.StateData.TTableColumnType.cctSubnet));
+			EasyIP.Web.Cookies.__Global.SetSessionCookieStr(Response, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.cctAddress.ToString(), EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnSizes(EasyIP.Web.StateData.TTableColumnType.cctAddress));			
 		}
 
 		private void LoadCookieStateData()
 		{
-			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnOrder(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnOrder-" + EasyIP.Web.StateData.TTableColumnType.Subnet.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.Subnet);
-			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnOrder(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnOrder-" + EasyIP.Web.StateData.TTableColumnType.IPAddress.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.IPAddress);
-			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnSizes(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.Subnet.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.Subnet);
-			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnSizes(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.IPAddress.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.IPAddress);
+			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnOrder(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnOrder-" + EasyIP.Web.StateData.TTableColumnType.cctSubnet.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.cctSubnet);
+			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnOrder(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnOrder-" + EasyIP.Web.StateData.TTableColumnType.cctAddress.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.cctAddress);
+			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnSizes(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.cctSubnet.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.cctSubnet);
+			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnSizes(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.cctAddress.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.cctAddress);
 		}
 
 		private void PerfomLeftSearch()
@@ -758,17 +758,17 @@ namespace AlveTia
 					// not fixed.
 					if (hdnSearchText.Value.ToUpper() == "SUBNETS")
 					{
-						EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = EasyIP.Web.StateData.TGridDisplayMethod.Search;					
-						EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable = EasyIP.Web.Tables.TTableType.Subnet;
+						EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = EasyIP.Web.StateData.TGridDisplayMethod.gdmSearch;					
+						EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable = EasyIP.Web.Tables.TTableType.ttSubnets;
 					}						
 					else if (hdnSearchText.Value.ToUpper() == "ADDRESSES")
 					{
-						EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = EasyIP.Web.StateData.TGridDisplayMethod.Search;					
-						EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable = EasyIP.Web.Tables.TTableType.IPAddress;
+						EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = EasyIP.Web.StateData.TGridDisplayMethod.gdmSearch;					
+						EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable = EasyIP.Web.Tables.TTableType.ttAddresses;
 					}						
 					else
 					{
-						EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = EasyIP.Web.StateData.TGridDisplayMethod.SearchAll;
+						EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = EasyIP.Web.StateData.TGridDisplayMethod.gdmARPSearchResults;
 						FGridHelper.GridView.AutoGenerateColumns = true;					
 					}
 					RebuildGrid();
@@ -866,7 +866,7 @@ namespace AlveTia
 		{
 			// With no selection, or on a node that has an IP version (a subnet), the command adds
 			// an autonomous network. Only group-type nodes get a child group.
-			if (tvSubnets.SelectedNode == null || FTreeHelper.GetNodeData(tvSubnets.SelectedNode).IPVersion != NordaNex.TIPVersion.ipvNone)
+			if (tvSubnets.SelectedNode == null || FTreeHelper.GetNodeData(tvSubnets.SelectedNode).IPVersion != NordaNex.TIPVers.ivGroup)
 				AddAutonomousNetwork();
 			else
 				AddGroup();
@@ -881,13 +881,13 @@ namespace AlveTia
 			{
 				IsGroupNode = NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntAutonomousNetwork ||
 							  NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntGroup ||
-							  NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnet ||
-							  NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntIPv4RootAutonomousNetwork ||
-							  NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntIPv6RootAutonomousNetwork;
-				IsSubnetNode = NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntNetwork ||
-							   NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntUnallocatedGroup ||
-							   NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntUnallocatedSubnet ||
-							   NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntIPAddress;
+							  NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntGroupWithChildren ||
+							  NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntRestrictedGroup ||
+							  NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntRestrictedGroupWithChildren;
+				IsSubnetNode = NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnet ||
+							   NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithChildren ||
+							   NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithPartialChildren ||
+							   NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithIPAddresses;
 			}
 
 			rbtnAddGroup.Enabled = true;
@@ -900,26 +900,26 @@ namespace AlveTia
 			// /32, or under an IPv6 node shorter than /128. A full-length mask such as /32 or /128
 			// has no room left to split.
 			rbtnAddSubnets.Enabled = NodeData != null &&
-				(NodeData.IPVersion == NordaNex.TIPVersion.ipvNone ||
-				(NodeData.IPVersion == NordaNex.TIPVersion.ipv4 && NodeData.CidrMask < 32) ||
-				(NodeData.IPVersion == NordaNex.TIPVersion.ipv6 && NodeData.CidrMask < 128));
+				(NodeData.IPVersion == NordaNex.TIPVers.ivGroup ||
+				(NodeData.IPVersion == NordaNex.TIPVers.ivIPv4 && NodeData.CidrMask < 32) ||
+				(NodeData.IPVersion == NordaNex.TIPVers.ivIPv6 && NodeData.CidrMask < 128));
 			qarAddSubnets.Enabled = rbtnAddSubnets.Enabled;
 			rbtnDelete.Enabled = NodeData != null;
 			rbtnDeleteChildren.Enabled = NodeData != null &&
-				(NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntUnallocatedSubnet || NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntUnallocatedGroup);
+				(NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithPartialChildren || NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithChildren);
 			rbtnRemoveParent.Enabled = rbtnDeleteChildren.Enabled;
 			rbtnAddIPs.Enabled = NodeData != null &&
-				(NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntNetwork || NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntIPAddress);
+				(NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnet || NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithIPAddresses);
 			qarAddIPs.Enabled = NodeData != null &&
-				(NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntNetwork || NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntIPAddress);
-			rbtnDeleteIPs.Enabled = NodeData != null && NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntIPAddress;
+				(NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnet || NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithIPAddresses);
+			rbtnDeleteIPs.Enabled = NodeData != null && NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithIPAddresses;
 			qarDeleteIPs.Enabled = rbtnDeleteIPs.Enabled;
 			rbtnRefresh.Enabled = true;
 			rbtnForward.Enabled = FTreeHelper.CanMoveForward();
 			rbtnBack.Enabled = FTreeHelper.CanMoveBackward();
 			qarUndo.Enabled = rbtnUndo.Enabled;
 			rbtnMergeChildSubnets.Enabled = NodeData != null &&
-				(NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntUnallocatedGroup || NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntUnallocatedSubnet);
+				(NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithChildren || NodeData.NodeType == EasyIP.Web.Types.TNodeType.ntSubnetWithPartialChildren);
 			FavouritesMenu.Items[0].Enabled = NodeData != null;
 			// Cut and Copy need a node below the root level, so root nodes can never be put on the
 			// clipboard.
@@ -1150,7 +1150,7 @@ namespace AlveTia
 			// across networks are ignored silently.
 			if (CheckConnected() && 
 				FTreeHelper.GetNodeData(e.SourceDragNode).AutonomousNetworkId == FTreeHelper.GetNodeData(e.DestDragNode).AutonomousNetworkId &&
-				(e.DestDragNode.Level == 0 || FTreeHelper.GetNodeData(e.DestDragNode).IPVersion == NordaNex.TIPVersion.ipvNone))
+				(e.DestDragNode.Level == 0 || FTreeHelper.GetNodeData(e.DestDragNode).IPVersion == NordaNex.TIPVers.ivGroup))
 			{
 				MoveTreeNode(FTreeHelper.GetNodeData(e.DestDragNode).AutonomousNetworkId, FTreeHelper.GetNodeData(e.SourceDragNode).SubnetId, FTreeHelper.GetNodeData(e.DestDragNode).SubnetId);
 			}
@@ -1534,7 +1534,7 @@ namespace AlveTia
 				FGridHelper.GridView.MasterTableView.GroupByExpressions.Clear();
 			// Clicking a node always leaves any search mode, so the next data load uses the node's
 			// own table.
-			EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = EasyIP.Web.StateData.TGridDisplayMethod.Normal;		
+			EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod = EasyIP.Web.StateData.TGridDisplayMethod.gdmData;		
 			RebuildGrid();             
 		}
 
@@ -1547,7 +1547,7 @@ namespace AlveTia
 			// In Normal mode the grid shows the table chosen from the selected tree node. In any
 			// search mode it shows the search table instead. CurrentlyDisplayedTable drives the
 			// menu visibility below and the edit and history handlers.
-			if (EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod == EasyIP.Web.StateData.TGridDisplayMethod.Normal)
+			if (EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod == EasyIP.Web.StateData.TGridDisplayMethod.gdmData)
 				EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable = EasyIP.Web.StateData.__Global.EasyIPStateData().DataTable;
 			else
 				EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable = EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable;			
@@ -1569,19 +1569,19 @@ namespace AlveTia
 		    
 		//Setup Menus
 			if (RadMenu1.Items.FindItemByValue("Delete") != null)
-				RadMenu1.Items.FindItemByValue("Delete").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.IPAddress);
+				RadMenu1.Items.FindItemByValue("Delete").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.ttAddresses);
 
 			if (RadMenu1.Items.FindItemByValue("MarkIPAddresses") != null)
-				RadMenu1.Items.FindItemByValue("MarkIPAddresses").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.IPAddress);
+				RadMenu1.Items.FindItemByValue("MarkIPAddresses").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.ttAddresses);
 
 			if (RadMenu1.Items.FindItemByValue("LinkIPAddresses") != null)			    
-				RadMenu1.Items.FindItemByValue("LinkIPAddresses").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.IPAddress);
+				RadMenu1.Items.FindItemByValue("LinkIPAddresses").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.ttAddresses);
 
 			if (RadMenu1.Items.FindItemByValue("ViewLinkedIPs") != null)			    
-				RadMenu1.Items.FindItemByValue("ViewLinkedIPs").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.IPAddress);
+				RadMenu1.Items.FindItemByValue("ViewLinkedIPs").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.ttAddresses);
 
 			if (RadMenu1.Items.FindItemByValue("SeparatorWindows") != null)			    
-				RadMenu1.Items.FindItemByValue("SeparatorWindows").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.IPAddress);
+				RadMenu1.Items.FindItemByValue("SeparatorWindows").Visible = (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.ttAddresses);
 			
 			// The same table name is written twice: once in display form for the label, and once
 			// in plain form for the hidden field. The search code compares the hidden field with
@@ -1629,10 +1629,10 @@ namespace AlveTia
 
 				switch (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable)
 				{
-					case EasyIP.Web.Tables.TTableType.IPAddress:
+					case EasyIP.Web.Tables.TTableType.ttAddresses:
 						DisplayString = ((Telerik.Web.UI.GridDataItem)e.Item)["SHORT_IP_ADDRESS"].Text;
 						break;
-					case EasyIP.Web.Tables.TTableType.Subnet:
+					case EasyIP.Web.Tables.TTableType.ttSubnets:
 						DisplayString = ((Telerik.Web.UI.GridDataItem)e.Item)["SHORT_SUBNET"].Text;
 						break;
 					default:
@@ -1647,7 +1647,7 @@ namespace AlveTia
 				// script argument.
 				System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", @"<script language='javascript' type='text/javascript'>RevisionHistoryWindow('" + HttpUtility.JavaScriptStringEncode(DisplayString) + @"','"+RecID+@"');</script>", false);
 			}
-            else if (e.CommandName == "Edit" && (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.Subnet))
+            else if (e.CommandName == "Edit" && (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == EasyIP.Web.Tables.TTableType.ttSubnets))
             {
                 // The comment is stored before editing so that RadGrid1_UpdateCommand can tell
                 // whether the tree text needs refreshing.

@@ -35,7 +35,7 @@ namespace AlveTia
         }
         private void PopulateControls(long SubnetId, int SelectedCidr)
         {
-            if (EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otMergeChildSubnets)
+            if (EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.MergeChildSubnets)
             {
                 DataTable aSubnets;
                 // SubnetId 0 means no node is selected, so the subnet the operation was started on
@@ -83,9 +83,9 @@ namespace AlveTia
                     throw new EEasyIPClientError("The subnet must have 1 child subnet or more");
                 }
                 if (aSubnets.Rows[0]["IP_VERSION"].ToString() == "4")
-                    Session["MergeSubnetIPVers"] = TIPVers.Ipv4;
+                    Session["MergeSubnetIPVers"] = TIPVers.ivIPv4;
                 else
-                    Session["MergeSubnetIPVers"] = TIPVers.Ipv6;
+                    Session["MergeSubnetIPVers"] = TIPVers.ivIPv6;
 
                 // Session keeps the subnet, its mask and IP version so later postbacks can rebuild
                 // the mask list without asking the server again.
@@ -97,7 +97,7 @@ namespace AlveTia
 
                 for (int i = 0, n = aChildNodes.Rows.Count - 1; i <= n; i++)
                 {
-                    RadTreeNode Node = FTreeHelper.AddLeaf(null, aChildNodes.Rows[i], TNodeType.ntMergeSubnets);
+                    RadTreeNode Node = FTreeHelper.AddLeaf(null, aChildNodes.Rows[i], TNodeType.ntSubnet);
                     Node.ExpandMode = TreeNodeExpandMode.ClientSide;
                 }
             }

@@ -10,9 +10,9 @@ namespace AlveTia
     using EasyIP.Web.StateData;
     using EasyIP.Web;
     using NordaNex;
+    using EasyIP.Web.Client.Connection;
     using ShineOn.Rtl;
     using Telerik.Web.UI;
-    using __Global = EasyIP.Web.StateData.__Global;
     using Cookies = EasyIP.Web.Cookies;
 
 	public class TSubnetForm : TBasePage
@@ -69,8 +69,8 @@ namespace AlveTia
                 switch(VersionDropDown.SelectedIndex) {
                     case 0: // on the IPv4 pageview
                         // if at least one of the two boxes is checked, we must be this is a bulk subnet add operation
-		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otAddSubnet) && (IPv4SupernetCheck.Checked)
-			                || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet) && (! IPv4SupernetCheck.Checked))
+		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv4SupernetCheck.Checked)
+			                || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren) && (! IPv4SupernetCheck.Checked))
                         {
 			                // Page index above 0 means UpdateControls chose the add-single page
 			                // (1) or the too-many-subnets page (2), so no checkable child list is
@@ -91,21 +91,21 @@ namespace AlveTia
 			                if (SubnetList.ToString() == "") throw new EEasyIPClientError("Please select at least one subnet");
 
 			                // reset the operation type in case this was an edit subnet that turned into a bulk add
-			                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet)
-				                __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.otEditSubnetBulk;
+			                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren)
+				                __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.AddSelectedSubnetChildren;
 
 			                // add all the subnets
 			                __Global.EasyIPStateData().OperationInfo.SetStringParam("Subnets", SubnetList.ToString());
 		                }
-		                else if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otAddSubnet)
+		                else if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets)
                             __Global.EasyIPStateData().OperationInfo.SetStringParam("Subnets", IPv4SubnetEdit.Text + "/" + SelectedCidrMaskFromCombo(IPv4MaskDropDown));
 		                else
 			                __Global.EasyIPStateData().OperationInfo.SetInt64Param("CidrMask", SelectedCidrMaskFromCombo(IPv4SecondaryMaskEdit));
                         break;
                     case 1: // on the IPv6 pageview
                         // if at least one of the two boxes is checked, we must be this is a bulk subnet add operation
-		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otAddSubnet) && (IPv6SupernetCheck.Checked)
-			                || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet) && (! IPv6SupernetCheck.Checked))
+		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv6SupernetCheck.Checked)
+			                || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren) && (! IPv6SupernetCheck.Checked))
                         {
 			                if (IPv6MultiPage.SelectedIndex > 0) throw new EEasyIPClientError("Too many subnets to add.");
 
@@ -121,13 +121,13 @@ namespace AlveTia
 			                if (SubnetList.ToString() == "") throw new EEasyIPClientError("Please select at least one subnet");
 
 			                // reset the operation type in case this was an edit subnet that turned into a bulk add
-			                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet)
-				                __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.otEditSubnetBulk;
+			                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren)
+				                __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.AddSelectedSubnetChildren;
 
 			                // add all the subnets
 			                __Global.EasyIPStateData().OperationInfo.SetStringParam("Subnets", SubnetList.ToString());
 		                }
-		                else if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otAddSubnet)
+		                else if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets)
                             __Global.EasyIPStateData().OperationInfo.SetStringParam("Subnets", IPv6SubnetEdit.Text + "/" + SelectedCidrMaskFromCombo(IPv6MaskDropDown));
 		                else                                                  
 			                __Global.EasyIPStateData().OperationInfo.SetInt64Param("CidrMask", SelectedCidrMaskFromCombo(IPv6SecondaryMaskEdit));
@@ -140,7 +140,7 @@ namespace AlveTia
                 __Global.EasyIPStateData().OperationInfo.SetInt64Param("AutonomousNetworkId", ANId);
             
                 // Remember last selections
-                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otAddSubnet)
+                if (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets)
                 {
                     Cookies.__Global.SetCookieInt(Response, "AddSubnetIPVersion", VersionDropDown.SelectedIndex, 999999);
                     Cookies.__Global.SetCookieStr(Response, "AddSubnetIPv4Subnet", IPv4SubnetEdit.Text, 999999);
@@ -173,7 +173,7 @@ namespace AlveTia
         {
             // An invalid entry is not stored in the hidden field. UpdateControls then redraws the
             // edit box from the last good hidden value.
-            if (EasyIPConnection.GetIPVers(IPv4SubnetEdit.Text) != TIPVers.IPv4)
+            if (EasyIPConnection.GetIPVers(IPv4SubnetEdit.Text) != TIPVers.ivIPv4)
                 Alert(RadAjaxManager1, string.Format("{0} is not a valid IPv4 subnet.", IPv4SubnetEdit.Text));
             else
                 HiddenIPv4Subnet.Value = IPv4SubnetEdit.Text;
@@ -183,7 +183,7 @@ namespace AlveTia
 
         protected void IPv6SubnetEdit_TextChanged(object sender, System.EventArgs e)
         {
-            if (EasyIPConnection.GetIPVers(IPv6SubnetEdit.Text) != TIPVers.IPv6)
+            if (EasyIPConnection.GetIPVers(IPv6SubnetEdit.Text) != TIPVers.ivIPv6)
                 Alert(RadAjaxManager1, string.Format("{0} is not a valid IPv6 subnet.", IPv6SubnetEdit.Text));
             else
                 HiddenIPv6Subnet.Value = IPv6SubnetEdit.Text;
@@ -209,7 +209,7 @@ namespace AlveTia
                 int i = (SelectedCidrMaskFromCombo(IPv4SecondaryMaskEdit) > SelectedCidrMaskFromCombo(IPv4MaskDropDown))
                     ? SelectedCidrMaskFromCombo(IPv4SecondaryMaskEdit)
                     : SelectedCidrMaskFromCombo(IPv4MaskDropDown) + 1;
-                SetComboMaskItems(IPv4SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv4MaskDropDown) + 1, 32, i, TIPVers.IPv4);
+                SetComboMaskItems(IPv4SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv4MaskDropDown) + 1, 32, i, TIPVers.ivIPv4);
             }
 
             UpdateControls();
@@ -222,7 +222,7 @@ namespace AlveTia
                 int i = (SelectedCidrMaskFromCombo(IPv6SecondaryMaskEdit) > SelectedCidrMaskFromCombo(IPv6MaskDropDown))
                     ? SelectedCidrMaskFromCombo(IPv6SecondaryMaskEdit)
                     : SelectedCidrMaskFromCombo(IPv6MaskDropDown) + 1;
-                SetComboMaskItems(IPv6SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv6MaskDropDown) + 1, 128, i, TIPVers.IPv6);
+                SetComboMaskItems(IPv6SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv6MaskDropDown) + 1, 128, i, TIPVers.ivIPv6);
             }
 
             UpdateControls();
@@ -266,7 +266,7 @@ namespace AlveTia
 			    // through to add mode.
 			    if ((Subnet != null) && (Subnet.Rows.Count > 0) && (Subnet.Rows[0]["ITEM_TYPE"].ToString() == "S")) {
 				    // Editing Existing subnet
-				    __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.otEditSubnet;
+				    __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.AddSubnetChildren;
                     IPv4ChildMaskLabel.Visible = true;
                     IPv6ChildMaskLabel.Visible = true;
                     IPv4SubnetEdit.Enabled = false;
@@ -292,20 +292,20 @@ namespace AlveTia
 						    HiddenIPv4Subnet.Value = Subnet.Rows[0]["SHORT_SUBNET"].ToString();
 						    // In edit mode the parent mask combo holds only the subnet's own mask.
 						    // Children start at cm + 1.
-						    SetComboMaskItems(IPv4MaskDropDown, cm, cm, cm, TIPVers.IPv4);
-						    SetComboMaskItems(IPv4SecondaryMaskEdit, cm + 1, 32, cm + 1, TIPVers.IPv4);
+						    SetComboMaskItems(IPv4MaskDropDown, cm, cm, cm, TIPVers.ivIPv4);
+						    SetComboMaskItems(IPv4SecondaryMaskEdit, cm + 1, 32, cm + 1, TIPVers.ivIPv4);
 						    break;
 					    case "6":
 						    VersionDropDown.SelectedIndex = 1;
                             HiddenIPv6Subnet.Value = Subnet.Rows[0]["SHORT_SUBNET"].ToString();
-						    SetComboMaskItems(IPv6MaskDropDown, cm, cm, cm, TIPVers.IPv6);
-						    SetComboMaskItems(IPv6SecondaryMaskEdit, cm + 1, 128, cm + 1, TIPVers.IPv6);
+						    SetComboMaskItems(IPv6MaskDropDown, cm, cm, cm, TIPVers.ivIPv6);
+						    SetComboMaskItems(IPv6SecondaryMaskEdit, cm + 1, 128, cm + 1, TIPVers.ivIPv6);
 						    break;
                     }
 			    }
 			    else {
 				    // Adding new subnet
-				    __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.otAddSubnet;
+				    __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.AddSubnets;
 
 				    // Set checkboxes based on cookies
 				    VersionDropDown.SelectedIndex = Cookies.__Global.GetCookieInt(Request, "AddSubnetIPVersion", 0);
@@ -313,12 +313,12 @@ namespace AlveTia
 				    HiddenIPv6Subnet.Value = Cookies.__Global.GetCookieStr(Request, "AddSubnetIPv6Subnet", "FFFF:FFFF:FFFF:FFFF:FFFF:FFFF:FFFF:FF00");
 				    // The parent masks must be filled before the secondary combos, because their
 				    // lower bound is read from the selected parent mask.
-				    SetComboMaskItems(IPv4MaskDropDown, 1, 32, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv4SubnetMask", 24), TIPVers.IPv4);
-				    SetComboMaskItems(IPv6MaskDropDown, 1, 128, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv6SubnetMask", 124), TIPVers.IPv6);
+				    SetComboMaskItems(IPv4MaskDropDown, 1, 32, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv4SubnetMask", 24), TIPVers.ivIPv4);
+				    SetComboMaskItems(IPv6MaskDropDown, 1, 128, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv6SubnetMask", 124), TIPVers.ivIPv6);
 				    // A cookie value at or below the new parent mask would give a negative index
 				    // in SetComboMaskItems.
-				    SetComboMaskItems(IPv4SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv4MaskDropDown) + 1, 32, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv4SecondarySubnetMask", 25), TIPVers.IPv4);
-				    SetComboMaskItems(IPv6SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv6MaskDropDown) + 1, 128, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv6SecondarySubnetMask", 125), TIPVers.IPv6);
+				    SetComboMaskItems(IPv4SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv4MaskDropDown) + 1, 32, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv4SecondarySubnetMask", 25), TIPVers.ivIPv4);
+				    SetComboMaskItems(IPv6SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv6MaskDropDown) + 1, 128, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv6SecondarySubnetMask", 125), TIPVers.ivIPv6);
 				    IPv4SupernetCheck.Checked = Cookies.__Global.GetCookieBool(Request, "AddSubnetIPv4SupernetChecked", false);
 				    IPv6SupernetCheck.Checked = Cookies.__Global.GetCookieBool(Request, "AddSubnetIPv6SupernetChecked", false);
 			    }
@@ -358,16 +358,16 @@ namespace AlveTia
                 // In add mode, splitting needs a parent shorter than /32. In edit mode, the
                 // checkbox alone decides. Either way the text must parse as IPv4.
                 AddAll = ((SelectedCidrMaskFromCombo(IPv4MaskDropDown) < 32)
-                          || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet))
+                          || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren))
                          && (IPv4SupernetCheck.Checked)
-                         && (EasyIPConnection.GetIPVers(IPv4SubnetEdit.Text) == TIPVers.IPv4);
+                         && (EasyIPConnection.GetIPVers(IPv4SubnetEdit.Text) == TIPVers.ivIPv4);
                 SubnetAddress = IPv4SubnetEdit.Text;
                 SuperNetSubnetListBox = IPv4SupernetSubnetListBox;
                 DivInfoArea = IPv4DivInfoArea;
                 MultiPage = IPv4MultiPage;
                 // scm stays 0 when no split applies. In that case GetSubnetInfoHTML receives 0 as
                 // the secondary mask.
-                if ((AddAll) || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet))
+                if ((AddAll) || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren))
                     scm = SelectedCidrMaskFromCombo(IPv4SecondaryMaskEdit);
             }
             else {
@@ -380,14 +380,14 @@ namespace AlveTia
                 }
     			cm = SelectedCidrMaskFromCombo(IPv6MaskDropDown);
                 AddAll = ((SelectedCidrMaskFromCombo(IPv6MaskDropDown) < 128)
-                          || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet))
+                          || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren))
                          && (IPv6SupernetCheck.Checked)
-                         && (EasyIPConnection.GetIPVers(IPv6SubnetEdit.Text) == TIPVers.IPv6);
+                         && (EasyIPConnection.GetIPVers(IPv6SubnetEdit.Text) == TIPVers.ivIPv6);
                 SubnetAddress = IPv6SubnetEdit.Text;
                 SuperNetSubnetListBox = IPv6SupernetSubnetListBox;
                 DivInfoArea = IPv6DivInfoArea;
                 MultiPage = IPv6MultiPage;
-                if ((AddAll) || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet))
+                if ((AddAll) || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren))
                     scm = SelectedCidrMaskFromCombo(IPv6SecondaryMaskEdit);
             }
 
@@ -395,7 +395,7 @@ namespace AlveTia
 			DivInfoArea.InnerHtml = EasyIPConnection.GetSubnetInfoHTML(SubnetAddress, cm, scm);
 			
 			// Variable Checkboxes and Subnet Tree
-			if ((! AddAll) && (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otAddSubnet))
+			if ((! AddAll) && (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets))
 				MultiPage.SelectedIndex = 1;
             else if ((scm - cm) > 10)
                 MultiPage.SelectedIndex = 2;
@@ -405,7 +405,7 @@ namespace AlveTia
 				SuperNetSubnetListBox.Items.Clear();
                 SubnetRange = EasyIPConnection.GetSubnetRange(SubnetAddress, cm, scm);
 
-				EasyIP.Web.Graphics.__Global.GetNodeImages(ref ImageURL, ref NodeStateCode, EasyIP.Web.Types.TNodeType.ntSubnetList, scm, false, false);
+				EasyIP.Web.Graphics.__Global.GetNodeImages(ref ImageURL, ref NodeStateCode, EasyIP.Web.Types.TNodeType.ntSubnet, scm, false, false);
                 // A null range leaves the list empty, and page 0 is still shown.
                 if (SubnetRange != null)
                     foreach(string s in SubnetRange) {
@@ -435,23 +435,23 @@ namespace AlveTia
             IPv4SecondaryMaskEdit.Enabled = ((VersionDropDown.SelectedIndex == 0)
                                             && (IPv4SupernetCheck.Checked)
                                             && (SelectedCidrMaskFromCombo(IPv4MaskDropDown) < 32))
-                                            || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet);
+                                            || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren);
             IPv4SupernetCheck.Enabled = ((VersionDropDown.SelectedIndex == 0)
                                          && (SelectedCidrMaskFromCombo(IPv4MaskDropDown) < 32))
-                                         || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet);
+                                         || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren);
             IPv6SecondaryMaskEdit.Enabled = ((VersionDropDown.SelectedIndex == 1)
                                             && (IPv6SupernetCheck.Checked)
                                             && (SelectedCidrMaskFromCombo(IPv6MaskDropDown) < 128))
-                                            || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet);
+                                            || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren);
             IPv6SupernetCheck.Enabled = ((VersionDropDown.SelectedIndex == 1)
                                          && (SelectedCidrMaskFromCombo(IPv6MaskDropDown) < 128))
-                                         || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet);
+                                         || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren);
             // Checkboxes appear when the user picks children. In edit mode with "Add All Children"
             // ticked, the checkboxes are hidden.
-            IPv4SupernetSubnetListBox.CheckBoxes = (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otAddSubnet)
-                                                 || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet && !IPv4SupernetCheck.Checked);
-            IPv6SupernetSubnetListBox.CheckBoxes = (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otAddSubnet)
-                                                 || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.otEditSubnet && !IPv6SupernetCheck.Checked);
+            IPv4SupernetSubnetListBox.CheckBoxes = (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets)
+                                                 || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren && !IPv4SupernetCheck.Checked);
+            IPv6SupernetSubnetListBox.CheckBoxes = (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets)
+                                                 || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren && !IPv6SupernetCheck.Checked);
          }
 
 		private void SetComboMaskItems(DropDownList Combo, int LowMask, int HighMask, int SelectedMask, TIPVers IPvers)

@@ -1,6 +1,6 @@
 namespace AlveTia
 {
-	public class __Global
+	public class __Global : EasyIP.Web.StateData.__Global
 	{
 		public const string ImageInfoField = "_IMAGE_INFO_FIELD_";
 

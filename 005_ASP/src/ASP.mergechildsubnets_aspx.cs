@@ -31,9 +31,9 @@ namespace ASP {
         /// <summary>
         /// Cast fails if the application class is not _global_asax.
         /// </summary>
-        protected global::_global_asax ApplicationInstance {
+        protected global::ASP._global_asax ApplicationInstance {
             get {
-                return ((global::_global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
 

@@ -12,7 +12,7 @@ namespace ASP {
 
     using Telerik.Web.UI;
 
-    using ZaltaRia.Interface;
+    using NordaNex;
 
     using AlveTia;
 

@@ -25,9 +25,7 @@ namespace ASP {
   
   using Telerik.Web.UI;
   
-  using EasyIP.Library.Business;
   
-  using ValdaRex.Web.Application;
   
   
     /// <summary>

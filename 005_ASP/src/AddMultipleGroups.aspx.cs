@@ -44,11 +44,11 @@ namespace ASP {
             }
         }
         
-        protected global::_global_asax ApplicationInstance {
+        protected global::ASP._global_asax ApplicationInstance {
             get {
                 // The cast throws if the running application instance is not of the global.asax
                 // type.
-                return ((global::_global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -7,7 +7,6 @@ namespace ASP {
     using System.Web.Profile;
     using System.Web.Caching;
     using AlveTia;
-    using ValdaRex;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -11,8 +11,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Telerik.Web.UI;
     using Telerik.Web.UI.Upload;
-    using ValdaRex.Web.Application;
-    using System.Web.UI.WebControls.Expressions;
 
     /// <summary>
     /// Page class for EditGroup.aspx. It builds the whole control tree by hand in

@@ -42,9 +42,9 @@ namespace ASP {
         /// <summary>
         /// Casts to the application class, so this only works while Global.asax defines that type.
         /// </summary>
-        protected global::_global_asax ApplicationInstance {
+        protected global::ASP._global_asax ApplicationInstance {
             get {
-                return ((global::_global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -15,18 +15,18 @@ namespace ASP {
             get {
                 // The profile is cast from the request context, so it is only valid while a
                 // request is being handled.
-                return ((System.Web.Profile.DefaultProfile)(((System.Web.UI.Page)(this)).Context.Profile));
+                return ((System.Web.Profile.DefaultProfile)(this.Context.Profile));
             }
         }
         
         /// <summary>
         ///ApplicationInstance 属性的自动属性。
         ///</summary>
-        protected global::_global_asax ApplicationInstance {
+        protected global::ASP._global_asax ApplicationInstance {
             get {
                 // The application instance comes from the current context and is cast to the
                 // site's global application class.
-                return ((global::_global_asax)(((System.Web.UI.Page)(this)).Context.ApplicationInstance));
+                return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
 

@@ -216,6 +216,251 @@ namespace ASP
 			return __ctrl;
 		}
 		
+		private Telerik.Web.UI.RadWindow __BuildControlWinProgress()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinProgress = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinProgress";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.None;
+			__ctrl.Height = System.Web.UI.WebControls.Unit.Pixel(105);
+			__ctrl.Modal = true;
+			__ctrl.NavigateUrl = "Progress.aspx";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(400);
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			__ctrl.Overlay = true;
+			__ctrl.ReloadOnShow = true;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinAddGroup()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinAddGroup = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinAddGroup";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinEditGroup()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinEditGroup = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinEditGroup";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinLinkIPAddresses()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinLinkIPAddresses = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinLinkIPAddresses";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinPrompt()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinPrompt = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinPrompt";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinAddIPAddresses()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinAddIPAddresses = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinAddIPAddresses";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinAddSubnets()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinAddSubnets = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinAddSubnets";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinAddAutonomousNetwork()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinAddAutonomousNetwork = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinAddAutonomousNetwork";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinEditAutonomousNetwork()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinEditAutonomousNetwork = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinEditAutonomousNetwork";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinAddMultipleGroups()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinAddMultipleGroups = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinAddMultipleGroups";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinMergeChildSubnets()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinMergeChildSubnets = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinMergeChildSubnets";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinSearchOption()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinSearchOption = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinSearchOption";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinUserFiles()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinUserFiles = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinUserFiles";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinHostDiscovery()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinHostDiscovery = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinHostDiscovery";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Height = System.Web.UI.WebControls.Unit.Pixel(300);
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(580);
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
+		private Telerik.Web.UI.RadWindow __BuildControlWinBotDiscovery()
+		{
+			Telerik.Web.UI.RadWindow __ctrl;
+			WinBotDiscovery = __ctrl = new Telerik.Web.UI.RadWindow();
+			__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+			__ctrl.ID = "WinBotDiscovery";
+			__ctrl.Behaviors = Telerik.Web.UI.WindowBehaviors.Close | Telerik.Web.UI.WindowBehaviors.Move;
+			__ctrl.Modal = true;
+			__ctrl.ReloadOnShow = true;
+			__ctrl.Skin = "Vista";
+			__ctrl.VisibleStatusbar = false;
+			__ctrl.KeepInScreenBounds = true;
+			__ctrl.ShowContentDuringLoad = false;
+			return __ctrl;
+		}
+		
 		/// <summary>
 		/// Fills the manager's Windows collection with every dialog the page can open. Client
 		/// script finds a dialog by its ID, so each ID added here must be unique. Adding a new

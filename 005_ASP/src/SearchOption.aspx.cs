@@ -1064,15 +1064,15 @@ namespace ASP {
             // TEIPDataType member names are written as string literals into the client-side
             // FieldType comparison. Renaming one of these enum members silently changes which rows
             // the script treats as text fields.
-            __w.Write(((System.Enum)(NordaNex.TEIPDataType.Text)).ToString());
+            __w.Write(((System.Enum)(NordaNex.TEIPDataType.edatString)).ToString());
             __w.Write("\' ||\r\n                FieldType == \'");
-            __w.Write(((System.Enum)(NordaNex.TEIPDataType.WrappedText)).ToString());
+            __w.Write(((System.Enum)(NordaNex.TEIPDataType.edatMemo)).ToString());
             __w.Write("\' ||\r\n                FieldType == \'");
-            __w.Write(((System.Enum)(NordaNex.TEIPDataType.ClassifiedText)).ToString());
+            __w.Write(((System.Enum)(NordaNex.TEIPDataType.edatWideString)).ToString());
             __w.Write("\' ||\r\n                FieldType == \'");
-            __w.Write(((System.Enum)(NordaNex.TEIPDataType.AutonumericText)).ToString());
-            // The text-type comparison ends after AutonumericText. Only these four TEIPDataType
-            // names (Text, WrappedText, ClassifiedText, AutonumericText) take part in it.
+            __w.Write(((System.Enum)(NordaNex.TEIPDataType.edatWideMemo)).ToString());
+            // The text-type comparison ends after edatWideMemo. Only these four TEIPDataType
+            // names (edatString, edatMemo, edatWideString, edatWideMemo) take part in it.
             this.WriteUTF8ResourceString(__w, 9310, 1090, true);
             __w.Write(this.rcmbSearchType.ClientID);
             this.WriteUTF8ResourceString(__w, 10400, 581, true);

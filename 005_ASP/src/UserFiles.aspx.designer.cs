@@ -20,9 +20,9 @@ namespace ASP {
         /// <summary>
         /// ApplicationInstance property.
         /// </summary>
-        protected global::ASP.global_asax ApplicationInstance {
+        protected global::ASP._global_asax ApplicationInstance {
             get {
-                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
         

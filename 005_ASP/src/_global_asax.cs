@@ -15,10 +15,8 @@ namespace ASP {
     using System.Data.SqlClient;
     using System.Data.Metadata.Edm;
     using System.Linq.Expressions;
-    using EasyIP.Connectivity;
     using Telerik.Web.UI;
-    using ValdaRex.DataTypes.General;
-    using EasyIP.Interface;
+    using NordaNex;
 
     /// <summary>
     /// Application class for the site. All application event handling comes from

@@ -38,9 +38,9 @@ namespace ASP {
         /// Casts the running application to _global_asax, so it relies on the application class
         /// being that type.
         /// </summary>
-        protected global::_global_asax ApplicationInstance {
+        protected global::ASP._global_asax ApplicationInstance {
             get {
-                return ((global::_global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
         

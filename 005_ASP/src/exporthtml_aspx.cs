@@ -27,11 +27,11 @@ namespace ASP {
             }
         }
         
-        protected global::_global_asax ApplicationInstance {
+        protected global::ASP._global_asax ApplicationInstance {
             get {
                 // The cast assumes the application instance is the site's global application
                 // class.
-                return ((global::_global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP._global_asax)(this.Context.ApplicationInstance));
             }
         }
         

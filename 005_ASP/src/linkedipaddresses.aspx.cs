@@ -17,10 +17,8 @@ namespace ASP {
     using System.Data.Metadata.Edm;
     using System.Linq.Expressions;
     using System.Text.RegularExpressions;
-    using EasyIP.Connectivity;
     using Telerik.Web.UI;
-    using ValdaRex.DataTypes.General;
-    using EasyIP.Interface;
+    using NordaNex;
 
     /// <summary>
     /// Page class for LinkedIPAddresses.aspx. It builds the control tree that the markup declares

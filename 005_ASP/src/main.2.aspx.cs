@@ -2,7 +2,6 @@ namespace ASP {
     using System;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -12,7 +11,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Telerik.Web.UI;
     using AlveTia;
-    using ValdaRex.Web.UI.Office2007;
+    using RussellMason.Web.UI.Office2007;
     
     
     public partial class main_aspx : AlveTia.TMainForm, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
@@ -585,8 +584,8 @@ namespace ASP {
         /// returning, so page code can enable or disable it later.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarUndo() {
-            ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton();
+        private RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarUndo() {
+            RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new RussellMason.Web.UI.Office2007.QuickAccessRibbonButton();
             this.qarUndo = __ctrl;
             // TemplateControl is set to the page so that the Click handler names and relative
             // image paths resolve against this page.
@@ -617,8 +616,8 @@ namespace ASP {
         /// rbtnAddGroup_Click handler as the ribbon command, so both paths behave the same.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarAdd() {
-            ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton();
+        private RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarAdd() {
+            RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new RussellMason.Web.UI.Office2007.QuickAccessRibbonButton();
             this.qarAdd = __ctrl;
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this.Page);
@@ -639,8 +638,8 @@ namespace ASP {
         /// Builds the quick-access Add Subnets button, which reuses rbtnAddSubnets_Click.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarAddSubnets() {
-            ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton();
+        private RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarAddSubnets() {
+            RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new RussellMason.Web.UI.Office2007.QuickAccessRibbonButton();
             this.qarAddSubnets = __ctrl;
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this.Page);
@@ -659,8 +658,8 @@ namespace ASP {
         /// Builds the quick-access Add IPs button, which reuses rbtnAddIPs_Click.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarAddIPs() {
-            ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton();
+        private RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarAddIPs() {
+            RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new RussellMason.Web.UI.Office2007.QuickAccessRibbonButton();
             this.qarAddIPs = __ctrl;
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this.Page);
@@ -680,8 +679,8 @@ namespace ASP {
         /// fifth and last client name in the sequence.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarDeleteIPs() {
-            ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new ValdaRex.Web.UI.Office2007.QuickAccessRibbonButton();
+        private RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __BuildControlqarDeleteIPs() {
+            RussellMason.Web.UI.Office2007.QuickAccessRibbonButton __ctrl = new RussellMason.Web.UI.Office2007.QuickAccessRibbonButton();
             this.qarDeleteIPs = __ctrl;
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this.Page);

@@ -1,7 +1,7 @@
 namespace ASP
 {
     using AlveTia;
-    using ValdaRex.Web.UI.Office2007;
+    using RussellMason.Web.UI.Office2007;
     using System;
     using System.CodeDom.Compiler;
     using System.Diagnostics;
@@ -13,10 +13,7 @@ namespace ASP
     using System.Web.SessionState;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
-    using EasyIPBaseInterface;
-    using ValdaRex.Utils.Maintenance;
-    using ValdaRex.Utils.Maintenance.Contact;
-    using EasyIP.Interface;
+    using NordaNex;
     using Telerik.Web.UI;
     
     

@@ -8,15 +8,9 @@ using System.Web.UI.WebControls.WebParts;
 using System.Drawing;
 using System.Runtime.Serialization.Formatters.Binary;
 
-using ValdaRex.Web.UI;
-using ValdaRex.Web.UI.Office2007;
+using RussellMason.Web.UI.Office2007;
 using Telerik.Web.UI.Calendar;
-using ValdaRex.Web.Miscellaneous;
 using Telerik.Web.UI;
-using ValdaRex.Web.Security;
-using ValdaRex.Web.Data;
-using ValdaRex.Web.Application;
-using ValdaRex.Web.IO;
 using System.Web.Script.Serialization;
 
 namespace ASP {
@@ -298,7 +292,7 @@ namespace ASP {
       ctrl.Height = new System.Web.UI.WebControls.Unit(147, System.Web.UI.WebControls.UnitType.Pixel);
       System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(ctrl));
       __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
-      ValdaRex.Web.UI.Office2007.ApplicationBar __ctrl11;
+      RussellMason.Web.UI.Office2007.ApplicationBar __ctrl11;
       __ctrl11 = this.__BuildControlApplicationBar();
       __parser.AddParsedSubObject(__ctrl11);
       __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));

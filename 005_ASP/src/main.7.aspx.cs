@@ -2,13 +2,10 @@ namespace ASP {
     using System;
     using System.Web;
     using Telerik.Web.UI;
-    using ValdaRex.Web.Application;
     using System.Web.SessionState;
-    using ValdaRex.Web.Application.Security;
     using System.Web.UI;
-    using ValdaRex.Web.Controls;
     using EasyIP;
-    using EasyIP.Interface;
+    using NordaNex;
     
     
     public partial class main_aspx : global::AlveTia.TMainForm, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {

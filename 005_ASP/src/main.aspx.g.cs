@@ -9,8 +9,8 @@ namespace ASP {
     public partial class main_aspx : AlveTia.TMainForm, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnAddIPs() {
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.LargeRibbonButton();
+        private RussellMason.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnAddIPs() {
+            RussellMason.Web.UI.Office2007.LargeRibbonButton returnObject = new RussellMason.Web.UI.Office2007.LargeRibbonButton();
             this.rbtnAddIPs = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -25,8 +25,8 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnDeleteIPs() {
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.LargeRibbonButton();
+        private RussellMason.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnDeleteIPs() {
+            RussellMason.Web.UI.Office2007.LargeRibbonButton returnObject = new RussellMason.Web.UI.Office2007.LargeRibbonButton();
             this.rbtnDeleteIPs = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -44,17 +44,17 @@ namespace ASP {
         private void __BuildControl__control92(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton rbtnAddIPs1 = this.__BuildControlrbtnAddIPs();
+            RussellMason.Web.UI.Office2007.LargeRibbonButton rbtnAddIPs1 = this.__BuildControlrbtnAddIPs();
             __parser.AddParsedSubObject(rbtnAddIPs1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton rbtnDeleteIPs1 = this.__BuildControlrbtnDeleteIPs();
+            RussellMason.Web.UI.Office2007.LargeRibbonButton rbtnDeleteIPs1 = this.__BuildControlrbtnDeleteIPs();
             __parser.AddParsedSubObject(rbtnDeleteIPs1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup3() {
-            ValdaRex.Web.UI.Office2007.RibbonGroup returnObject = new ValdaRex.Web.UI.Office2007.RibbonGroup();
+        private RussellMason.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup3() {
+            RussellMason.Web.UI.Office2007.RibbonGroup returnObject = new RussellMason.Web.UI.Office2007.RibbonGroup();
             this.RibbonGroup3 = returnObject;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
             returnObject.PlaceHolder = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control92));
@@ -64,8 +64,8 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnFavourites() {
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.LargeRibbonButton();
+        private RussellMason.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnFavourites() {
+            RussellMason.Web.UI.Office2007.LargeRibbonButton returnObject = new RussellMason.Web.UI.Office2007.LargeRibbonButton();
             this.rbtnFavourites = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -80,8 +80,8 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.SmallRibbonButton __BuildControlrbtnBack() {
-            ValdaRex.Web.UI.Office2007.SmallRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.SmallRibbonButton();
+        private RussellMason.Web.UI.Office2007.SmallRibbonButton __BuildControlrbtnBack() {
+            RussellMason.Web.UI.Office2007.SmallRibbonButton returnObject = new RussellMason.Web.UI.Office2007.SmallRibbonButton();
             this.rbtnBack = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -100,14 +100,14 @@ namespace ASP {
         private void __BuildControl__control94(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-            ValdaRex.Web.UI.Office2007.SmallRibbonButton rbtnBack1 = this.__BuildControlrbtnBack();
+            RussellMason.Web.UI.Office2007.SmallRibbonButton rbtnBack1 = this.__BuildControlrbtnBack();
             __parser.AddParsedSubObject(rbtnBack1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.SmallRibbonButton __BuildControlrbtnForward() {
-            ValdaRex.Web.UI.Office2007.SmallRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.SmallRibbonButton();
+        private RussellMason.Web.UI.Office2007.SmallRibbonButton __BuildControlrbtnForward() {
+            RussellMason.Web.UI.Office2007.SmallRibbonButton returnObject = new RussellMason.Web.UI.Office2007.SmallRibbonButton();
             this.rbtnForward = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -126,14 +126,14 @@ namespace ASP {
         private void __BuildControl__control95(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-            ValdaRex.Web.UI.Office2007.SmallRibbonButton rbtnForward1 = this.__BuildControlrbtnForward();
+            RussellMason.Web.UI.Office2007.SmallRibbonButton rbtnForward1 = this.__BuildControlrbtnForward();
             __parser.AddParsedSubObject(rbtnForward1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.TwoRowLayout __BuildControlTwoRowLayout1() {
-            ValdaRex.Web.UI.Office2007.TwoRowLayout returnObject = new ValdaRex.Web.UI.Office2007.TwoRowLayout();
+        private RussellMason.Web.UI.Office2007.TwoRowLayout __BuildControlTwoRowLayout1() {
+            RussellMason.Web.UI.Office2007.TwoRowLayout returnObject = new RussellMason.Web.UI.Office2007.TwoRowLayout();
             this.TwoRowLayout1 = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -144,8 +144,8 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.RibbonSeparator __BuildControlRibbonSeparator5() {
-            ValdaRex.Web.UI.Office2007.RibbonSeparator returnObject = new ValdaRex.Web.UI.Office2007.RibbonSeparator();
+        private RussellMason.Web.UI.Office2007.RibbonSeparator __BuildControlRibbonSeparator5() {
+            RussellMason.Web.UI.Office2007.RibbonSeparator returnObject = new RussellMason.Web.UI.Office2007.RibbonSeparator();
             this.RibbonSeparator5 = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -154,8 +154,8 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnRefresh() {
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.LargeRibbonButton();
+        private RussellMason.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnRefresh() {
+            RussellMason.Web.UI.Office2007.LargeRibbonButton returnObject = new RussellMason.Web.UI.Office2007.LargeRibbonButton();
             this.rbtnRefresh = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -174,23 +174,23 @@ namespace ASP {
         private void __BuildControl__control93(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton rbtnFavourites1 = this.__BuildControlrbtnFavourites();
+            RussellMason.Web.UI.Office2007.LargeRibbonButton rbtnFavourites1 = this.__BuildControlrbtnFavourites();
             __parser.AddParsedSubObject(rbtnFavourites1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.TwoRowLayout TwoRowLayout1 = this.__BuildControlTwoRowLayout1();
+            RussellMason.Web.UI.Office2007.TwoRowLayout TwoRowLayout1 = this.__BuildControlTwoRowLayout1();
             __parser.AddParsedSubObject(TwoRowLayout1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.RibbonSeparator RibbonSeparator5 = this.__BuildControlRibbonSeparator5();
+            RussellMason.Web.UI.Office2007.RibbonSeparator RibbonSeparator5 = this.__BuildControlRibbonSeparator5();
             __parser.AddParsedSubObject(RibbonSeparator5);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton rbtnRefresh1 = this.__BuildControlrbtnRefresh();
+            RussellMason.Web.UI.Office2007.LargeRibbonButton rbtnRefresh1 = this.__BuildControlrbtnRefresh();
             __parser.AddParsedSubObject(rbtnRefresh1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup4() {
-            ValdaRex.Web.UI.Office2007.RibbonGroup returnObject = new ValdaRex.Web.UI.Office2007.RibbonGroup();
+        private RussellMason.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup4() {
+            RussellMason.Web.UI.Office2007.RibbonGroup returnObject = new RussellMason.Web.UI.Office2007.RibbonGroup();
             this.RibbonGroup4 = returnObject;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
             returnObject.PlaceHolder = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control93));
@@ -208,31 +208,31 @@ namespace ASP {
             returnObject.ID = "PageView1";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(returnObject));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        \r\n                        \r\n                        "));
-            ValdaRex.Web.UI.Office2007.RibbonGroup RibbonGroup1 = this.__BuildControlRibbonGroup1();
+            RussellMason.Web.UI.Office2007.RibbonGroup RibbonGroup1 = this.__BuildControlRibbonGroup1();
             __parser.AddParsedSubObject(RibbonGroup1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        \r\n                        \r\n                        "));
-            ValdaRex.Web.UI.Office2007.RibbonGroup RibbonGroup2 = this.__BuildControlRibbonGroup2();
+            RussellMason.Web.UI.Office2007.RibbonGroup RibbonGroup2 = this.__BuildControlRibbonGroup2();
             __parser.AddParsedSubObject(RibbonGroup2);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        \r\n                        \r\n                        "));
-            ValdaRex.Web.UI.Office2007.RibbonGroup RibbonGroup3 = this.__BuildControlRibbonGroup3();
+            RussellMason.Web.UI.Office2007.RibbonGroup RibbonGroup3 = this.__BuildControlRibbonGroup3();
             __parser.AddParsedSubObject(RibbonGroup3);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        \r\n                        "));
-            ValdaRex.Web.UI.Office2007.RibbonGroup RibbonGroup4 = this.__BuildControlRibbonGroup4();
+            RussellMason.Web.UI.Office2007.RibbonGroup RibbonGroup4 = this.__BuildControlRibbonGroup4();
             __parser.AddParsedSubObject(RibbonGroup4);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
             return returnObject;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.LargeSplitRibbonButton __BuildControlrbtnExport() {
-            ValdaRex.Web.UI.Office2007.LargeSplitRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.LargeSplitRibbonButton();
+        private RussellMason.Web.UI.Office2007.LargeSplitRibbonButton __BuildControlrbtnExport() {
+            RussellMason.Web.UI.Office2007.LargeSplitRibbonButton returnObject = new RussellMason.Web.UI.Office2007.LargeSplitRibbonButton();
             this.rbtnExport = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
             returnObject.ID = "rbtnExport";
             returnObject.AutoPostBack = true;
             returnObject.DisabledImageUrl = "Images/32x32/Disabled/Data_Export.png";
-            returnObject.DropDownMenuAlignment = ValdaRex.Web.UI.Office2007.DropDownMenuAlignment.BottomLeft;
+            returnObject.DropDownMenuAlignment = RussellMason.Web.UI.Office2007.DropDownMenuAlignment.BottomLeft;
             returnObject.DropDownMenuID = "ExportMenu";
             returnObject.EnabledImageUrl = "Images/32x32/Enabled/Data_Export.png";
             returnObject.OnClientBottomClick = "if (_rbtnExport.getEnabled()) {_rbtnExport.showDropDownMenu(event);}";
@@ -247,14 +247,14 @@ namespace ASP {
         private void __BuildControl__control96(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.LargeSplitRibbonButton rbtnExport1 = this.__BuildControlrbtnExport();
+            RussellMason.Web.UI.Office2007.LargeSplitRibbonButton rbtnExport1 = this.__BuildControlrbtnExport();
             __parser.AddParsedSubObject(rbtnExport1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup5() {
-            ValdaRex.Web.UI.Office2007.RibbonGroup returnObject = new ValdaRex.Web.UI.Office2007.RibbonGroup();
+        private RussellMason.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup5() {
+            RussellMason.Web.UI.Office2007.RibbonGroup returnObject = new RussellMason.Web.UI.Office2007.RibbonGroup();
             this.RibbonGroup5 = returnObject;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
             returnObject.PlaceHolder = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control96));
@@ -265,8 +265,8 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.LargeRibbonButton __BuildControlLargeRibbonButton8() {
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.LargeRibbonButton();
+        private RussellMason.Web.UI.Office2007.LargeRibbonButton __BuildControlLargeRibbonButton8() {
+            RussellMason.Web.UI.Office2007.LargeRibbonButton returnObject = new RussellMason.Web.UI.Office2007.LargeRibbonButton();
             this.LargeRibbonButton8 = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -281,8 +281,8 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.LargeRibbonButton __BuildControlLargeRibbonButton4() {
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.LargeRibbonButton();
+        private RussellMason.Web.UI.Office2007.LargeRibbonButton __BuildControlLargeRibbonButton4() {
+            RussellMason.Web.UI.Office2007.LargeRibbonButton returnObject = new RussellMason.Web.UI.Office2007.LargeRibbonButton();
             this.LargeRibbonButton4 = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -300,17 +300,17 @@ namespace ASP {
         private void __BuildControl__control97(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton LargeRibbonButton8 = this.__BuildControlLargeRibbonButton8();
+            RussellMason.Web.UI.Office2007.LargeRibbonButton LargeRibbonButton8 = this.__BuildControlLargeRibbonButton8();
             __parser.AddParsedSubObject(LargeRibbonButton8);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton LargeRibbonButton4 = this.__BuildControlLargeRibbonButton4();
+            RussellMason.Web.UI.Office2007.LargeRibbonButton LargeRibbonButton4 = this.__BuildControlLargeRibbonButton4();
             __parser.AddParsedSubObject(LargeRibbonButton4);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup9() {
-            ValdaRex.Web.UI.Office2007.RibbonGroup returnObject = new ValdaRex.Web.UI.Office2007.RibbonGroup();
+        private RussellMason.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup9() {
+            RussellMason.Web.UI.Office2007.RibbonGroup returnObject = new RussellMason.Web.UI.Office2007.RibbonGroup();
             this.RibbonGroup9 = returnObject;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
             returnObject.PlaceHolder = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control97));
@@ -320,8 +320,8 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.LargeRibbonButton __BuildControlLargeRibbonButton5() {
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.LargeRibbonButton();
+        private RussellMason.Web.UI.Office2007.LargeRibbonButton __BuildControlLargeRibbonButton5() {
+            RussellMason.Web.UI.Office2007.LargeRibbonButton returnObject = new RussellMason.Web.UI.Office2007.LargeRibbonButton();
             this.LargeRibbonButton5 = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
@@ -339,14 +339,14 @@ namespace ASP {
         private void __BuildControl__control98(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton LargeRibbonButton5 = this.__BuildControlLargeRibbonButton5();
+            RussellMason.Web.UI.Office2007.LargeRibbonButton LargeRibbonButton5 = this.__BuildControlLargeRibbonButton5();
             __parser.AddParsedSubObject(LargeRibbonButton5);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup10() {
-            ValdaRex.Web.UI.Office2007.RibbonGroup returnObject = new ValdaRex.Web.UI.Office2007.RibbonGroup();
+        private RussellMason.Web.UI.Office2007.RibbonGroup __BuildControlRibbonGroup10() {
+            RussellMason.Web.UI.Office2007.RibbonGroup returnObject = new RussellMason.Web.UI.Office2007.RibbonGroup();
             this.RibbonGroup10 = returnObject;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
             returnObject.PlaceHolder = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control98));
@@ -363,21 +363,21 @@ namespace ASP {
             returnObject.ID = "PageView2";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(returnObject));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        \r\n                        \r\n                        "));
-            ValdaRex.Web.UI.Office2007.RibbonGroup RibbonGroup5 = this.__BuildControlRibbonGroup5();
+            RussellMason.Web.UI.Office2007.RibbonGroup RibbonGroup5 = this.__BuildControlRibbonGroup5();
             __parser.AddParsedSubObject(RibbonGroup5);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        \r\n                        \r\n                        "));
-            ValdaRex.Web.UI.Office2007.RibbonGroup RibbonGroup9 = this.__BuildControlRibbonGroup9();
+            RussellMason.Web.UI.Office2007.RibbonGroup RibbonGroup9 = this.__BuildControlRibbonGroup9();
             __parser.AddParsedSubObject(RibbonGroup9);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        \r\n                        \r\n                        "));
-            ValdaRex.Web.UI.Office2007.RibbonGroup RibbonGroup10 = this.__BuildControlRibbonGroup10();
+            RussellMason.Web.UI.Office2007.RibbonGroup RibbonGroup10 = this.__BuildControlRibbonGroup10();
             __parser.AddParsedSubObject(RibbonGroup10);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
             return returnObject;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private ValdaRex.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnHelp() {
-            ValdaRex.Web.UI.Office2007.LargeRibbonButton returnObject = new ValdaRex.Web.UI.Office2007.LargeRibbonButton();
+        private RussellMason.Web.UI.Office2007.LargeRibbonButton __BuildControlrbtnHelp() {
+            RussellMason.Web.UI.Office2007.LargeRibbonButton returnObject = new RussellMason.Web.UI.Office2007.LargeRibbonButton();
             this.rbtnHelp = returnObject;
             returnObject.TemplateControl = this;
             returnObject.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));

@@ -271,6 +271,48 @@ namespace ASP {
             return hdnIndex1;
         }
         
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        private static object @__fileDependencies;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead __BuildControlHead1() {
+            System.Web.UI.HtmlControls.HtmlHead head1;
+            head1 = new System.Web.UI.HtmlControls.HtmlHead("head");
+            this.Head1 = head1;
+            head1.ID = "Head1";
+            return head1;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadScriptManager __BuildControlScriptManager1() {
+            Telerik.Web.UI.RadScriptManager ScriptManager11;
+            ScriptManager11 = new Telerik.Web.UI.RadScriptManager();
+            this.ScriptManager1 = ScriptManager11;
+            ScriptManager11.ID = "ScriptManager1";
+            return ScriptManager11;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadStyleSheetManager __BuildControlRadStyleSheetManager1() {
+            Telerik.Web.UI.RadStyleSheetManager RadStyleSheetManager11;
+            RadStyleSheetManager11 = new Telerik.Web.UI.RadStyleSheetManager();
+            this.RadStyleSheetManager1 = RadStyleSheetManager11;
+            RadStyleSheetManager11.ID = "RadStyleSheetManager1";
+            return RadStyleSheetManager11;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadSkinManager __BuildControlRadSkinManager1() {
+            Telerik.Web.UI.RadSkinManager RadSkinManager11;
+            RadSkinManager11 = new Telerik.Web.UI.RadSkinManager();
+            this.RadSkinManager1 = RadSkinManager11;
+            RadSkinManager11.ID = "RadSkinManager1";
+            return RadSkinManager11;
+        }
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlForm __BuildControlform2() {
             main_aspx parser1 = this;

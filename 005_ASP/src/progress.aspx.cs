@@ -6,7 +6,6 @@ namespace ASP {
     using System.Threading;
     using System.Web;
     using System.Web.DynamicData;
-    using System.Web.Extensions;
     using System.Web.Routing;
     using System.Web.Services;
     using System.Web.SessionState;

@@ -2,6 +2,7 @@ namespace PrireFen.ZaltaRiaLibrary {
     using System.Diagnostics;
     using System.ComponentModel;
     using System.Xml.Serialization;
+    using PrireFen.EasyIPLibrary;
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -2,6 +2,7 @@ namespace PrireFen.ZaltaRiaLibrary {
     using System.Diagnostics;
     using System.ComponentModel;
     using System.Xml.Serialization;
+    using PrireFen.EasyIPLibrary;
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -394,242 +395,242 @@ namespace PrireFen.ZaltaRiaLibrary {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBotResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___AuthenticateDiscoveryBot(PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBotRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBotResponse PrireFen.EasyIPLibrary.LoginService.LoginService___AuthenticateDiscoveryBot(PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBotRequest request) {
             return base.Channel.LoginService___AuthenticateDiscoveryBot(request);
         }
         
-        public PrireFen.ZaltaRiaLibrary.TDiscoveryBotSettings LoginService___AuthenticateDiscoveryBot(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string SharedKeyHash, int ClientVersion, int InterfaceVersion, bool ResetDiscoveries) {
-            PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBotRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBotRequest();
+        public PrireFen.EasyIPLibrary.TDiscoveryBotSettings LoginService___AuthenticateDiscoveryBot(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string SharedKeyHash, int ClientVersion, int InterfaceVersion, bool ResetDiscoveries) {
+            PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBotRequest inValue = new PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBotRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.SharedKeyHash = SharedKeyHash;
             inValue.ClientVersion = ClientVersion;
             inValue.InterfaceVersion = InterfaceVersion;
             inValue.ResetDiscoveries = ResetDiscoveries;
-            PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBotResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___AuthenticateDiscoveryBot(inValue);
+            PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBotResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___AuthenticateDiscoveryBot(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
             return retVal.Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBot2Response PrireFen.ZaltaRiaLibrary.LoginService.LoginService___AuthenticateDiscoveryBot2(PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBot2Request request) {
+        PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBot2Response PrireFen.EasyIPLibrary.LoginService.LoginService___AuthenticateDiscoveryBot2(PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBot2Request request) {
             return base.Channel.LoginService___AuthenticateDiscoveryBot2(request);
         }
         
-        public PrireFen.ZaltaRiaLibrary.TDiscoveryBotSettings LoginService___AuthenticateDiscoveryBot2(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string BotName, string SharedKeyHash, int ClientVersion, int InterfaceVersion, bool ResetDiscoveries) {
-            PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBot2Request inValue = new PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBot2Request();
+        public PrireFen.EasyIPLibrary.TDiscoveryBotSettings LoginService___AuthenticateDiscoveryBot2(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string BotName, string SharedKeyHash, int ClientVersion, int InterfaceVersion, bool ResetDiscoveries) {
+            PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBot2Request inValue = new PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBot2Request();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.BotName = BotName;
             inValue.SharedKeyHash = SharedKeyHash;
             inValue.ClientVersion = ClientVersion;
             inValue.InterfaceVersion = InterfaceVersion;
             inValue.ResetDiscoveries = ResetDiscoveries;
-            PrireFen.ZaltaRiaLibrary.LoginService___AuthenticateDiscoveryBot2Response retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___AuthenticateDiscoveryBot2(inValue);
+            PrireFen.EasyIPLibrary.LoginService___AuthenticateDiscoveryBot2Response retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___AuthenticateDiscoveryBot2(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
             return retVal.Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPasswordResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___ChangePasswordWithOldPassword(PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPasswordRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPasswordResponse PrireFen.EasyIPLibrary.LoginService.LoginService___ChangePasswordWithOldPassword(PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPasswordRequest request) {
             return base.Channel.LoginService___ChangePasswordWithOldPassword(request);
         }
         
-        public void LoginService___ChangePasswordWithOldPassword(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string Username, string OldPassword, string NewPassword) {
-            PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPasswordRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPasswordRequest();
+        public void LoginService___ChangePasswordWithOldPassword(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string Username, string OldPassword, string NewPassword) {
+            PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPasswordRequest inValue = new PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPasswordRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.Username = Username;
             inValue.OldPassword = OldPassword;
             inValue.NewPassword = NewPassword;
-            PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPasswordResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___ChangePasswordWithOldPassword(inValue);
+            PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPasswordResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___ChangePasswordWithOldPassword(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPassword2Response PrireFen.ZaltaRiaLibrary.LoginService.LoginService___ChangePasswordWithOldPassword2(PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPassword2Request request) {
+        PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPassword2Response PrireFen.EasyIPLibrary.LoginService.LoginService___ChangePasswordWithOldPassword2(PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPassword2Request request) {
             return base.Channel.LoginService___ChangePasswordWithOldPassword2(request);
         }
         
-        public void LoginService___ChangePasswordWithOldPassword2(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string EncryptedUsername, string EncryptedOldPassword, string EncryptedNewPassword) {
-            PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPassword2Request inValue = new PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPassword2Request();
+        public void LoginService___ChangePasswordWithOldPassword2(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string EncryptedUsername, string EncryptedOldPassword, string EncryptedNewPassword) {
+            PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPassword2Request inValue = new PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPassword2Request();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.EncryptedUsername = EncryptedUsername;
             inValue.EncryptedOldPassword = EncryptedOldPassword;
             inValue.EncryptedNewPassword = EncryptedNewPassword;
-            PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithOldPassword2Response retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___ChangePasswordWithOldPassword2(inValue);
+            PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithOldPassword2Response retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___ChangePasswordWithOldPassword2(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCodeResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___ChangePasswordWithVerificationCode(PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCodeRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCodeResponse PrireFen.EasyIPLibrary.LoginService.LoginService___ChangePasswordWithVerificationCode(PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCodeRequest request) {
             return base.Channel.LoginService___ChangePasswordWithVerificationCode(request);
         }
         
-        public void LoginService___ChangePasswordWithVerificationCode(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string Username, string VerificationCode, string NewPassword) {
-            PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCodeRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCodeRequest();
+        public void LoginService___ChangePasswordWithVerificationCode(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string Username, string VerificationCode, string NewPassword) {
+            PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCodeRequest inValue = new PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCodeRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.Username = Username;
             inValue.VerificationCode = VerificationCode;
             inValue.NewPassword = NewPassword;
-            PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCodeResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___ChangePasswordWithVerificationCode(inValue);
+            PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCodeResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___ChangePasswordWithVerificationCode(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCode2Response PrireFen.ZaltaRiaLibrary.LoginService.LoginService___ChangePasswordWithVerificationCode2(PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCode2Request request) {
+        PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCode2Response PrireFen.EasyIPLibrary.LoginService.LoginService___ChangePasswordWithVerificationCode2(PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCode2Request request) {
             return base.Channel.LoginService___ChangePasswordWithVerificationCode2(request);
         }
         
-        public void LoginService___ChangePasswordWithVerificationCode2(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string EncryptedUsername, string VerificationCode, string EncryptedNewPassword) {
-            PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCode2Request inValue = new PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCode2Request();
+        public void LoginService___ChangePasswordWithVerificationCode2(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string EncryptedUsername, string VerificationCode, string EncryptedNewPassword) {
+            PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCode2Request inValue = new PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCode2Request();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.EncryptedUsername = EncryptedUsername;
             inValue.VerificationCode = VerificationCode;
             inValue.EncryptedNewPassword = EncryptedNewPassword;
-            PrireFen.ZaltaRiaLibrary.LoginService___ChangePasswordWithVerificationCode2Response retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___ChangePasswordWithVerificationCode2(inValue);
+            PrireFen.EasyIPLibrary.LoginService___ChangePasswordWithVerificationCode2Response retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___ChangePasswordWithVerificationCode2(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___DownloadClientInstallerChunkResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___DownloadClientInstallerChunk(PrireFen.ZaltaRiaLibrary.LoginService___DownloadClientInstallerChunkRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___DownloadClientInstallerChunkResponse PrireFen.EasyIPLibrary.LoginService.LoginService___DownloadClientInstallerChunk(PrireFen.EasyIPLibrary.LoginService___DownloadClientInstallerChunkRequest request) {
             return base.Channel.LoginService___DownloadClientInstallerChunk(request);
         }
         
-        public byte[] LoginService___DownloadClientInstallerChunk(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, long PartNo, long PartSize) {
-            PrireFen.ZaltaRiaLibrary.LoginService___DownloadClientInstallerChunkRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___DownloadClientInstallerChunkRequest();
+        public byte[] LoginService___DownloadClientInstallerChunk(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, long PartNo, long PartSize) {
+            PrireFen.EasyIPLibrary.LoginService___DownloadClientInstallerChunkRequest inValue = new PrireFen.EasyIPLibrary.LoginService___DownloadClientInstallerChunkRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.PartNo = PartNo;
             inValue.PartSize = PartSize;
-            PrireFen.ZaltaRiaLibrary.LoginService___DownloadClientInstallerChunkResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___DownloadClientInstallerChunk(inValue);
+            PrireFen.EasyIPLibrary.LoginService___DownloadClientInstallerChunkResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___DownloadClientInstallerChunk(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
             return retVal.Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___DownloadIntallerChunkResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___DownloadIntallerChunk(PrireFen.ZaltaRiaLibrary.LoginService___DownloadIntallerChunkRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___DownloadIntallerChunkResponse PrireFen.EasyIPLibrary.LoginService.LoginService___DownloadIntallerChunk(PrireFen.EasyIPLibrary.LoginService___DownloadIntallerChunkRequest request) {
             return base.Channel.LoginService___DownloadIntallerChunk(request);
         }
         
-        public byte[] LoginService___DownloadIntallerChunk(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, PrireFen.ZaltaRiaLibrary.TClientType ClientType, long PartNo, long PartSize) {
-            PrireFen.ZaltaRiaLibrary.LoginService___DownloadIntallerChunkRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___DownloadIntallerChunkRequest();
+        public byte[] LoginService___DownloadIntallerChunk(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, PrireFen.EasyIPLibrary.TClientType ClientType, long PartNo, long PartSize) {
+            PrireFen.EasyIPLibrary.LoginService___DownloadIntallerChunkRequest inValue = new PrireFen.EasyIPLibrary.LoginService___DownloadIntallerChunkRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.ClientType = ClientType;
             inValue.PartNo = PartNo;
             inValue.PartSize = PartSize;
-            PrireFen.ZaltaRiaLibrary.LoginService___DownloadIntallerChunkResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___DownloadIntallerChunk(inValue);
+            PrireFen.EasyIPLibrary.LoginService___DownloadIntallerChunkResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___DownloadIntallerChunk(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
             return retVal.Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadClientSizeResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___GetDownloadClientSize(PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadClientSizeRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___GetDownloadClientSizeResponse PrireFen.EasyIPLibrary.LoginService.LoginService___GetDownloadClientSize(PrireFen.EasyIPLibrary.LoginService___GetDownloadClientSizeRequest request) {
             return base.Channel.LoginService___GetDownloadClientSize(request);
         }
         
-        public long LoginService___GetDownloadClientSize(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader) {
-            PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadClientSizeRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadClientSizeRequest();
+        public long LoginService___GetDownloadClientSize(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader) {
+            PrireFen.EasyIPLibrary.LoginService___GetDownloadClientSizeRequest inValue = new PrireFen.EasyIPLibrary.LoginService___GetDownloadClientSizeRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
-            PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadClientSizeResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___GetDownloadClientSize(inValue);
+            PrireFen.EasyIPLibrary.LoginService___GetDownloadClientSizeResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___GetDownloadClientSize(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
             return retVal.Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadSizeResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___GetDownloadSize(PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadSizeRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___GetDownloadSizeResponse PrireFen.EasyIPLibrary.LoginService.LoginService___GetDownloadSize(PrireFen.EasyIPLibrary.LoginService___GetDownloadSizeRequest request) {
             return base.Channel.LoginService___GetDownloadSize(request);
         }
         
-        public long LoginService___GetDownloadSize(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, PrireFen.ZaltaRiaLibrary.TClientType ClientType) {
-            PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadSizeRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadSizeRequest();
+        public long LoginService___GetDownloadSize(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, PrireFen.EasyIPLibrary.TClientType ClientType) {
+            PrireFen.EasyIPLibrary.LoginService___GetDownloadSizeRequest inValue = new PrireFen.EasyIPLibrary.LoginService___GetDownloadSizeRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.ClientType = ClientType;
-            PrireFen.ZaltaRiaLibrary.LoginService___GetDownloadSizeResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___GetDownloadSize(inValue);
+            PrireFen.EasyIPLibrary.LoginService___GetDownloadSizeResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___GetDownloadSize(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
             return retVal.Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___LoggedInResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___LoggedIn(PrireFen.ZaltaRiaLibrary.LoginService___LoggedInRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___LoggedInResponse PrireFen.EasyIPLibrary.LoginService.LoginService___LoggedIn(PrireFen.EasyIPLibrary.LoginService___LoggedInRequest request) {
             return base.Channel.LoginService___LoggedIn(request);
         }
         
-        public bool LoginService___LoggedIn(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader) {
-            PrireFen.ZaltaRiaLibrary.LoginService___LoggedInRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___LoggedInRequest();
+        public bool LoginService___LoggedIn(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader) {
+            PrireFen.EasyIPLibrary.LoginService___LoggedInRequest inValue = new PrireFen.EasyIPLibrary.LoginService___LoggedInRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
-            PrireFen.ZaltaRiaLibrary.LoginService___LoggedInResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___LoggedIn(inValue);
+            PrireFen.EasyIPLibrary.LoginService___LoggedInResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___LoggedIn(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
             return retVal.Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___LoginResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___Login(PrireFen.ZaltaRiaLibrary.LoginService___LoginRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___LoginResponse PrireFen.EasyIPLibrary.LoginService.LoginService___Login(PrireFen.EasyIPLibrary.LoginService___LoginRequest request) {
             return base.Channel.LoginService___Login(request);
         }
         
-        public PrireFen.ZaltaRiaLibrary.TLoginInfo LoginService___Login(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string Username, string Password, int ClientVersion, int InterfaceVersion, PrireFen.ZaltaRiaLibrary.TClientType ClientType) {
-            PrireFen.ZaltaRiaLibrary.LoginService___LoginRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___LoginRequest();
+        public PrireFen.EasyIPLibrary.TLoginInfo LoginService___Login(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string Username, string Password, int ClientVersion, int InterfaceVersion, PrireFen.EasyIPLibrary.TClientType ClientType) {
+            PrireFen.EasyIPLibrary.LoginService___LoginRequest inValue = new PrireFen.EasyIPLibrary.LoginService___LoginRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.Username = Username;
             inValue.Password = Password;
             inValue.ClientVersion = ClientVersion;
             inValue.InterfaceVersion = InterfaceVersion;
             inValue.ClientType = ClientType;
-            PrireFen.ZaltaRiaLibrary.LoginService___LoginResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___Login(inValue);
+            PrireFen.EasyIPLibrary.LoginService___LoginResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___Login(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
             return retVal.Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___Login2Response PrireFen.ZaltaRiaLibrary.LoginService.LoginService___Login2(PrireFen.ZaltaRiaLibrary.LoginService___Login2Request request) {
+        PrireFen.EasyIPLibrary.LoginService___Login2Response PrireFen.EasyIPLibrary.LoginService.LoginService___Login2(PrireFen.EasyIPLibrary.LoginService___Login2Request request) {
             return base.Channel.LoginService___Login2(request);
         }
         
-        public PrireFen.ZaltaRiaLibrary.TLoginInfo LoginService___Login2(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string EncryptedUsername, string EncryptedPassword, int ClientVersion, int InterfaceVersion, PrireFen.ZaltaRiaLibrary.TClientType ClientType) {
-            PrireFen.ZaltaRiaLibrary.LoginService___Login2Request inValue = new PrireFen.ZaltaRiaLibrary.LoginService___Login2Request();
+        public PrireFen.EasyIPLibrary.TLoginInfo LoginService___Login2(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string EncryptedUsername, string EncryptedPassword, int ClientVersion, int InterfaceVersion, PrireFen.EasyIPLibrary.TClientType ClientType) {
+            PrireFen.EasyIPLibrary.LoginService___Login2Request inValue = new PrireFen.EasyIPLibrary.LoginService___Login2Request();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.EncryptedUsername = EncryptedUsername;
             inValue.EncryptedPassword = EncryptedPassword;
             inValue.ClientVersion = ClientVersion;
             inValue.InterfaceVersion = InterfaceVersion;
             inValue.ClientType = ClientType;
-            PrireFen.ZaltaRiaLibrary.LoginService___Login2Response retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___Login2(inValue);
+            PrireFen.EasyIPLibrary.LoginService___Login2Response retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___Login2(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
             return retVal.Result;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___LogoutResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___Logout(PrireFen.ZaltaRiaLibrary.LoginService___LogoutRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___LogoutResponse PrireFen.EasyIPLibrary.LoginService.LoginService___Logout(PrireFen.EasyIPLibrary.LoginService___LogoutRequest request) {
             return base.Channel.LoginService___Logout(request);
         }
         
-        public void LoginService___Logout(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader) {
-            PrireFen.ZaltaRiaLibrary.LoginService___LogoutRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___LogoutRequest();
+        public void LoginService___Logout(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader) {
+            PrireFen.EasyIPLibrary.LoginService___LogoutRequest inValue = new PrireFen.EasyIPLibrary.LoginService___LogoutRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
-            PrireFen.ZaltaRiaLibrary.LoginService___LogoutResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___Logout(inValue);
+            PrireFen.EasyIPLibrary.LoginService___LogoutResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___Logout(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___ForgottenPasswordResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___ForgottenPassword(PrireFen.ZaltaRiaLibrary.LoginService___ForgottenPasswordRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___ForgottenPasswordResponse PrireFen.EasyIPLibrary.LoginService.LoginService___ForgottenPassword(PrireFen.EasyIPLibrary.LoginService___ForgottenPasswordRequest request) {
             return base.Channel.LoginService___ForgottenPassword(request);
         }
         
-        public void LoginService___ForgottenPassword(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string Username) {
-            PrireFen.ZaltaRiaLibrary.LoginService___ForgottenPasswordRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___ForgottenPasswordRequest();
+        public void LoginService___ForgottenPassword(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string Username) {
+            PrireFen.EasyIPLibrary.LoginService___ForgottenPasswordRequest inValue = new PrireFen.EasyIPLibrary.LoginService___ForgottenPasswordRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.Username = Username;
-            PrireFen.ZaltaRiaLibrary.LoginService___ForgottenPasswordResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___ForgottenPassword(inValue);
+            PrireFen.EasyIPLibrary.LoginService___ForgottenPasswordResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___ForgottenPassword(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        PrireFen.ZaltaRiaLibrary.LoginService___RequestUsernameResponse PrireFen.ZaltaRiaLibrary.LoginService.LoginService___RequestUsername(PrireFen.ZaltaRiaLibrary.LoginService___RequestUsernameRequest request) {
+        PrireFen.EasyIPLibrary.LoginService___RequestUsernameResponse PrireFen.EasyIPLibrary.LoginService.LoginService___RequestUsername(PrireFen.EasyIPLibrary.LoginService___RequestUsernameRequest request) {
             return base.Channel.LoginService___RequestUsername(request);
         }
         
-        public void LoginService___RequestUsername(ref PrireFen.ZaltaRiaLibrary.ROClientIDHeader ROClientIDHeader, string EmailAddress) {
-            PrireFen.ZaltaRiaLibrary.LoginService___RequestUsernameRequest inValue = new PrireFen.ZaltaRiaLibrary.LoginService___RequestUsernameRequest();
+        public void LoginService___RequestUsername(ref PrireFen.EasyIPLibrary.ROClientIDHeader ROClientIDHeader, string EmailAddress) {
+            PrireFen.EasyIPLibrary.LoginService___RequestUsernameRequest inValue = new PrireFen.EasyIPLibrary.LoginService___RequestUsernameRequest();
             inValue.ROClientIDHeader = ROClientIDHeader;
             inValue.EmailAddress = EmailAddress;
-            PrireFen.ZaltaRiaLibrary.LoginService___RequestUsernameResponse retVal = ((PrireFen.ZaltaRiaLibrary.LoginService)(this)).LoginService___RequestUsername(inValue);
+            PrireFen.EasyIPLibrary.LoginService___RequestUsernameResponse retVal = ((PrireFen.EasyIPLibrary.LoginService)(this)).LoginService___RequestUsername(inValue);
             ROClientIDHeader = retVal.ROClientIDHeader;
         }
     }

@@ -5,6 +5,7 @@ namespace PrireFen.ZaltaRiaLibrary
     using System.ServiceModel;
     using System.ComponentModel;
     using System.Xml;
+    using PrireFen.EasyIPLibrary;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

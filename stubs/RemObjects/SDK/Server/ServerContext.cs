@@ -19,12 +19,14 @@ namespace RemObjects.SDK.Server
 
     static readonly AsyncLocal<Call> fCall = new AsyncLocal<Call>();
 
-    internal static void Enter(SuperTcpServerChannel aChannel, Guid aClientId)
+    /// <summary>Starts a dispatched call on this thread: clientId calling through aChannel (its events go there).</summary>
+    public static void Enter(SuperTcpServerChannel aChannel, Guid aClientId)
     {
       fCall.Value = new Call { Channel = aChannel, ClientId = aClientId };
     }
 
-    internal static void Leave() { fCall.Value = null; }
+    /// <summary>Ends the call Enter started.</summary>
+    public static void Leave() { fCall.Value = null; }
 
     /// <summary>The id of the calling client (one per client channel), or Guid.Empty outside a call.</summary>
     public static Guid ClientId { get { return fCall.Value != null ? fCall.Value.ClientId : Guid.Empty; } }

@@ -14,7 +14,8 @@ namespace RemObjects.SDK.Server
   /// <summary>
   /// Listens on 127.0.0.1:Port (0 picks a free port, readable after Open). Each request runs on
   /// the thread pool, so calls from one client may overlap. For a request (interface, method) it
-  /// calls the public method of that name on the object registered for the interface, with the
+  /// calls the method a call through the interface of that name would reach on the object
+  /// registered for it (else its public method of that name), with the
   /// parameters read by name (case-insensitively); it writes back the return value as "Result"
   /// and the out/ref parameters by name. A thrown exception goes back as the call's error. A
   /// non-empty EncryptionPassword turns the AES envelope on, as on the client.
@@ -37,6 +38,7 @@ namespace RemObjects.SDK.Server
     readonly Dictionary<string, object> fServices = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
     readonly List<Connection> fConnections = new List<Connection>();
     TcpListener fListener;
+    AesEncryptionEnvelope fAes;
 
     public int Port { get; set; }
     public string EncryptionPassword { get; set; }
@@ -70,14 +72,19 @@ namespace RemObjects.SDK.Server
 
     public void Dispose() { Close(); }
 
-    /// <summary>A message with this channel's envelopes.</summary>
+    /// <summary>A message with this channel's envelopes (one AES envelope, keyed once per password).</summary>
     internal Message CreateMessage()
     {
       BinMessage message = new BinMessage();
-      AesEncryptionEnvelope aes = new AesEncryptionEnvelope();
+      AesEncryptionEnvelope aes = fAes;
+      if (aes == null || (aes.Password ?? "") != (EncryptionPassword ?? ""))
+      {
+        aes = new AesEncryptionEnvelope();
+        aes.Enabled = !string.IsNullOrEmpty(EncryptionPassword);
+        if (aes.Enabled) aes.Password = EncryptionPassword;
+        fAes = aes;
+      }
       message.Envelopes.Add(aes);
-      aes.Enabled = !string.IsNullOrEmpty(EncryptionPassword);
-      if (aes.Enabled) aes.Password = EncryptionPassword;
       return message;
     }
 
@@ -157,7 +164,7 @@ namespace RemObjects.SDK.Server
         object service;
         lock (fServices) fServices.TryGetValue(aRequest.InterfaceName, out service);
         if (service == null) throw new InvalidOperationException("Unknown interface " + aRequest.InterfaceName);
-        MethodInfo method = FindMethod(service.GetType(), aRequest.MessageName);
+        MethodInfo method = FindMethod(service.GetType(), aRequest.InterfaceName, aRequest.MessageName);
         if (method == null) throw new MissingMethodException(aRequest.InterfaceName, aRequest.MessageName);
         ParameterInfo[] parameters = method.GetParameters();
         object[] args = new object[parameters.Length];
@@ -190,9 +197,19 @@ namespace RemObjects.SDK.Server
       return type.IsByRef ? type.GetElementType() : type;
     }
 
-    /// <summary>A public method of that name, or one implementing an interface method of that name.</summary>
-    static MethodInfo FindMethod(Type aType, string aName)
+    /// <summary>
+    /// What a call through the interface I+aInterface (any namespace) reaches, when the type has it;
+    /// else a public method of that name, or one implementing an interface method of that name.
+    /// </summary>
+    static MethodInfo FindMethod(Type aType, string aInterface, string aName)
     {
+      foreach (Type intf in aType.GetInterfaces())
+        if (string.Equals(intf.Name, "I" + aInterface, StringComparison.OrdinalIgnoreCase))
+        {
+          InterfaceMapping map = aType.GetInterfaceMap(intf);
+          for (int i = 0; i < map.InterfaceMethods.Length; i++)
+            if (string.Equals(map.InterfaceMethods[i].Name, aName, StringComparison.OrdinalIgnoreCase)) return map.TargetMethods[i];
+        }
       foreach (MethodInfo method in aType.GetMethods(BindingFlags.Public | BindingFlags.Instance))
         if (string.Equals(method.Name, aName, StringComparison.OrdinalIgnoreCase)) return method;
       foreach (Type intf in aType.GetInterfaces())

@@ -169,17 +169,17 @@ namespace EasyIP.Web.Helpers.TreeView
 			{
 				case "4" :
 				{
-					return NordaNex.TIPVers.v4;
+					return NordaNex.TIPVers.ivIPv4;
 				}
 				
 				case "6" :
 				{
-					return NordaNex.TIPVers.v6;
+					return NordaNex.TIPVers.ivIPv6;
 				}
 				
 				default :
 				{
-					return NordaNex.TIPVers.Unknown;
+					return NordaNex.TIPVers.ivGroup;
 				}
 			}
 		}
@@ -188,12 +188,12 @@ namespace EasyIP.Web.Helpers.TreeView
 		{
 			switch (IPVersion)
 			{
-				case NordaNex.TIPVers.v4 :
+				case NordaNex.TIPVers.ivIPv4 :
 				{
 					return "4";
 				}
 				
-				case NordaNex.TIPVers.v6 :
+				case NordaNex.TIPVers.ivIPv6 :
 				{
 					return "6";
 				}
@@ -395,7 +395,7 @@ namespace EasyIP.Web.Helpers.TreeView
 		{
 			String vImageUrl = default(String);
 			String vSelectedImageUrl = default(String);
-			__Global.GetNodeImages(ref vImageUrl, ref vSelectedImageUrl, NodeType, CidrMask, HasIPs, HasChildren);
+			EasyIP.Web.Graphics.__Global.GetNodeImages(ref vImageUrl, ref vSelectedImageUrl, NodeType, CidrMask, HasIPs, HasChildren);
 			Node.ImageUrl = vImageUrl;
 			Node.SelectedImageUrl = vSelectedImageUrl;
 		}
@@ -512,7 +512,7 @@ namespace EasyIP.Web.Helpers.TreeView
 				vTreeNodeData.Subnet = ADataRow["AUTONOMOUS_NETWORK_NAME"].ToString();
 				vTreeNodeData.AutonomousNetworkId = Int64.Parse(ADataRow["ID"].ToString());
 				vTreeNodeData.SubnetId = 0;
-				vTreeNodeData.IPVersion = NordaNex.TIPVers.Unknown;
+				vTreeNodeData.IPVersion = NordaNex.TIPVers.ivGroup;
 				vTreeNodeData.CidrMask = 0;
 				vTreeNodeData.NodeType = TNodeType.ntAutonomousNetwork;
 				vTreeNodeData.DataGridRecordCount = Int32.Parse(ADataRow["CHILD_COUNT"].ToString());
@@ -531,7 +531,7 @@ namespace EasyIP.Web.Helpers.TreeView
 				if (ADataRow["ITEM_TYPE"].ToString() == "G")
 				{
 					vTreeNodeData.CidrMask = 0;
-					vTreeNodeData.IPVersion = NordaNex.TIPVers.Unknown;
+					vTreeNodeData.IPVersion = NordaNex.TIPVers.ivGroup;
 					vTreeNodeData.DataGridRecordCount = Int32.Parse(ADataRow["CHILD_COUNT"].ToString());
 					// The group variant depends on two things. The CHILD_COUNT of "0" decides
 					// between the plain and WithChildren types. An IP_VERSION other than "0" makes
@@ -565,11 +565,11 @@ namespace EasyIP.Web.Helpers.TreeView
 					// Any IP_VERSION other than "4" is treated as v6.
 					if (ADataRow["IP_VERSION"].ToString() == "4")
 					{
-						vTreeNodeData.IPVersion = NordaNex.TIPVers.v4;
+						vTreeNodeData.IPVersion = NordaNex.TIPVers.ivIPv4;
 					}
 					else
 					{
-						vTreeNodeData.IPVersion = NordaNex.TIPVers.v6;
+						vTreeNodeData.IPVersion = NordaNex.TIPVers.ivIPv6;
 					}
 					vTreeNodeData.CidrMask = Int32.Parse(ADataRow["CIDR_MASK"].ToString());
 					// Address count takes precedence over child count. A subnet with addresses

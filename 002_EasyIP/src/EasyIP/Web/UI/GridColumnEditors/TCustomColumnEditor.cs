@@ -22,37 +22,37 @@ namespace EasyIP.Web.UI.GridColumnEditors
             // FEditControl null, and the ID assignment below then fails.
             switch (FEditorType)
             {
-                case TEditorType.edString:
+                case TEditorType.etText:
                     FEditControl = new RadTextBox();
                     ((RadTextBox) FEditControl).Width = Unit.Parse("200");
                     break;
-                case TEditorType.edRichText:
+                case TEditorType.etMemo:
                     FEditControl = new RadTextBox();
                     ((RadTextBox)FEditControl).Width = Unit.Parse("200");
                     ((RadTextBox)FEditControl).TextMode = InputMode.MultiLine;
                     ((RadTextBox)FEditControl).Rows = 4;
                     break;
-                case TEditorType.edPhone:
+                case TEditorType.etMaskedText:
                     FEditControl = new RadMaskedTextBox();
                     ((RadMaskedTextBox)FEditControl).Width = Unit.Parse("200");
                     break;
-                case TEditorType.edDate:
+                case TEditorType.etDateTime:
                     FEditControl = new RadMaskedTextBox();                    
                     ((RadMaskedTextBox)FEditControl).Width = Unit.Parse("200");
                     ((RadMaskedTextBox)FEditControl).Mask = "<01..12>/<01..31>/<0001..5000>";
                     ((RadMaskedTextBox)FEditControl).PromptChar = "_";
                     break;
 
-                case TEditorType.edDateTime:
+                case TEditorType.etRadDatePicker:
                     FEditControl = new RadDateTimePicker();
                     ((RadDatePicker)FEditControl).Width = Unit.Parse("200");
                     ((RadDatePicker)FEditControl).MinDate = DateTime.MinValue;
                     ((RadDatePicker)FEditControl).MaxDate = DateTime.MaxValue;
                     break;
                 
-                case TEditorType.edBigInteger:
-                case TEditorType.edInteger:
-                case TEditorType.edSmallInteger:
+                case TEditorType.etBigInteger:
+                case TEditorType.etInteger:
+                case TEditorType.etSmallInteger:
                     FEditControl = new RadNumericTextBox();                    
                     ((RadNumericTextBox)FEditControl).Width = Unit.Parse("180");
                     ((RadNumericTextBox)FEditControl).ShowSpinButtons = true;
@@ -64,17 +64,17 @@ namespace EasyIP.Web.UI.GridColumnEditors
                     {
                         // The small-integer lower bound is -32767 rather than -32768, so the range
                         // is symmetric.
-                        case TEditorType.edSmallInteger:
+                        case TEditorType.etSmallInteger:
                             ((RadNumericTextBox)FEditControl).MinValue = -32767;
                             ((RadNumericTextBox)FEditControl).MaxValue = 32767;
                             break;
-                        case TEditorType.edInteger:
+                        case TEditorType.etInteger:
                             ((RadNumericTextBox)FEditControl).MinValue = -2147483648;
                             ((RadNumericTextBox)FEditControl).MaxValue = 2147483647;
                             break;
                         // These limits stay just inside the 64-bit range, which the numeric box's
                         // double-based limits cannot hold exactly.
-                        case TEditorType.edBigInteger:
+                        case TEditorType.etBigInteger:
                             ((RadNumericTextBox)FEditControl).MinValue = -922337203685477580;
                             ((RadNumericTextBox)FEditControl).MaxValue = 922337203685477580;
                             break;
@@ -83,7 +83,7 @@ namespace EasyIP.Web.UI.GridColumnEditors
                 
                 // Small money is limited to whole, non-negative numbers and has no upper limit,
                 // while money has two decimal places and no limits at all.
-                case TEditorType.edSmallMoney:                
+                case TEditorType.etNumeric:                
                     FEditControl = new RadNumericTextBox();                    
                     ((RadNumericTextBox)FEditControl).Width = Unit.Parse("180");
                     ((RadNumericTextBox)FEditControl).ShowSpinButtons = true;
@@ -94,7 +94,7 @@ namespace EasyIP.Web.UI.GridColumnEditors
                     ((RadNumericTextBox)FEditControl).MinValue = 0;
                     break;
 
-                case TEditorType.edMoney:
+                case TEditorType.etDecimal:
                     FEditControl = new RadNumericTextBox();
                     ((RadNumericTextBox)FEditControl).Width = Unit.Parse("180");
                     ((RadNumericTextBox)FEditControl).ShowSpinButtons = true;
@@ -105,7 +105,7 @@ namespace EasyIP.Web.UI.GridColumnEditors
                     ((RadNumericTextBox)FEditControl).NumberFormat.DecimalSeparator = ".";
                     break;
 
-                case TEditorType.edDropDownList:
+                case TEditorType.etComboBox:
                     FEditControl = new RadComboBox();
                     ((RadComboBox)FEditControl).Height = 200;
                     ((RadComboBox)FEditControl).Width = Unit.Parse("200");
@@ -128,17 +128,17 @@ namespace EasyIP.Web.UI.GridColumnEditors
                 string RetVal = null;
                 switch (FEditorType)
                 {
-                    case TEditorType.edString:
-                    case TEditorType.edRichText:
+                    case TEditorType.etText:
+                    case TEditorType.etMemo:
                         RetVal = ((RadTextBox)FEditControl).Text;
                         break;
-                    case TEditorType.edPhone:
+                    case TEditorType.etMaskedText:
                         RetVal = ((RadMaskedTextBox)FEditControl).Text;
                         break;
-                    case TEditorType.edDate:
+                    case TEditorType.etDateTime:
                         RetVal = ((RadMaskedTextBox)FEditControl).Text;
                         break;
-                    case TEditorType.edDropDownList:
+                    case TEditorType.etComboBox:
                         // With custom text allowed, the typed text is returned, because a typed
                         // entry may have no matching item and so no selected value.
                         if (((RadComboBox)FEditControl).AllowCustomText)
@@ -146,16 +146,16 @@ namespace EasyIP.Web.UI.GridColumnEditors
                         else
                             RetVal = ((RadComboBox)FEditControl).SelectedValue;
                         break;
-                    case TEditorType.edDateTime:
+                    case TEditorType.etRadDatePicker:
                         // An empty picker yields null rather than an empty string, and a set date
                         // is returned in the current culture's default format.
                         RetVal = ((RadDatePicker)FEditControl).SelectedDate.HasValue ? ((RadDatePicker)FEditControl).SelectedDate.Value.ToString() : null;
                         break;
-                    case TEditorType.edBigInteger:
-                    case TEditorType.edInteger:
-                    case TEditorType.edSmallInteger:
-                    case TEditorType.edSmallMoney:
-                    case TEditorType.edMoney:
+                    case TEditorType.etBigInteger:
+                    case TEditorType.etInteger:
+                    case TEditorType.etSmallInteger:
+                    case TEditorType.etNumeric:
+                    case TEditorType.etDecimal:
                         RetVal = ((RadNumericTextBox)FEditControl).Text;                        
                         break;
                 }
@@ -170,14 +170,14 @@ namespace EasyIP.Web.UI.GridColumnEditors
                 {
                     switch (FEditorType)
                     {
-                        case TEditorType.edString:
-                        case TEditorType.edRichText:
+                        case TEditorType.etText:
+                        case TEditorType.etMemo:
                             ((RadTextBox)FEditControl).Text = value;
                             break;
-                        case TEditorType.edPhone:
+                        case TEditorType.etMaskedText:
                             ((RadMaskedTextBox)FEditControl).Text = value;
                             break;
-                        case TEditorType.edDropDownList:
+                        case TEditorType.etComboBox:
                             // A value that is missing from the list is inserted at index 0 as a
                             // new item whose text equals its value, so the selection below always
                             // finds a match and the stored value is kept rather than dropped.
@@ -190,17 +190,17 @@ namespace EasyIP.Web.UI.GridColumnEditors
                             }
                             ((RadComboBox)FEditControl).SelectedValue = value;
                             break;
-                        case TEditorType.edDate:
+                        case TEditorType.etDateTime:
                             ((RadMaskedTextBox)FEditControl).Text = value;                            
                             break;
-                        case TEditorType.edDateTime:
+                        case TEditorType.etRadDatePicker:
                             ((RadDatePicker)FEditControl).SelectedDate = Convert.ToDateTime(value);
                             break;
-                        case TEditorType.edBigInteger:
-                        case TEditorType.edInteger:
-                        case TEditorType.edSmallInteger:
-                        case TEditorType.edSmallMoney:
-                        case TEditorType.edMoney:
+                        case TEditorType.etBigInteger:
+                        case TEditorType.etInteger:
+                        case TEditorType.etSmallInteger:
+                        case TEditorType.etNumeric:
+                        case TEditorType.etDecimal:
                             // Grid cell values may arrive with a comma as the decimal separator,
                             // for example "12,50"; it is turned into "12.50" so the numeric box,
                             // whose money format uses "." as its separator, can read it.
@@ -224,32 +224,32 @@ namespace EasyIP.Web.UI.GridColumnEditors
             if (EditControls.Count > 0)
                 switch (FEditorType)
                 {
-                    case TEditorType.edString:
+                    case TEditorType.etText:
                         FEditControl = (RadTextBox)ContainerControl.Controls[0];
                         break;                    
-                    case TEditorType.edRichText:
+                    case TEditorType.etMemo:
                         FEditControl = (RadTextBox)ContainerControl.Controls[0];
                         break;
-                    case TEditorType.edPhone:
+                    case TEditorType.etMaskedText:
                         FEditControl = (RadMaskedTextBox)ContainerControl.Controls[0];
                         break;
-                    case TEditorType.edDate:
+                    case TEditorType.etDateTime:
                         FEditControl = (RadMaskedTextBox)ContainerControl.Controls[0];
                         break;
-                    case TEditorType.edDropDownList:
+                    case TEditorType.etComboBox:
                         FEditControl = (RadComboBox)ContainerControl.Controls[0];
                         break;
-                    case TEditorType.edDateTime:
+                    case TEditorType.etRadDatePicker:
                         // This cast to RadDatePicker also accepts the RadDateTimePicker built for
-                        // edDateTime, because the getter and setter treat that control as a
+                        // etRadDatePicker, because the getter and setter treat that control as a
                         // RadDatePicker.
                         FEditControl = (RadDatePicker)ContainerControl.Controls[0];
                         break;
-                    case TEditorType.edBigInteger:
-                    case TEditorType.edInteger:
-                    case TEditorType.edSmallInteger:
-                    case TEditorType.edSmallMoney:
-                    case TEditorType.edMoney:
+                    case TEditorType.etBigInteger:
+                    case TEditorType.etInteger:
+                    case TEditorType.etSmallInteger:
+                    case TEditorType.etNumeric:
+                    case TEditorType.etDecimal:
                         FEditControl = (RadNumericTextBox)ContainerControl.Controls[0];
                         break;
                 }

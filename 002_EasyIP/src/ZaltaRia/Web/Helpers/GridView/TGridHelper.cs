@@ -1,4 +1,4 @@
-namespace ZaltaRia.Web.Helpers.GridView
+namespace EasyIP.Web.Helpers.GridView
 {
     using System;
     using System.Data;
@@ -11,13 +11,13 @@ namespace ZaltaRia.Web.Helpers.GridView
     using System.Collections;
     using System.Collections.Generic;
     using ShineOn.Rtl;
-    using ZaltaRia.Web.Client.Connection;
-    using ZaltaRia.Web.Types;
-    using ZaltaRia.Web.Common.Strings;
-    using ZaltaRia.Web.Tables;
-    using ZaltaRia.Web.UI.GridColumnEditors;
-    using ZaltaRia.Web.StateData;
-    using ZaltaRia.Web.Graphics;
+    using EasyIP.Web.Client.Connection;
+    using EasyIP.Web.Types;
+    using EasyIP.Web.Common.Strings;
+    using EasyIP.Web.Tables;
+    using EasyIP.Web.UI.GridColumnEditors;
+    using EasyIP.Web.StateData;
+    using EasyIP.Web.Graphics;
     using NordaNex;
     using Telerik.Web.UI;
 
@@ -56,7 +56,7 @@ namespace ZaltaRia.Web.Helpers.GridView
                 FGridView.MasterTableView.DataKeyNames = PrevNextFieldsArr;
                 FGridView.MasterTableView.ClientDataKeyNames = PrevNextFieldsArr;
 
-                switch(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().CurrentlyDisplayedTable)
+                switch(EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable)
                 {
                     case TTableType.ttSubnets:
                         FGridView.MasterTableView.EditFormSettings.CaptionDataField = "SHORT_SUBNET";
@@ -68,9 +68,9 @@ namespace ZaltaRia.Web.Helpers.GridView
                         break;
                 }
 
-                UserFields = FZaltaRiaConnection.GetUserFields(ZaltaRia.Web.Tables.__Global.TableTypeToTableName(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().CurrentlyDisplayedTable, false));
+                UserFields = FZaltaRiaConnection.GetUserFields(EasyIP.Web.Tables.__Global.TableTypeToTableName(EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable, false));
                 // Store original column order, so that changes can be serialised back into state afterwards
-                PrevWantedColumns = ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().GetColumnOrder(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().GetCurrentColumnType());
+                PrevWantedColumns = EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnOrder(EasyIP.Web.StateData.__Global.EasyIPStateData().GetCurrentColumnType());
                 String WantedColumnsAsString = PrevWantedColumns;
                 // If WantedColumnsAsString is empty, then there is no column order information in state, so create some
                 if ((WantedColumnsAsString == null) || (WantedColumnsAsString == String.Empty))
@@ -83,7 +83,7 @@ namespace ZaltaRia.Web.Helpers.GridView
                             WantedColumnsAsString = WantedColumnsAsString + ",";
                         WantedColumnsAsString = WantedColumnsAsString + UserFields[ColIndex].FieldName;
                     }
-                    ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SetColumnOrder(WantedColumnsAsString, ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().GetCurrentColumnType());
+                    EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnOrder(WantedColumnsAsString, EasyIP.Web.StateData.__Global.EasyIPStateData().GetCurrentColumnType());
                 }
                 // The stored order is reconciled in three steps. Fields missing from it are
                 // appended, names no longer among the user fields are dropped, and the result is
@@ -126,9 +126,9 @@ namespace ZaltaRia.Web.Helpers.GridView
 
                 WantedColumnsArr = WantedColumnsAsString.Split(',');
                 if (WantedColumnsAsString != PrevWantedColumns)
-                    ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SetColumnOrder(WantedColumnsAsString, ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().GetCurrentColumnType());
+                    EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnOrder(WantedColumnsAsString, EasyIP.Web.StateData.__Global.EasyIPStateData().GetCurrentColumnType());
 
-                String WantedSizes = ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().GetColumnSizes(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().GetCurrentColumnType());
+                String WantedSizes = EasyIP.Web.StateData.__Global.EasyIPStateData().GetColumnSizes(EasyIP.Web.StateData.__Global.EasyIPStateData().GetCurrentColumnType());
                 if ((WantedSizes != null) && (WantedSizes != String.Empty))
                 {
                     WorkArr = WantedSizes.Split(',');
@@ -149,24 +149,24 @@ namespace ZaltaRia.Web.Helpers.GridView
                 FinalColIndex = 0;
                 // Rebuilt on every build as "|Name|Name", with a leading pipe. It covers all fixed
                 // fields written out, including those not displayed.
-                ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().FixedColumns = "";
+                EasyIP.Web.StateData.__Global.EasyIPStateData().FixedColumns = "";
                 // First pass. Fixed columns are added before the edit command column so that they
                 // sit inside the frozen block. On subnets the icon field is always added, whatever
                 // its Selectable or Hidden flags say, because ItemDataBound reads that cell on
                 // every row.
                 foreach (TUserField field in FinalColumnsArr)
-                    if ((field != null) && ((field.Selectable && field.FixedColumn && !field.HiddenColumn) || ((ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().CurrentlyDisplayedTable == TTableType.ttSubnets) && (field.FieldName == "_IMAGE_INFO_FIELD_"))))
+                    if ((field != null) && ((field.Selectable && field.FixedColumn && !field.HiddenColumn) || ((EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == TTableType.ttSubnets) && (field.FieldName == "_IMAGE_INFO_FIELD_"))))
                     {
                         if (field.FixedColumn)
                         {
                             FinalColIndex++;
-                            ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().FixedColumns = ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().FixedColumns + "|" + field.FieldName;
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().FixedColumns = EasyIP.Web.StateData.__Global.EasyIPStateData().FixedColumns + "|" + field.FieldName;
                         }
                         if (field.DisplayName == "")
-                            NewColumn = AddNewColumn(field.FieldName, ZaltaRia.Web.Common.Strings.__Global.Uncapitalise(field.FieldName), field.ReadOnly, field.DefaultColumnWidth);
+                            NewColumn = AddNewColumn(field.FieldName, EasyIP.Web.Common.Strings.__Global.Uncapitalise(field.FieldName), field.ReadOnly, field.DefaultColumnWidth);
                         else
                             NewColumn = AddNewColumn(field.FieldName, field.DisplayName, field.ReadOnly, field.DefaultColumnWidth);
-                        if (field.FieldType == TUserFieldType.uftCurrency)
+                        if (field.FieldType == TEIPDataType.edatCurrency)
                             NewColumn.DataFormatString = "{0:C2}";
                         NewColumn.Reorderable = false;
                         NewColumn.AllowSorting = true;
@@ -187,7 +187,7 @@ namespace ZaltaRia.Web.Helpers.GridView
                 // Freezes the fixed columns plus one for the edit command column, which is added
                 // straight after them. With two fixed fields the count is 3.
                 FGridView.ClientSettings.Scrolling.FrozenColumnsCount = FinalColIndex; //Freeze fixed columns and edit column on client-side scrolling
-                HiddenColumnsArr = ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().GetHiddenColumns(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().GetCurrentColumnType()).Split(',');
+                HiddenColumnsArr = EasyIP.Web.StateData.__Global.EasyIPStateData().GetHiddenColumns(EasyIP.Web.StateData.__Global.EasyIPStateData().GetCurrentColumnType()).Split(',');
                 // Second pass. Only the non-fixed, selectable, non-hidden fields are added, after
                 // the edit command column. Saved hidden columns stay in the grid with Display off,
                 // so they are still bound and can be shown again.
@@ -199,10 +199,10 @@ namespace ZaltaRia.Web.Helpers.GridView
                             FinalColIndex++;
                         int ColWidth = FinalColumnsArr[ColIndex].DefaultColumnWidth;
                         if (FinalColumnsArr[ColIndex].DisplayName == "")
-                            NewColumn = AddNewColumn(FinalColumnsArr[ColIndex].FieldName, ZaltaRia.Web.Common.Strings.__Global.Uncapitalise(FinalColumnsArr[ColIndex].FieldName), FinalColumnsArr[ColIndex].ReadOnly, ColWidth);
+                            NewColumn = AddNewColumn(FinalColumnsArr[ColIndex].FieldName, EasyIP.Web.Common.Strings.__Global.Uncapitalise(FinalColumnsArr[ColIndex].FieldName), FinalColumnsArr[ColIndex].ReadOnly, ColWidth);
                         else
                             NewColumn = AddNewColumn(FinalColumnsArr[ColIndex].FieldName, FinalColumnsArr[ColIndex].DisplayName, FinalColumnsArr[ColIndex].ReadOnly, ColWidth);
-                        if (FinalColumnsArr[ColIndex].FieldType == TUserFieldType.uftCurrency)
+                        if (FinalColumnsArr[ColIndex].FieldType == TEIPDataType.edatCurrency)
                             NewColumn.DataFormatString = "{0:C2}";
                         NewColumn.Display = !InHiddenColumns(FinalColumnsArr[ColIndex].FieldName, HiddenColumnsArr);
                         if (!FinalColumnsArr[ColIndex].ReadOnly)
@@ -324,7 +324,7 @@ namespace ZaltaRia.Web.Helpers.GridView
             e.Item.OwnerTableView.ExtractValuesFromItem(Values, TempItem);
             foreach (DictionaryEntry entry in Values)
             {
-                TUserField Field = FZaltaRiaConnection.FindUserField(ZaltaRia.Web.Tables.__Global.TableTypeToTableName(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().CurrentlyDisplayedTable, false), entry.Key.ToString());
+                TUserField Field = FZaltaRiaConnection.FindUserField(EasyIP.Web.Tables.__Global.TableTypeToTableName(EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable, false), entry.Key.ToString());
                 if (Field != null)
                 {
                     FieldNames.Add(entry.Key.ToString());
@@ -332,37 +332,37 @@ namespace ZaltaRia.Web.Helpers.GridView
                     // returned null.
                     if (Field.FieldName.ToUpper() == "COMMENT")
                         if (entry.Value == null)
-                            ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().UpdatedCommentText = "";
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().UpdatedCommentText = "";
                         else
-                            ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().UpdatedCommentText = entry.Value.ToString();
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().UpdatedCommentText = entry.Value.ToString();
                     switch (Field.FieldType)
                     {
-                        case TUserFieldType.uftBoolean:
-                        case TUserFieldType.uftString:
-                        case TUserFieldType.uftMultilineString:
-                        case TUserFieldType.uftInteger:
-                        case TUserFieldType.uftBigInteger:
-                        case TUserFieldType.uftSmallInteger:
-                        case TUserFieldType.uftWord:
-                        case TUserFieldType.uftBigWord:
-                        case TUserFieldType.uftSmallWord:
-                        case TUserFieldType.uftByte:
-                        case TUserFieldType.uftCounter:
-                        case TUserFieldType.uftGUID:
-                        case TUserFieldType.uftForeignKeyReference:
-                        case TUserFieldType.uftSerial:
-                        case TUserFieldType.uftPrimaryKey:
+                        case TEIPDataType.edatBoolean:
+                        case TEIPDataType.edatString:
+                        case TEIPDataType.edatWideString:
+                        case TEIPDataType.edatInteger:
+                        case TEIPDataType.edatLargeInt:
+                        case TEIPDataType.edatSmallInt:
+                        case TEIPDataType.edatCardinal:
+                        case TEIPDataType.edatLargeUInt:
+                        case TEIPDataType.edatWord:
+                        case TEIPDataType.edatByte:
+                        case TEIPDataType.edatAutoInc:
+                        case TEIPDataType.edatGuid:
+                        case TEIPDataType.edatForeignKeyReference:
+                        case TEIPDataType.edatLargeAutoInc:
+                        case TEIPDataType.edatPrimaryKey:
                             FieldValues.Add(entry.Value);
                             break;
-                        case TUserFieldType.uftDecimal:
-                        case TUserFieldType.uftCurrency:
-                        case TUserFieldType.uftSingle:
+                        case TEIPDataType.edatDecimal:
+                        case TEIPDataType.edatCurrency:
+                        case TEIPDataType.edatSingleFloat:
                             FieldValues.Add((entry.Value == null) ? entry.Value : Convert.ToDouble(CorrectCurrencySymbol(entry.Value.ToString())));
                             break;
-                        case TUserFieldType.uftReal:
+                        case TEIPDataType.edatFloat:
                             FieldValues.Add((entry.Value == null) ? entry.Value : Convert.ToSingle(CorrectCurrencySymbol(entry.Value.ToString())));
                             break;
-                        case TUserFieldType.uftDateTime:
+                        case TEIPDataType.edatDateTime:
                             FieldValues.Add((entry.Value == null) ? entry.Value : Convert.ToDateTime(entry.Value.ToString()));
                             break;
                         default:
@@ -374,7 +374,7 @@ namespace ZaltaRia.Web.Helpers.GridView
 
             // This stays empty for any table type other than addresses or subnets.
             String TableStr = "";
-            switch (ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().CurrentlyDisplayedTable)
+            switch (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable)
             {
                 case TTableType.ttAddresses :
                     TableStr = "ADDRESSES_USER_DATA";
@@ -396,11 +396,11 @@ namespace ZaltaRia.Web.Helpers.GridView
                 e.Canceled = true;
 
                 Label TempLabel = (Label)((GridEditFormItem)e.Item).FindControl("lblUpdateErrorTop");
-                TempLabel.Text = ZaltaRia.Web.Common.Strings.__Global.FormatServerError(TempEx.Message);
+                TempLabel.Text = EasyIP.Web.Common.Strings.__Global.FormatServerError(TempEx.Message);
                 TempLabel.Visible = true;
 
                 TempLabel = (Label)((GridEditFormItem)e.Item).FindControl("lblUpdateErrorBottom");
-                TempLabel.Text = ZaltaRia.Web.Common.Strings.__Global.FormatServerError(TempEx.Message);
+                TempLabel.Text = EasyIP.Web.Common.Strings.__Global.FormatServerError(TempEx.Message);
                 TempLabel.Visible = true;
             }
         }
@@ -439,7 +439,7 @@ namespace ZaltaRia.Web.Helpers.GridView
             else if (e.Item is GridDataItem)
             {
                 Item = e.Item as GridDataItem;
-                if (ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().CurrentlyDisplayedTable == TTableType.ttSubnets)
+                if (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == TTableType.ttSubnets)
                 {
                     ShineOn.Rtl.TStringList TempList = new TStringList();
                     // The icon cell is expected to hold five comma-separated parts. Part 3 set to
@@ -454,9 +454,9 @@ namespace ZaltaRia.Web.Helpers.GridView
                     if (TempList.Count == 5)
                     {
                         if (TempList.get_Strings(3) == "G")
-                            ZaltaRia.Web.Graphics.__Global.GetNodeImages(ref TempImage1, ref TempImage2, TNodeType.ntGroup, 0, false, false);
+                            EasyIP.Web.Graphics.__Global.GetNodeImages(ref TempImage1, ref TempImage2, TNodeType.ntGroup, 0, false, false);
                         else
-                            ZaltaRia.Web.Graphics.__Global.GetNodeImages(ref TempImage1, ref TempImage2, TNodeType.ntSubnet, int.Parse(TempList.get_Strings(0)), TempList.get_Strings(1) != "0", TempList.get_Strings(2) != "0");
+                            EasyIP.Web.Graphics.__Global.GetNodeImages(ref TempImage1, ref TempImage2, TNodeType.ntSubnet, int.Parse(TempList.get_Strings(0)), TempList.get_Strings(1) != "0", TempList.get_Strings(2) != "0");
                         Item["_IMAGE_INFO_FIELD_"].Text = String.Format(@"<img src=""{0}"" alt="""" style=""border-width:0px;vertical-align:middle""/>", TempImage1);
                     }
                     else
@@ -470,7 +470,7 @@ namespace ZaltaRia.Web.Helpers.GridView
                 if ((FGridView.Columns[ColIndex] is GridBoundColumn))
                 {
                     GridBoundColumn BoundColumn = (GridBoundColumn)FGridView.Columns[ColIndex];
-                    TUserField Field = FZaltaRiaConnection.FindUserField(ZaltaRia.Web.Tables.__Global.TableTypeToTableName(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().CurrentlyDisplayedTable, false), BoundColumn.DataField);
+                    TUserField Field = FZaltaRiaConnection.FindUserField(EasyIP.Web.Tables.__Global.TableTypeToTableName(EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable, false), BoundColumn.DataField);
                     if (Field != null)
                     {
                         TableCell TempCell = Item[BoundColumn.DataField];
@@ -488,9 +488,9 @@ namespace ZaltaRia.Web.Helpers.GridView
                             if (CurrentLookup.Description != "")
                                 TempCell.Text = CurrentLookup.Description;
                             if (CurrentLookup.FontColour != null)
-                                TempCell.ForeColor = ZaltaRia.Web.Graphics.__Global.GetWebColor((int)CurrentLookup.FontColour);
+                                TempCell.ForeColor = EasyIP.Web.Graphics.__Global.GetWebColor((int)CurrentLookup.FontColour);
                             if (CurrentLookup.BackgroundColour != null)
-                                TempCell.BackColor = ZaltaRia.Web.Graphics.__Global.GetWebColor((int)CurrentLookup.BackgroundColour);
+                                TempCell.BackColor = EasyIP.Web.Graphics.__Global.GetWebColor((int)CurrentLookup.BackgroundColour);
                             // Font flags are always set, even when false, so the lookup or the
                             // field fully decides bold, underline and italic.
                             TempCell.Font.Bold = CurrentLookup.FontBold;
@@ -500,9 +500,9 @@ namespace ZaltaRia.Web.Helpers.GridView
                         else
                         {
                             if (Field.BackgroundColour != null)
-                                TempCell.BackColor = ZaltaRia.Web.Graphics.__Global.GetWebColor((int)Field.BackgroundColour);
+                                TempCell.BackColor = EasyIP.Web.Graphics.__Global.GetWebColor((int)Field.BackgroundColour);
                             if (Field.FontColour != null)
-                                TempCell.ForeColor = ZaltaRia.Web.Graphics.__Global.GetWebColor((int)Field.FontColour);
+                                TempCell.ForeColor = EasyIP.Web.Graphics.__Global.GetWebColor((int)Field.FontColour);
                             TempCell.Font.Bold = Field.FontBold;
                             TempCell.Font.Underline = Field.FontUnderline;
                             TempCell.Font.Italic = Field.FontItalic;
@@ -564,7 +564,7 @@ namespace ZaltaRia.Web.Helpers.GridView
             {
                 String ColumnEditorStyle;
 
-                TempField = FZaltaRiaConnection.FindUserField(ZaltaRia.Web.Tables.__Global.TableTypeToTableName(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().CurrentlyDisplayedTable, false), ((GridBoundColumn)e.Column).DataField);
+                TempField = FZaltaRiaConnection.FindUserField(EasyIP.Web.Tables.__Global.TableTypeToTableName(EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable, false), ((GridBoundColumn)e.Column).DataField);
                 if (TempField != null)
                 {
                     FieldName = ((GridBoundColumn)e.Column).DataField.ToString();
@@ -572,8 +572,8 @@ namespace ZaltaRia.Web.Helpers.GridView
                     // Field types without a case here keep the grid's default editor.
                     switch (TempField.FieldType)
                     {
-                        case TUserFieldType.uftString:
-                        case TUserFieldType.uftMultilineString:
+                        case TEIPDataType.edatString:
+                        case TEIPDataType.edatWideString:
                             ColumnEditorStyle = FieldName;
                             if ((TempField.LookupList != null) && ((TempField.LookupList.Length > 0)))
                             {
@@ -581,7 +581,7 @@ namespace ZaltaRia.Web.Helpers.GridView
                                 RadComboBox ComboBox = (RadComboBox)((TCustomColumnEditor)e.ColumnEditor).EditControl;
 
                                 // Allow user to type in fields *not* in lookup list unless this is a user-lookup
-                                if (TempField.LookupType == TUserFieldLookupType.ultUserLookup)
+                                if (TempField.LookupType == TUserFieldLookupType.ltFixed)
                                     ComboBox.AllowCustomText = false;
                                 else
                                     ComboBox.AllowCustomText = true;
@@ -600,15 +600,15 @@ namespace ZaltaRia.Web.Helpers.GridView
                                         Item.Text = TempLookup.Description;
 
                                     if (TempLookup.FontColour != null)
-                                        Item.ForeColor = ZaltaRia.Web.Graphics.__Global.GetWebColor((int)TempLookup.FontColour);
+                                        Item.ForeColor = EasyIP.Web.Graphics.__Global.GetWebColor((int)TempLookup.FontColour);
                                     if (TempLookup.BackgroundColour != null)
-                                        Item.BackColor = ZaltaRia.Web.Graphics.__Global.GetWebColor((int)TempLookup.BackgroundColour);
+                                        Item.BackColor = EasyIP.Web.Graphics.__Global.GetWebColor((int)TempLookup.BackgroundColour);
                                     Item.Font.Bold = TempLookup.FontBold;
                                     Item.Font.Underline = TempLookup.FontUnderline;
                                     Item.Font.Italic = TempLookup.FontItalic;
                                     ComboBox.Items.Add(Item);
                                 }
-                                if (TempField.LookupType == TUserFieldLookupType.ultUserLookup)
+                                if (TempField.LookupType == TUserFieldLookupType.ltFixed)
                                 {
                                     RadComboBoxItem Item = new RadComboBoxItem();
                                     Item.Value = "";
@@ -623,27 +623,27 @@ namespace ZaltaRia.Web.Helpers.GridView
                                 ((RadTextBox)((TCustomColumnEditor)e.ColumnEditor).EditControl).MaxLength = FieldSize;
                             }
                             break;
-                        case TUserFieldType.uftDateTime:
+                        case TEIPDataType.edatDateTime:
                             e.ColumnEditor = new TCustomColumnEditor("RadDatePicker_" + FieldName, TEditorType.etRadDatePicker, ExtraDebugCode, "");
                             break;
-                        case TUserFieldType.uftInteger:
+                        case TEIPDataType.edatInteger:
                             e.ColumnEditor = new TCustomColumnEditor("RadNumericTextBox_" + FieldName, TEditorType.etInteger, ExtraDebugCode, "");
                             break;
-                        case TUserFieldType.uftBigInteger:
+                        case TEIPDataType.edatLargeInt:
                             e.ColumnEditor = new TCustomColumnEditor("RadNumericTextBox_" + FieldName, TEditorType.etBigInteger, ExtraDebugCode, "");
                             break;
-                        case TUserFieldType.uftSmallInteger:
-                        case TUserFieldType.uftSmallWord:
+                        case TEIPDataType.edatSmallInt:
+                        case TEIPDataType.edatWord:
                             e.ColumnEditor = new TCustomColumnEditor("RadNumericTextBox_" + FieldName, TEditorType.etSmallInteger, ExtraDebugCode, "");
                             break;
-                        case TUserFieldType.uftDecimal:
-                        case TUserFieldType.uftCurrency:
-                        case TUserFieldType.uftReal:
-                        case TUserFieldType.uftSingle:
+                        case TEIPDataType.edatDecimal:
+                        case TEIPDataType.edatCurrency:
+                        case TEIPDataType.edatFloat:
+                        case TEIPDataType.edatSingleFloat:
                             e.ColumnEditor = new TCustomColumnEditor("RadDecimalNumericTextBox_" + FieldName, TEditorType.etDecimal, ExtraDebugCode, "");
                             break;
-                        case TUserFieldType.uftMemo:
-                        case TUserFieldType.uftTypedBinary:
+                        case TEIPDataType.edatMemo:
+                        case TEIPDataType.edatBlob:
                             e.ColumnEditor = new TCustomColumnEditor("TextBox_" + FieldName, TEditorType.etMemo, ExtraDebugCode, "");
                             break;
                     }
@@ -696,49 +696,49 @@ namespace ZaltaRia.Web.Helpers.GridView
                 FGridView.MasterTableView.PagerStyle.Visible = true;
             }
 
-            switch (ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().GridDisplayMethod)
+            switch (EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod)
             {
-                case TGridDisplayMethod.gdmNormal:
-                    FGridView.VirtualItemCount = ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().RecordCount;
+                case TGridDisplayMethod.gdmData:
+                    FGridView.VirtualItemCount = EasyIP.Web.StateData.__Global.EasyIPStateData().RecordCount;
                     FGridView.AllowCustomPaging = true;
-                    switch (ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().NodeType)
+                    switch (EasyIP.Web.StateData.__Global.EasyIPStateData().NodeType)
                     {
                         case TNodeType.ntAutonomousNetwork:
                             // Custom paging passes the row offset and page size. With a page size
                             // of 64 on page index 2, the offset is 128. VirtualItemCount above
                             // gives the pager the total count.
-                            FDatatable = FZaltaRiaConnection.GetRootSubnetData(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().AutonomousNetworkID, FGridView.MasterTableView.PageSize * FGridView.CurrentPageIndex, FGridView.MasterTableView.PageSize, out FItemInformation);
+                            FDatatable = FZaltaRiaConnection.GetRootSubnetData(EasyIP.Web.StateData.__Global.EasyIPStateData().AutonomousNetworkID, FGridView.MasterTableView.PageSize * FGridView.CurrentPageIndex, FGridView.MasterTableView.PageSize, out FItemInformation);
                             break;
                         case TNodeType.ntSubnetWithIPAddresses:
                             FGridView.AllowMultiRowSelection = true;
-                            FDatatable = FZaltaRiaConnection.GetAddressData(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SubnetID, FGridView.MasterTableView.PageSize * FGridView.CurrentPageIndex, FGridView.MasterTableView.PageSize, out FItemInformation);
+                            FDatatable = FZaltaRiaConnection.GetAddressData(EasyIP.Web.StateData.__Global.EasyIPStateData().SubnetID, FGridView.MasterTableView.PageSize * FGridView.CurrentPageIndex, FGridView.MasterTableView.PageSize, out FItemInformation);
                             break;
                         default:
                             // SubnetID 0 means no subnet is selected, so no data is requested and
                             // the message label is shown.
-                            if (ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SubnetID == 0)
+                            if (EasyIP.Web.StateData.__Global.EasyIPStateData().SubnetID == 0)
                                 FDatatable = null;
                             else
-                                FDatatable = FZaltaRiaConnection.GetSubnetData(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SubnetID, FGridView.MasterTableView.PageSize * FGridView.CurrentPageIndex, FGridView.MasterTableView.PageSize, false, out FItemInformation);
+                                FDatatable = FZaltaRiaConnection.GetSubnetData(EasyIP.Web.StateData.__Global.EasyIPStateData().SubnetID, FGridView.MasterTableView.PageSize * FGridView.CurrentPageIndex, FGridView.MasterTableView.PageSize, false, out FItemInformation);
                             break;
                     }
                     break;
                 case TGridDisplayMethod.gdmSearch:
-                    switch (ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchType)
+                    switch (EasyIP.Web.StateData.__Global.EasyIPStateData().SearchType)
                     {
                         case TSearchType.stBasic:
-                            FDatatable = FZaltaRiaConnection.SearchTableBasic(FZaltaRiaConnection.GetUserTableID(ZaltaRia.Web.Tables.__Global.TableTypeToTableName(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchTable, false)), ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchFieldIDsAsInt64(), ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchText, ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchMatchMethod, out FItemInformation);
+                            FDatatable = FZaltaRiaConnection.SearchTableBasic(FZaltaRiaConnection.GetUserTableID(EasyIP.Web.Tables.__Global.TableTypeToTableName(EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable, false)), EasyIP.Web.StateData.__Global.EasyIPStateData().SearchFieldIDsAsInt64(), EasyIP.Web.StateData.__Global.EasyIPStateData().SearchText, EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod, out FItemInformation);
                             break;
-                        case TSearchType.stFullTextSearch:
-                            FDatatable = FZaltaRiaConnection.SearchDatabaseFTS(FZaltaRiaConnection.GetUserTableID(ZaltaRia.Web.Tables.__Global.TableTypeToTableName(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchTable, false)), ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchFieldID, ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchText, ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchMatchMethod == TSearchMatchMethod.mmExactMatch, out FIndexing);
+                        case TSearchType.stFTS:
+                            FDatatable = FZaltaRiaConnection.SearchDatabaseFTS(FZaltaRiaConnection.GetUserTableID(EasyIP.Web.Tables.__Global.TableTypeToTableName(EasyIP.Web.StateData.__Global.EasyIPStateData().SearchTable, false)), EasyIP.Web.StateData.__Global.EasyIPStateData().SearchFieldID, EasyIP.Web.StateData.__Global.EasyIPStateData().SearchText, EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod == TSearchOption.soExactMatch, out FIndexing);
                             break;
                     }
                     break;
-                case TGridDisplayMethod.gdmArp:
+                case TGridDisplayMethod.gdmARPSearchResults:
                     // ARP results generate their own columns, so BuildGrid skips the user field
                     // layout and the ID data key.
                     FGridView.AutoGenerateColumns = true;
-                    FDatatable = FZaltaRiaConnection.SearchARPEntries(ZaltaRia.Web.StateData.__Global.ZaltaRiaStateData().SearchText);
+                    FDatatable = FZaltaRiaConnection.SearchARPEntries(EasyIP.Web.StateData.__Global.EasyIPStateData().SearchText);
                     break;
             }
 

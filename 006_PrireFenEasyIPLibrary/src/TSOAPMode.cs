@@ -1,0 +1,22 @@
+namespace PrireFen.EasyIPLibrary {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum TSOAPMode {
+        
+        /// <remarks/>
+        smDocumentLiteral,
+        
+        /// <remarks/>
+        smRPCEncoding,
+        
+        /// <remarks/>
+        smRPCLiteral,
+        
+        /// <remarks/>
+        smUnknown,
+    }
+}

@@ -1,0 +1,403 @@
+// Stand-in for the Easy-IP server: IEasyIPCore (browsing, searches, settings, change log,
+// virtual files and downloads).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text.RegularExpressions;
+using NordaNex;
+using RemObjects.SDK.Types;
+
+namespace EasyIPServer
+{
+	public partial class TEasyIPCore : TService, IEasyIPCore
+	{
+		public TEasyIPCore(TStore Store) : base(Store) { }
+
+		public TSystemSettings GetSystemSettings() { return Read(U => Store.SystemSettings); }
+
+		public TUserInformation GetUserInformation()
+		{
+			return Read(U => new TUserInformation
+			{
+				UserID = U.Id,
+				Username = U.Username,
+				FullName = U.FullName,
+				UserType = U.UserType,
+				GroupID = "",
+				Email = U.Email,
+				Created = U.Created.ToString("yyyy-MM-dd HH:mm"),
+				LastLogin = U.LastLogin.ToString("yyyy-MM-dd HH:mm"),
+				UserDirectory = TStore.NormalisePath("{UserDir}", U),
+				UserPrivileges = new TUserPrivilege[0],
+			});
+		}
+
+		public TUserTable[] GetUserTables(bool IncludeChildTables, bool IncludeLookups)
+		{
+			return Read(U => TTables.UserTables());
+		}
+
+		public TUserField[] GetTableUserFields(string TableName)
+		{
+			return Read(U => TTables.UserFields(TableName));
+		}
+
+		public TWebClientSettings GetWebClientSettings()
+		{
+			return Read(U => new TWebClientSettings { Favourites = U.Favourites.Select(F => new TFavourite { AutonomousNetworkId = F.AutonomousNetworkId, SubnetId = F.SubnetId, Description = F.Description }).ToArray() });
+		}
+
+		/// <summary>Keeps the user's favourites (a favourite may outlive the item it names).</summary>
+		public void SetWebClientSettings(TWebClientSettings WebClientSettings)
+		{
+			Read(U =>
+			{
+				TFavourite[] Favourites = (WebClientSettings == null ? null : WebClientSettings.Favourites) ?? new TFavourite[0];
+				U.Favourites = Favourites.Select(F => new TFavourite { AutonomousNetworkId = F.AutonomousNetworkId, SubnetId = F.SubnetId, Description = F.Description }).ToArray();
+				return 0;
+			});
+		}
+
+		public void GetTotalSubnetAndIPAddressCounts(out long SubnetCount, out long IPAddressCount)
+		{
+			lock (Store.Lock)
+			{
+				TUser Check = User;
+				SubnetCount = Store.Tree.SubnetCount;
+				IPAddressCount = Store.Tree.Addresses.Count;
+			}
+		}
+
+		// ---- Tree and grid ----
+
+		public Binary GetAutonomousNetworks(bool GetAll)
+		{
+			return Read(U =>
+			{
+				DataTable Table = TTables.NetworkTable();
+				foreach (TNetwork Network in Store.Tree.Networks.Values.OrderBy(N => N.Name))
+					TTables.AddNetworkRow(Table, Store.Tree, Network);
+				return ToBinary(Table);
+			});
+		}
+
+		public Binary GetRootNodes(long AutonomousNetworkID, bool GetAll)
+		{
+			return Read(U =>
+			{
+				Store.Tree.Network(AutonomousNetworkID);
+				return ToBinary(TTables.ItemRows(Store.Tree, Store.Tree.Children(AutonomousNetworkID, 0)));
+			});
+		}
+
+		public Binary GetChildNodes(long ParentId)
+		{
+			return Read(U => ToBinary(TTables.ItemRows(Store.Tree, Store.Tree.Children(Store.Tree.Item(ParentId)))));
+		}
+
+		/// <summary>One row, or none for an unknown id.</summary>
+		public Binary GetItemById(long ItemID)
+		{
+			return Read(U => ToBinary(TTables.ItemRows(Store.Tree, Store.Tree.Items.ContainsKey(ItemID) ? new[] { Store.Tree.Items[ItemID] } : new TItem[0])));
+		}
+
+		/// <summary>The item itself first when asked for, then its parents up to the root.</summary>
+		public long[] GetItemParentIds(long ItemId, bool IncludeThisSubnet)
+		{
+			return Read(U => Store.Tree.Path(Store.Tree.Item(ItemId)).Skip(IncludeThisSubnet ? 0 : 1).Select(I => I.Id).ToArray());
+		}
+
+		public Binary GetRootData(long AutonomousNetworkId, int RecordSkip, int RecordCount, out string Information)
+		{
+			lock (Store.Lock)
+			{
+				TUser Check = User;
+				Store.Tree.Network(AutonomousNetworkId);
+				List<TItem> Page = TTables.Page(Store.Tree.Children(AutonomousNetworkId, 0), RecordSkip, RecordCount, "items", out Information);
+				return ToBinary(TTables.ItemRows(Store.Tree, Page));
+			}
+		}
+
+		/// <summary>The item's children, or with AllChildSubnets every subnet below it.</summary>
+		public Binary GetItemData(long ItemId, int RecordSkip, int RecordCount, bool AllChildSubnets, out string Information)
+		{
+			lock (Store.Lock)
+			{
+				TUser Check = User;
+				TItem Item = Store.Tree.Item(ItemId);
+				IEnumerable<TItem> All = AllChildSubnets ? Store.Tree.Descendants(Item.AutonomousNetworkId, Item.Id).Where(I => !I.IsGroup) : Store.Tree.Children(Item);
+				List<TItem> Page = TTables.Page(All, RecordSkip, RecordCount, "items", out Information);
+				return ToBinary(TTables.ItemRows(Store.Tree, Page));
+			}
+		}
+
+		public Binary GetAddressData(long SubnetId, int RecordSkip, int RecordCount, out string Information)
+		{
+			lock (Store.Lock)
+			{
+				TUser Check = User;
+				Store.Tree.Subnet(SubnetId);
+				List<TAddress> Page = TTables.Page(Store.Tree.AddressesOf(SubnetId), RecordSkip, RecordCount, "IP addresses", out Information);
+				return ToBinary(TTables.AddressRows(Store.Tree, Page));
+			}
+		}
+
+		public string GetAutonomousNetworkNotes(long AutonomousNetworkId)
+		{
+			return Read(U => Store.Tree.Network(AutonomousNetworkId).Notes ?? "");
+		}
+
+		// ---- Searches ----
+
+		private static Func<string, bool> Matcher(string SearchText, TSearchOption SearchOption)
+		{
+			string Text = (SearchText ?? "").Trim();
+			switch (SearchOption)
+			{
+				case TSearchOption.soStartsWith:
+					return V => V.StartsWith(Text, StringComparison.OrdinalIgnoreCase);
+				case TSearchOption.soExactMatch:
+					return V => string.Equals(V, Text, StringComparison.OrdinalIgnoreCase);
+				case TSearchOption.soRegularExpression:
+					Regex Expression = new Regex(Text, RegexOptions.IgnoreCase);
+					return V => Expression.IsMatch(V);
+				default:
+					return V => V.IndexOf(Text, StringComparison.OrdinalIgnoreCase) >= 0;
+			}
+		}
+
+		/// <summary>The values a search looks at: the table's fields chosen by id (all when none).</summary>
+		private static string[] SearchFields(int TableId, IEnumerable<long> FieldIds)
+		{
+			TFieldDef[] Fields = TableId == TTables.AddressTableId ? TTables.AddressFields : TableId == TTables.SubnetTableId ? TTables.SubnetFields : null;
+			if (Fields == null)
+				throw new Exception(string.Format("Unknown table id {0}", TableId));
+			List<long> Ids = (FieldIds ?? new long[0]).Where(Id => Id > 0).ToList();
+			return Fields.Where(F => Ids.Count == 0 || Ids.Contains(F.Id)).Select(F => F.Name).ToArray();
+		}
+
+		/// <summary>Rows of the subnets (with groups) or addresses whose chosen fields match.</summary>
+		private DataTable Search(int TableId, string[] Fields, Func<string, bool> Match)
+		{
+			if (TableId == TTables.AddressTableId)
+			{
+				DataTable All = TTables.AddressRows(Store.Tree, Store.Tree.Addresses.Values.OrderBy(A => A.IP.Version).ThenBy(A => A.IP.Value));
+				return Filter(All, Fields, Match);
+			}
+			return Filter(TTables.ItemRows(Store.Tree, Store.Tree.Items.Values.OrderBy(I => I.Id)), Fields, Match);
+		}
+
+		private static DataTable Filter(DataTable Table, string[] Fields, Func<string, bool> Match)
+		{
+			foreach (DataRow Row in Table.Rows.Cast<DataRow>().ToList())
+				if (!Fields.Any(F => Table.Columns.Contains(F) && Match(Convert.ToString(Row[F]))))
+					Table.Rows.Remove(Row);
+			return Table;
+		}
+
+		public Binary SearchDatabaseNative(int TableId, long[] FieldIds, string SearchText, TSearchOption SearchOption, out string Information)
+		{
+			lock (Store.Lock)
+			{
+				TUser Check = User;
+				DataTable Result = Search(TableId, SearchFields(TableId, FieldIds), Matcher(SearchText, SearchOption));
+				Information = string.Format("{0} match(es) for \"{1}\"", Result.Rows.Count, SearchText);
+				return ToBinary(Result);
+			}
+		}
+
+		/// <summary>Word search: a word of the field equals (exact) or starts with each word of the text.</summary>
+		public Binary SearchDatabaseFTS(int TableId, int FieldId, string SearchText, bool ExactMatchesOnly, out bool Indexing)
+		{
+			lock (Store.Lock)
+			{
+				TUser Check = User;
+				Indexing = false;
+				string[] Words = (SearchText ?? "").Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+				Func<string, bool> Match = Value =>
+				{
+					string[] ValueWords = Regex.Split(Value, @"[^\w\.:]+").Where(W => W != "").ToArray();
+					return Words.Length > 0 && Words.All(W => ValueWords.Any(V => ExactMatchesOnly ? string.Equals(V, W, StringComparison.OrdinalIgnoreCase) : V.StartsWith(W, StringComparison.OrdinalIgnoreCase)));
+				};
+				return ToBinary(Search(TableId, SearchFields(TableId, FieldId > 0 ? new long[] { FieldId } : null), Match));
+			}
+		}
+
+		public Binary SearchARPEntries(string SearchText)
+		{
+			return Read(U =>
+			{
+				DataTable Table = new DataTable("Results");
+				Table.Columns.Add("IP_ADDRESS", typeof(string));
+				Table.Columns.Add("MAC_ADDRESS", typeof(string));
+				Table.Columns.Add("DEVICE", typeof(string));
+				Table.Columns.Add("LAST_SEEN", typeof(DateTime));
+				string Text = (SearchText ?? "").Trim();
+				foreach (TArpEntry Entry in Store.Arp)
+					if (Entry.IPAddress.IndexOf(Text, StringComparison.OrdinalIgnoreCase) >= 0 || Entry.MACAddress.IndexOf(Text, StringComparison.OrdinalIgnoreCase) >= 0)
+						Table.Rows.Add(Entry.IPAddress, Entry.MACAddress, Entry.Device, Entry.LastSeen);
+				return ToBinary(Table);
+			});
+		}
+
+		/// <summary>Groups and subnets whose name, subnet (short, padded or with mask) or comment contains the text.</summary>
+		public TSubnet[] SearchItems(string SearchText, int MaxResults)
+		{
+			return Read(U =>
+			{
+				string Text = (SearchText ?? "").Trim();
+				return Store.Tree.Items.Values
+					.Where(I => Text != "" && (I.Text.IndexOf(Text, StringComparison.OrdinalIgnoreCase) >= 0 || I.Field("COMMENT").IndexOf(Text, StringComparison.OrdinalIgnoreCase) >= 0
+						|| (!I.IsGroup && IPMath.Pad(I.Net).StartsWith(Text, StringComparison.OrdinalIgnoreCase))))
+					.OrderBy(I => I.IsGroup ? 0 : I.Net.Version).ThenBy(I => I.Net.Value).ThenBy(I => I.Cidr).ThenBy(I => I.Name)
+					.Take(MaxResults > 0 ? MaxResults : int.MaxValue)
+					.Select(I => new TSubnet { AutonomousNetworkId = I.AutonomousNetworkId, SubnetId = I.Id, Subnet = I.ShortText, CidrMask = I.Cidr, Comment = I.Field("COMMENT"), AutonomousNetworkName = Store.Tree.Network(I.AutonomousNetworkId).Name })
+					.ToArray();
+			});
+		}
+
+		// ---- Operations, undo, change log, links ----
+
+		public void CancelOperation(string OperationId) { Store.CancelOperation(OperationId); }
+
+		public TUndoItem GetLastUndoItem()
+		{
+			return Read(U =>
+			{
+				TUndo Last = Store.LastUndo(U);
+				return Last == null ? null : new TUndoItem { UndoID = Last.UndoId, Description = Last.Description, UndoAction = "Undo " + Last.Description, FocusedAutonomousNetwork = Last.Network, Created = Last.Created };
+			});
+		}
+
+		/// <summary>TableName is SUBNETS (groups and subnets) or ADDRESSES.</summary>
+		public TChangeLogItem[] GetChangeLogEntries(string TableName, long RecordId)
+		{
+			return Read(U => Store.ChangeLog.Where(E => string.Equals(E.TableName, TableName, StringComparison.OrdinalIgnoreCase) && E.RecordId == RecordId)
+				.Select(E => new TChangeLogItem { LogId = E.LogId, Username = E.Username, ChangeDateTime = E.ChangeDateTime }).ToArray());
+		}
+
+		public TChangeLogEntry[] GetChangeLogRevisions(long ChangeLogId)
+		{
+			return Read(U =>
+			{
+				TLogEntry Entry = Store.ChangeLog.FirstOrDefault(E => E.LogId == ChangeLogId);
+				if (Entry == null)
+					throw new Exception(string.Format("Unknown change log id {0}", ChangeLogId));
+				return Entry.Changes.Select(C => new TChangeLogEntry { FieldName = C.FieldName, OldValue = C.OldValue ?? "", NewValue = C.NewValue ?? "" }).ToArray();
+			});
+		}
+
+		public TLinkedIPAddressDescription[] GetLinkedIPAddressDescriptions()
+		{
+			return Read(U => Store.LinkDescriptions.Select((D, i) => new TLinkedIPAddressDescription { LinkedIPAddressDescriptionID = i + 1, Description = D }).ToArray());
+		}
+
+		public bool LinkedIPDescriptionExists(string Description)
+		{
+			return Read(U => Store.LinkDescriptions.Any(D => string.Equals(D, (Description ?? "").Trim(), StringComparison.OrdinalIgnoreCase)));
+		}
+
+		/// <summary>The addresses linked to this one, each with the link's id and description.</summary>
+		public TLinkedIPAddress[] GetLinkedIPAddresses(long IPAddressID)
+		{
+			return Read(U =>
+			{
+				Store.Tree.Address(IPAddressID);
+				return Store.Tree.Links.Where(L => L.IPAddressId1 == IPAddressID || L.IPAddressId2 == IPAddressID).Select(L =>
+				{
+					TAddress Other = Store.Tree.Address(L.IPAddressId1 == IPAddressID ? L.IPAddressId2 : L.IPAddressId1);
+					TItem Subnet = Store.Tree.Item(Other.SubnetId);
+					return new TLinkedIPAddress
+					{
+						IPAddressID = Other.Id,
+						LinkID = L.LinkId,
+						LongIPAddress = IPMath.Pad(Other.IP),
+						ShortIPAddress = IPMath.Short(Other.IP),
+						SubnetID = Subnet.Id,
+						LongSubnet = IPMath.Pad(Subnet.Net),
+						ShortSubnet = Subnet.Text,
+						AutonomousNetworkID = Subnet.AutonomousNetworkId,
+						AutonomousNetworkName = Store.Tree.Network(Subnet.AutonomousNetworkId).Name,
+						LinkDescription = L.Description ?? "",
+					};
+				}).ToArray();
+			});
+		}
+
+		// ---- Virtual files and downloads ----
+
+		/// <summary>Files directly in the directory; Filename comes without its extension, which is in FileType.</summary>
+		public TVirtualFile[] GetVirtualFiles(string ParentDirectory, string FileType)
+		{
+			return Read(U =>
+			{
+				string Directory = TStore.NormalisePath(ParentDirectory, U);
+				return Store.Files.Where(F => string.Equals(F.Directory, Directory, StringComparison.OrdinalIgnoreCase)
+						&& (string.IsNullOrEmpty(FileType) || F.Name.EndsWith(FileType, StringComparison.OrdinalIgnoreCase)))
+					.OrderBy(F => F.Name)
+					.Select(F => new TVirtualFile
+					{
+						Id = F.Id,
+						Directory = F.Directory,
+						Filename = System.IO.Path.GetFileNameWithoutExtension(F.Name),
+						FileType = System.IO.Path.GetExtension(F.Name),
+						FilePath = F.Path,
+						FileSize = F.Data.Length,
+						ReadOnly = F.ReadOnly,
+						Created = F.Created,
+						Modified = F.Modified,
+					}).ToArray();
+			});
+		}
+
+		public Binary GetVirtualFileData(string FilenameAndPath, DateTime LocalFileDate, out DateTime VirtualFileDate)
+		{
+			lock (Store.Lock)
+			{
+				TVirtualFileRec File = Store.File(FilenameAndPath, User);
+				VirtualFileDate = File.Modified;
+				return new Binary(File.Data);
+			}
+		}
+
+		public void AddOrUpdateVirtualFile(string FilenameAndPath, Binary FileData, long FileDataLinkId)
+		{
+			Read(U => Store.PutFile(FilenameAndPath, FileData == null ? new byte[0] : FileData.ToArray(), U));
+		}
+
+		public bool VirtualFileExists(string FilenameAndPath)
+		{
+			return Read(U => Store.FindFile(FilenameAndPath, U) != null);
+		}
+
+		public long GetDownloadFileSize(string FileId)
+		{
+			return Read(U => (long)Store.Download(FileId).Length);
+		}
+
+		/// <summary>Part FilePartNo (from 1) of FilePartSize bytes; the last part may be shorter.</summary>
+		public Binary GetDownloadFilePart(string FileId, long FilePartNo, long FilePartSize)
+		{
+			return Read(U =>
+			{
+				byte[] Data = Store.Download(FileId);
+				long Start = (FilePartNo - 1) * FilePartSize;
+				if (FilePartNo < 1 || FilePartSize < 1 || Start >= Data.Length)
+					throw new Exception(string.Format("Download file {0} has no part {1} of {2} bytes", FileId, FilePartNo, FilePartSize));
+				byte[] Part = new byte[Math.Min(FilePartSize, Data.Length - Start)];
+				Array.Copy(Data, Start, Part, 0, Part.Length);
+				return new Binary(Part);
+			});
+		}
+
+		public void DeleteDownloadFile(string FileId)
+		{
+			Read(U =>
+			{
+				Store.DeleteDownload(FileId);
+				return 0;
+			});
+		}
+	}
+}

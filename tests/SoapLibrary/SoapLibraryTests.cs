@@ -1,0 +1,172 @@
+using System;
+using System.Linq;
+using System.ServiceModel;
+using System.Text;
+using EasyIP.Tests.Server;
+using EasyIPServer;
+using PrireFen.EasyIPLibrary;
+using Xunit;
+
+namespace EasyIP.Tests.SoapLibrary
+{
+	/// <summary>The SOAP client library (jobs L1-L8) against the server stand-in's SOAP endpoint, in-process.</summary>
+	[Collection(ServerFixture.Collection)]
+	public class SoapLibraryTests : IDisposable
+	{
+		readonly ServerFixture F;
+		readonly SoapEndpoint Endpoint;
+		readonly EndpointAddress Address;
+		// Mono's WCF client hands no reply header back, so the session header is kept here and passed on each call.
+		readonly string ClientId = Guid.NewGuid().ToString();
+
+		public SoapLibraryTests(ServerFixture Fixture)
+		{
+			F = Fixture;
+			Endpoint = SoapEndpoint.Start(F.Server.Store, 0);
+			Address = new EndpointAddress("http://127.0.0.1:" + Endpoint.Port + "/soap");
+		}
+
+		public void Dispose() { Endpoint.Dispose(); }
+
+		/// <summary>A fresh header for one call (each wrapper sets the one it was given to the reply's, null under Mono).</summary>
+		ref ROClientIDHeader H()
+		{
+			return ref new[] { new ROClientIDHeader { ID = ClientId } }[0];
+		}
+
+		T Client<T>() { return (T)Activator.CreateInstance(typeof(T), new BasicHttpBinding(), Address); }
+
+		TLoginInfo LogOn()
+		{
+			return Client<LoginServiceClient>().LoginService___Login(ref H(), ServerFixture.Username, ServerFixture.Password, 7, 2, TClientType.ctConsole);
+		}
+
+		/// <summary>A new autonomous network with one subnet; returns the subnet.</summary>
+		TSubnet Network(string Name, string Subnet, int Cidr)
+		{
+			EasyIPEditClient Edit = Client<EasyIPEditClient>();
+			long Network = Edit.EasyIPEdit___AddAutonomousNetwork(ref H(), Name, "");
+			TEditResult Added = Edit.EasyIPEdit___AddSubnets(ref H(), "", Network, 0, new[] { new TSubnet { Subnet = Subnet, CidrMask = Cidr, Comment = Name } });
+			return new TSubnet { AutonomousNetworkId = Network, SubnetId = Added.SelectedSubnetIds.Single() };
+		}
+
+		[Fact]
+		public void L1_LogOnWithTheSessionHeaderAndOff()
+		{
+			LoginServiceClient Login = Client<LoginServiceClient>();
+			Assert.Throws<FaultException>(() => Login.LoginService___Login(ref H(), ServerFixture.Username, "wrong", 7, 2, TClientType.ctConsole));
+			Assert.False(Login.LoginService___LoggedIn(ref H()));
+			TLoginInfo Info = LogOn();
+			Assert.Contains(F.Server.Store.OpenSessions(), S => S.Key == new Guid(ClientId) && S.Value.SessionId == Info.SessionId);
+			Assert.True(Login.LoginService___LoggedIn(ref H()));
+			Login.LoginService___Logout(ref H());
+			Assert.False(Login.LoginService___LoggedIn(ref H()));
+		}
+
+		[Fact]
+		public void L2_BrowseSearchAndUserInformation()
+		{
+			LogOn();
+			EasyIPCoreClient Core = Client<EasyIPCoreClient>();
+			Assert.Equal("Stand-in Administrator", Core.EasyIPCore___GetUserInformation(ref H()).FullName);
+			TSubnet Found = Core.EasyIPCore___SearchItems(ref H(), "10.0.1", 10).Single(S => S.Subnet == "10.0.1.0");
+			Assert.Equal("Web servers", Found.Comment);
+			Assert.Equal(2, Core.EasyIPCore___GetItemParentIds(ref H(), Found.SubnetId, false).Length);
+			Assert.Contains(Core.EasyIPCore___GetVirtualFiles(ref H(), @"{UserDir}\Reports", ""), V => V.Filename == "Subnets-Subnet summary");
+		}
+
+		[Fact]
+		public void L3_AddAddressesAndUndo()
+		{
+			LogOn();
+			TSubnet Subnet = Network("SOAP L3", "172.16.0.0", 24);
+			EasyIPEditClient Edit = Client<EasyIPEditClient>();
+			EasyIPCoreClient Core = Client<EasyIPCoreClient>();
+			long Before;
+			Core.EasyIPCore___GetTotalSubnetAndIPAddressCounts(ref H(), out Before);
+			TEditResult Added = Edit.EasyIPEdit___AddAddressRangeToSubnet(ref H(), "", Subnet.SubnetId, "172.16.0.1", "172.16.0.3", true);
+			Assert.Equal(new[] { "172.16.0.1", "172.16.0.2", "172.16.0.3" }, Added.AddedIPAddressList);
+			long After;
+			Core.EasyIPCore___GetTotalSubnetAndIPAddressCounts(ref H(), out After);
+			Assert.Equal(Before + 3, After);
+			Edit.EasyIPEdit___Undo(ref H(), "");
+			Core.EasyIPCore___GetTotalSubnetAndIPAddressCounts(ref H(), out After);
+			Assert.Equal(Before, After);
+		}
+
+		[Fact]
+		public void L4_AdministerUsersGroupsSessionsSettingsAndBots()
+		{
+			LogOn();
+			EasyIPAdminClient Admin = Client<EasyIPAdminClient>();
+			int Group = Admin.EasyIPAdmin___AddUserGroup(ref H(), "SOAP L4 group");
+			int User = Admin.EasyIPAdmin___AddUser(ref H(), "soapl4", "SOAP L4", TUserType.utUser, "", "l4@127.0.0.1", false, Group, "secret1", false, false);
+			Assert.Equal("SOAP L4", F.Server.Store.Users.Single(U => U.Id == User).FullName);
+			Assert.Equal(new[] { "soapl4" }, Admin.EasyIPAdmin___GetEasyIPUserGroupsAndUsers(ref H(), false).Single(G => G.UserID == Group).EasyIPUsers.Select(U => U.Username));
+			Assert.Contains(Admin.EasyIPAdmin___GetUserSessions(ref H()), S => S.Username == "admin");
+
+			TServerSettings Settings = Admin.EasyIPAdmin___GetServerSettings(ref H());
+			Settings.Server_InactivityTimeout = 45;
+			Admin.EasyIPAdmin___SetServerSettings(ref H(), Settings);
+			Assert.Equal(45, F.Server.Store.InactivityTimeoutMinutes);
+			Settings.Server_InactivityTimeout = 30;
+			Admin.EasyIPAdmin___SetServerSettings(ref H(), Settings);
+
+			long Bot = Admin.EasyIPAdmin___AddDiscoveryBot(ref H(), "SOAP L4 bot", "127.0.0.1", "key");
+			Admin.EasyIPAdmin___SetDiscoveryBotEnabled(ref H(), Bot, false);
+			Assert.False(F.Server.Store.Bots.Single(B => B.Id == Bot).Enabled);
+		}
+
+		[Fact]
+		public void L5_QueueListAndRemoveADiscovery()
+		{
+			LogOn();
+			TSubnet Subnet = Network("SOAP L5", "172.17.0.0", 24);
+			EasyIPDiscoveryClient Discovery = Client<EasyIPDiscoveryClient>();
+			TDiscoveryBot Bot = Discovery.EasyIPDiscovery___GetDiscoveryBots(ref H()).First(B => B.Enabled);
+			long Queued = Discovery.EasyIPDiscovery___QueueDiscovery(ref H(), Bot.DiscoveryBotId, "Ping sweep",
+				new[] { new TSubnetId { AutonomousNetworkId = Subnet.AutonomousNetworkId, SubnetId = Subnet.SubnetId } }, DateTime.Now, TScheduleEventFrequencyType.sfOnce);
+			Assert.Equal(Bot.Name, Discovery.EasyIPDiscovery___GetUserQueuedDiscoveries(ref H()).Single(D => D.DiscoveryId == Queued).DiscoveryBotName);
+			Discovery.EasyIPDiscovery___DeleteQueuedDiscovery(ref H(), Queued);
+			Assert.DoesNotContain(F.Server.Store.Discoveries, D => D.Id == Queued);
+		}
+
+		[Fact]
+		public void L6_GenerateAReportAndDownloadIt()
+		{
+			LogOn();
+			TSubnet Subnet = Network("SOAP L6", "172.18.0.0", 24);
+			EasyIPReportClient Report = Client<EasyIPReportClient>();
+			TParamItem[] Parameters = Report.EasyIPReport___GetDefaultReportParams(ref H(), "Subnets-Subnet summary.eqc5", Subnet.AutonomousNetworkId, 0);
+			string File = Report.EasyIPReport___GenerateReport(ref H(), "", "Subnets-Subnet summary.eqc5", Parameters, "Subnets", "CSV");
+			string Csv = Encoding.UTF8.GetString(Client<EasyIPCoreClient>().EasyIPCore___GetDownloadFilePart(ref H(), File, 1, 65536));
+			Assert.Contains("\"172.18.0.0\",\"24\",\"SOAP L6\"", Csv);
+		}
+
+		[Fact]
+		public void L7_MissingSubnetsAndExport()
+		{
+			LogOn();
+			TSubnet Subnet = Network("SOAP L7", "172.19.0.0", 24);
+			EasyIPToolsClient Tools = Client<EasyIPToolsClient>();
+			TMissingSubnet[] Missing = Tools.EasyIPTools___GetMissingSubnets(ref H(), "", Subnet.AutonomousNetworkId, "172.19.0.0", "172.19.1.255", 24, 24, 0);
+			Assert.Equal(new[] { "172.19.1.0" }, Missing.Where(M => !M.ExistingSubnet).Select(M => M.Subnet));
+			string File = Tools.EasyIPTools___ExportToCSV(ref H(), "", Subnet.AutonomousNetworkId, new[] { Subnet.SubnetId }, "Subnets", false, true, "\"", ",", "\n", true);
+			EasyIPCoreClient Core = Client<EasyIPCoreClient>();
+			Assert.Contains("172.19.0.0", Encoding.UTF8.GetString(Core.EasyIPCore___GetDownloadFilePart(ref H(), File, 1, Core.EasyIPCore___GetDownloadFileSize(ref H(), File))));
+		}
+
+		[Fact]
+		public void L8_IPArithmetic()
+		{
+			LogOn();
+			string Subnet, Low, High, Broadcast;
+			int MaxMask;
+			Assert.Equal(TIPVers.ivIPv4, Client<EasyIPUtilsClient>().EasyIPUtils___GetIPInfo(ref H(), "192.168.1.77", 26, out Subnet, out Low, out High, out Broadcast, out MaxMask));
+			Assert.Equal(new[] { "192.168.1.64", "192.168.1.65", "192.168.1.126", "192.168.1.127" }, new[] { Subnet, Low, High, Broadcast });
+			// The ZaltaRiaUtils contract names the same operations.
+			PrireFen.ZaltaRiaLibrary.ZaltaRiaUtils Zaltaria = new ChannelFactory<PrireFen.ZaltaRiaLibrary.ZaltaRiaUtils>(new BasicHttpBinding(), Address).CreateChannel();
+			Assert.Equal(new[] { "10.0.0.0", "10.0.0.128" }, Zaltaria.ZaltaRiaUtils___GetSubnetRange(new EasyIPUtils___GetSubnetRangeRequest(H(), "10.0.0.0", 24, 25)).Result);
+		}
+	}
+}
