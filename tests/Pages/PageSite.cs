@@ -189,6 +189,12 @@ namespace EasyIP.Tests.Pages
         /// <summary>True when the page rendered an element with this id (a server control's ClientID).</summary>
         public bool HasElement(string id) { return Body.Contains("id=\"" + id + "\""); }
 
+        /// <summary>The path of the first RadTreeView node whose text starts with the given text, as the tree's postbacks name it ("0_1").</summary>
+        public string NodePath(string nodeText)
+        {
+            return Regex.Match(Body, "data-p=\"([^\"]*)\"[^>]*><span[^>]*>" + Regex.Escape(nodeText)).Groups[1].Value;
+        }
+
         public Dictionary<string, string> HiddenFields()
         {
             var fields = new Dictionary<string, string>();

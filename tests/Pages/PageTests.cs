@@ -20,6 +20,22 @@ namespace EasyIP.Tests.Pages
             Assert.Contains("['LoginWindow']={url:'Login.aspx'", response.Body);
         }
 
+        [Fact]
+        public void MergeChildSubnetsOpensForTheSelectedSubnet()
+        {
+            var site = new PageSite(server);
+            site.LogOn();
+            PageResponse main = site.Get("Main.aspx");
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Head Office"));
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Servers"));
+            main = site.PostBack(main, "RadTreeView1", null, "c:" + main.NodePath("10.0.0.0"));
+            Assert.Contains("MergeChildSubnets.aspx", site.PostBack(main, "rbtnMergeChildSubnets").Body);
+            PageResponse response = site.Get("MergeChildSubnets.aspx");
+            Assert.Equal(200, response.Status);
+            foreach (string id in new[] { "tvSubnets", "SubnetEdit", "SubnetMaskDropDown", "btnOk" })
+                Assert.True(response.HasElement(id), "MergeChildSubnets.aspx shows no " + id);
+        }
+
         [Theory]
         [InlineData("Login.aspx", "Username Password RememberMe LogonButton")]
         [InlineData("Main.aspx", "RadTreeView1 RadGrid1 StatusBarUserLabel")]
