@@ -390,6 +390,8 @@ namespace EasyIPServer
 						Earlier.Revision = FRevision;
 					Operation.Progress(1, 1);
 					TEditResult Result = NewResult(Last.Network);
+					// Id 0 stands for the network's own node: the client reloads its tree and selects it.
+					Result.SelectedSubnetIds = new long[] { 0 };
 					if (List.Count > 0)
 						Result.UndoDescription = List[List.Count - 1].Description;
 					else

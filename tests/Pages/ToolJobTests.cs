@@ -1,0 +1,184 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using EasyIP.Tests.Server;
+using NordaNex;
+using Xunit;
+
+namespace EasyIP.Tests.Pages
+{
+    /// <summary>
+    /// Main.aspx's tool jobs W11-W16, each walked from Main.aspx's handler through its dialogs,
+    /// Prompt.aspx and Progress.aspx as the browser would, to the server stand-in's store or the download.
+    /// </summary>
+    [Collection(ServerFixture.Collection)]
+    public class ToolJobTests
+    {
+        readonly ServerFixture server;
+
+        public ToolJobTests(ServerFixture server) { this.server = server; }
+
+        /// <summary>A network of the test's own with one group, and a site logged on showing Main.aspx with that network selected.</summary>
+        PageResponse OpenMain(string network, out PageSite site, out long id)
+        {
+            var connection = server.Connect();
+            id = connection.AddAutonomousNetwork(network, "");
+            connection.AddGroup(id, 0, network + " group", TIPVers.ivGroup, "", "");
+            site = new PageSite(server);
+            site.LogOn();
+            PageResponse main = site.Get("Main.aspx");
+            return site.PostBack(main, "RadTreeView1", null, "c:" + main.NodePath(network));
+        }
+
+        /// <summary>Opens Progress.aspx and ticks its timer until it closes; returns its last answer.</summary>
+        static PageResponse RunProgress(PageSite site)
+        {
+            PageResponse progress = site.Get("Progress.aspx");
+            for (int i = 0; i < 50 && !progress.Body.Contains("add_load(Close"); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                progress = site.PostBack(progress, "Timer1");
+            }
+            return progress;
+        }
+
+        /// <summary>The index of the first grid row whose markup holds the text.</summary>
+        static string Row(PageResponse page, string text)
+        {
+            return Regex.Match(page.Body, "<tr data-i=\"(\\d+)\"((?!</tr>).)*" + Regex.Escape(text), RegexOptions.Singleline).Groups[1].Value;
+        }
+
+        static Dictionary<string, string> Button(string name) { return new Dictionary<string, string> { { name, name } }; }
+
+        [Fact]
+        public void W11RevisionHistoryShowsTheChangesOfAGridRow()
+        {
+            PageSite site;
+            long an;
+            PageResponse main = OpenMain("History network", out site, out an);
+            string script = site.PostBack(main, "RadGrid1", null, "ViewHistory$" + Row(main, "History network group")).Body;
+            string id = Regex.Match(script, "RevisionHistoryWindow\\('History network group','(\\d+)'\\)").Groups[1].Value;
+            PageResponse page = site.Get("RevisionHistory.aspx?ID=" + id);
+            Assert.Contains(">admin<", page.Body);
+            Assert.Matches(">GROUP<.*>History network group<", page.Body.Replace("\n", ""));
+        }
+
+        [Fact]
+        public void W12UndoTakesBackTheLastChange()
+        {
+            PageSite site;
+            long an;
+            PageResponse main = OpenMain("Undo network", out site, out an);
+            Assert.Contains("EditGroup.aspx", site.PostBack(main, "rbtnAddGroup").Body);
+            site.PostBack(site.Get("EditGroup.aspx"), "", new Dictionary<string, string> { { "GroupName", "Undone group" }, { "ButtonAddGroup", "OK" } });
+            main = site.PostBack(main, "RadAjaxManager1", null, "Operation");
+            Assert.Contains("Undone group", main.Body);
+            Assert.Contains("Prompt.aspx", site.PostBack(main, "rbtnUndo").Body);
+            PageResponse prompt = site.Get("Prompt.aspx");
+            Assert.Contains("undo Add group Undone group?", prompt.Body);
+            Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(prompt, "", Button("Button2")).Body);
+            Assert.Contains("add_load(CloseAndAjax)", RunProgress(site).Body);
+            main = site.PostBack(main, "RadAjaxManager1", null, "Operation");
+            Assert.DoesNotContain(server.Server.Store.Tree.Items.Values, i => i.Text == "Undone group");
+            Assert.DoesNotContain("Undone group", main.Body);
+        }
+
+        [Theory]
+        [InlineData("0", "ExportXML.aspx", "btnExport", "xmlexport.xml", "<Group Name=\"XML network group\" />")]
+        [InlineData("1", "ExportCSV.aspx", "btnOk", "csvexport.txt", "\"CSV network group\",")]
+        [InlineData("2", "ExportHTML.aspx", "btnOk", "htmlexport.html", "<td>HTML network group</td>")]
+        public void W13ExportDownloadsTheSelectedNetwork(string menuItem, string dialog, string button, string file, string content)
+        {
+            PageSite site;
+            long an;
+            string format = dialog.Substring(6, dialog.Length - 11);
+            PageResponse main = OpenMain(format + " network", out site, out an);
+            Assert.Contains(dialog, site.PostBack(main, "ExportMenu", null, menuItem).Body);
+            Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(site.Get(dialog), "", Button(button)).Body);
+            Assert.Contains("add_load(CloseAndDownloadFile)", RunProgress(site).Body);
+            Assert.Equal("/DownloadFile.aspx", site.PostBack(main, "RadAjaxManager1", null, "DownloadFile").Location);
+            PageResponse download = site.Get("DownloadFile.aspx");
+            Assert.Equal("attachment; filename=" + file, download.Headers["Content-Disposition"]);
+            Assert.Contains(content, download.Body);
+        }
+
+        [Fact]
+        public void W14ReportIsGeneratedForTheSelectedNetworkAndDownloaded()
+        {
+            PageSite site;
+            long an;
+            PageResponse main = OpenMain("Report network", out site, out an);
+            PageResponse report = site.Get("Report.aspx");
+            report = site.PostBack(report, "RadTreeView1", null, "c:" + report.NodePath("Subnet summary"));
+            Assert.Contains("Subnets with their comments", report.Body);
+            Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(report, "", Button("btnSave")).Body);
+            Assert.Contains("add_load(CloseAndDownloadFile)", RunProgress(site).Body);
+            Assert.Equal("/DownloadFile.aspx", site.PostBack(main, "RadAjaxManager1", null, "DownloadFile").Location);
+            PageResponse download = site.Get("DownloadFile.aspx");
+            Assert.Equal("attachment; filename=Subnets-Subnet summary.pdf", download.Headers["Content-Disposition"]);
+            Assert.StartsWith("%PDF", download.Body);
+            Assert.Contains("(Report network group", download.Body);
+        }
+
+        [Fact]
+        public void W15FavouriteIsAddedGoneToAndRemoved()
+        {
+            PageSite site;
+            long an;
+            PageResponse main = OpenMain("Favourite network", out site, out an);
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Favourite network"));
+            main = site.PostBack(main, "RadTreeView1", null, "c:" + main.NodePath("Favourite network group"));
+            Assert.Contains("AddFavourites.aspx", site.PostBack(main, "FavouritesMenu", null, "0").Body);
+            PageResponse add = site.Get("AddFavourites.aspx");
+            site.PostBack(add, "", new Dictionary<string, string> { { "txtObject", "Favourite network group" }, { "txtDescription", "My favourite" }, { "btnOk", "OK" } });
+            TFavourite[] favourites = server.Server.Store.Users.First(u => u.Username == ServerFixture.Username).Favourites;
+            Assert.Contains(favourites, f => f.AutonomousNetworkId == an && f.Description == "My favourite [Favourite network group]");
+
+            main = site.Get("Main.aspx");
+            string item = Regex.Match(main.Body, "FavouritesMenu&#39;,&#39;(\\d+)&#39;,&#39;" + an + "~").Groups[1].Value;
+            main = site.PostBack(main, "FavouritesMenu", null, item);
+            Assert.Contains(">Favourite network:\\Favourite network group<", main.Body);
+
+            PageResponse remove = site.Get("RemoveFavourites.aspx");
+            site.PostBack(remove, "", new Dictionary<string, string> { { "RGFavourites", Row(remove, "My favourite") }, { "btnRemove", "Remove" } });
+            favourites = server.Server.Store.Users.First(u => u.Username == ServerFixture.Username).Favourites;
+            Assert.DoesNotContain(favourites, f => f.AutonomousNetworkId == an);
+        }
+
+        [Fact]
+        public void W16DiscoveryIsQueuedCancelledLoggedAndRemoved()
+        {
+            PageSite site;
+            long an;
+            PageResponse main = OpenMain("Discovery network", out site, out an);
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Discovery network"));
+            string node = main.NodePath("Discovery network group");
+            main = site.PostBack(main, "RadTreeView1", null, "c:" + node);
+            Assert.Contains("UserFiles.aspx", site.PostBack(main, "RadTreeView1", null, "m:" + node + ":20").Body);
+            Assert.Contains("data-k-filename=\"Ping sweep\"", site.Get("UserFiles.aspx").Body);
+            PageResponse bots = site.Get("HostDiscovery.aspx?Filename=Ping%20sweep");
+            string bot = Regex.Match(bots.Body, "data-k-discoverybotid=\"(\\d+)\"").Groups[1].Value;
+            Assert.Contains("CloseBothWindows", site.PostBack(bots, "", new Dictionary<string, string> { { "hdnDiscoveryBotId", bot }, { "btnOk", "Ok" } }).Body);
+            var discovery = server.Server.Store.Discoveries.Single(d => d.Items.Any(i => i.AutonomousNetworkId == an));
+            Assert.EndsWith("\\Host Discovery\\Ping sweep.xhd5", discovery.Script);
+
+            // The bot runs it (the stand-in scans nothing): the user cancels it, then views the log of the ended run, then removes it.
+            discovery.Status = TDiscoveryStatus.dbsWorking;
+            PageResponse list = site.Get("BotDiscovery.aspx");
+            list = site.PostBack(list, "RGBotDiscovery", null, "RowClick$" + Row(list, "<td>" + discovery.Id + "</td>"));
+            site.PostBack(list, "", Button("btnCancel"));
+            Assert.Equal(TDiscoveryStatus.dbsCancelled, discovery.Status);
+            discovery.Status = TDiscoveryStatus.dbsComplete;
+            list = site.Get("BotDiscovery.aspx");
+            list = site.PostBack(list, "RGBotDiscovery", null, "RowClick$" + Row(list, "<td>" + discovery.Id + "</td>"));
+            Assert.Equal("/DownloadFile.aspx", site.PostBack(list, "", Button("btnViewLog")).Location);
+            PageResponse log = site.Get("DownloadFile.aspx");
+            Assert.Equal("attachment; filename=discoverylog.log", log.Headers["Content-Disposition"]);
+            Assert.Contains("Cancelled by admin", log.Body);
+            list = site.Get("BotDiscovery.aspx");
+            list = site.PostBack(list, "RGBotDiscovery", null, "RowClick$" + Row(list, "<td>" + discovery.Id + "</td>"));
+            site.PostBack(list, "", Button("btnRemove"));
+            Assert.DoesNotContain(discovery, server.Server.Store.Discoveries);
+        }
+    }
+}
