@@ -339,6 +339,9 @@ namespace EasyIPServer
 						List.RemoveAt(0);
 					Result.UndoDescription = Description;
 					Result.NoMoreUndos = false;
+					// The client shows the result by reloading the tree at the first selected id.
+					if (Result.SelectedSubnetIds.Length == 0)
+						Result.SelectedSubnetIds = Result.RefreshSubnetIds;
 					return Totals(Result);
 				}
 				catch (TCancelled)
