@@ -88,6 +88,9 @@ namespace EasyIP.Tests.Pages
             }
             return response;
         }
+
+        /// <summary>Calls a script service method (Callback.asmx/Method) as the page's client script does, with a JSON body.</summary>
+        public PageResponse PostJson(string pathAndQuery, string json) { return Send("POST", pathAndQuery, json); }
     }
 
     /// <summary>Lives in the hosted application domain and runs one request at a time through HttpRuntime.</summary>
@@ -146,7 +149,7 @@ namespace EasyIP.Tests.Pages
             {
                 case HeaderCookie: return cookie;
                 case HeaderUserAgent: return "Mozilla/5.0 (X11; Linux x86_64) Firefox/115.0";
-                case HeaderContentType: return body == null ? null : "application/x-www-form-urlencoded";
+                case HeaderContentType: return body == null ? null : body.Length > 0 && body[0] == '{' ? "application/json; charset=utf-8" : "application/x-www-form-urlencoded";
                 case HeaderContentLength: return body == null ? null : body.Length.ToString();
                 default: return base.GetKnownRequestHeader(index);
             }

@@ -439,7 +439,7 @@ namespace EasyIP.Web.Helpers.GridView
             else if (e.Item is GridDataItem)
             {
                 Item = e.Item as GridDataItem;
-                if (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == TTableType.ttSubnets)
+                if (EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable == TTableType.ttSubnets && EasyIP.Web.StateData.__Global.EasyIPStateData().GridDisplayMethod != TGridDisplayMethod.gdmARPSearchResults)
                 {
                     ShineOn.Rtl.TStringList TempList = new TStringList();
                     // The icon cell is expected to hold five comma-separated parts. Part 3 set to

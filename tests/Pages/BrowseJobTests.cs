@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using EasyIP.Tests.Server;
+using EasyIP.Web.Client.Connection;
+using NordaNex;
+using Xunit;
+
+namespace EasyIP.Tests.Pages
+{
+    /// <summary>W3 browse, W4 search, W17 grid layout, W18 progress and cancel, on Main.aspx.</summary>
+    [Collection(ServerFixture.Collection)]
+    public class BrowseJobTests
+    {
+        readonly ServerFixture server;
+
+        public BrowseJobTests(ServerFixture server) { this.server = server; }
+
+        /// <summary>A network of its own: NAME holding PREFIX.0.0/16 split into 64 /22 subnets, the first with five addresses; returns the first's id.</summary>
+        long Build(string name, string prefix)
+        {
+            TClientConnection c = server.Connect();
+            long an = c.AddAutonomousNetwork(name, "");
+            c.AddSubnets(an, 0, new[] { new TSubnet { Subnet = prefix + ".0.0", CidrMask = 16, Comment = "" } });
+            Wait(c);
+            long parent = (long)c.GetRootNodes(an).Rows[0]["ID"];
+            c.AddAllChildSubnets(new[] { parent }, 22);
+            Wait(c);
+            long first = (long)c.GetChildNodes(parent).Rows[0]["ID"];
+            c.AddAddressRangeToSubnet(first, prefix + ".0.1", prefix + ".0.5", false);
+            Wait(c);
+            c.Logout();
+            return first;
+        }
+
+        static void Wait(TClientConnection c)
+        {
+            for (int i = 0; c.Working && i < 400; i++) Thread.Sleep(25);
+        }
+
+        /// <summary>Clicks a tree node as the browser does: the tree's selection field holds the node.</summary>
+        static PageResponse Click(PageSite site, PageResponse main, string path)
+        {
+            return site.PostBack(main, "RadTreeView1", new Dictionary<string, string> { { "RadTreeView1", path } }, "c:" + path);
+        }
+
+        [Fact]
+        public void BrowseTreeGridHistoryAndPaging()
+        {
+            long first = Build("Browse job", "10.60");
+            var site = new PageSite(server);
+            site.LogOn();
+            PageResponse main = site.Get("Main.aspx");
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Browse job"));
+            main = Click(site, main, main.NodePath("10.60.0.0"));
+            Assert.Contains("1 - 32 of 64 items", main.Body);
+            main = site.PostBack(main, "RadGrid1", null, "Page$2");
+            Assert.Contains(">10.60.128.0<", main.Body);
+            Assert.Contains("33 - 64 of 64 items", main.Body);
+            string parent = main.NodePath("10.60.0.0");
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + parent);
+            main = Click(site, main, parent + "_0");
+            Assert.Contains(">10.60.0.5<", main.Body);
+            main = site.PostBack(main, "rbtnBack");
+            Assert.Contains(">10.60.4.0<", main.Body);
+            main = site.PostBack(main, "rbtnForward");
+            Assert.Contains(">10.60.0.5<", main.Body);
+            TClientConnection other = server.Connect();
+            other.AddAddressRangeToSubnet(first, "10.60.0.6", "10.60.0.6", false);
+            Wait(other);
+            Assert.Contains(">10.60.0.6<", site.PostBack(main, "rbtnRefresh").Body);
+        }
+
+        [Fact]
+        public void SearchTableTreeAndAdvanced()
+        {
+            Build("Search job", "10.61");
+            var site = new PageSite(server);
+            site.LogOn();
+            PageResponse main = site.Get("Main.aspx");
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Search job"));
+            main = Click(site, main, main.NodePath("10.61.0.0"));
+            // Table search (the right search box).
+            main = site.PostBack(main, "RadAjaxManager1", new Dictionary<string, string> { { "RadTextBox2", "10.61.12.0" } }, "RightSearch");
+            Assert.Contains("1 match(es) for \"10.61.12.0\"", main.Body);
+            // Search as you type (the left box) asks Callback.asmx, then the page goes to the chosen subnet.
+            string found = site.PostJson("Callback.asmx/FetchSearchResult", "{\"SearchKey\":\"10.61.8\"}").Body;
+            var subnet = System.Text.RegularExpressions.Regex.Match(found, "\"AutonomousNetworkId\":(\\d+),\"SubnetId\":(\\d+),\"Subnet\":\"10.61.8.0\"");
+            Assert.True(subnet.Success, found);
+            main = site.PostBack(main, "RadAjaxManager1", new Dictionary<string, string> { { "hdnANID", subnet.Groups[1].Value }, { "hdnSubnetID", subnet.Groups[2].Value } }, "LeftSearch");
+            Assert.Contains(">Search job:\\10.61.0.0\\10.61.8.0<", main.Body);
+            // Advanced search: the options dialog keeps the choice, the grid shows the matches.
+            PageResponse options = site.Get("SearchOption.aspx?SearchText=Search Table&Q=Subnets");
+            options = site.PostBack(options, "", new Dictionary<string, string> { { "SearchText", "10.61.4" }, { "Search", "rbtSearchAll" }, { "rcmbMethod", "1" }, { "btnOk", "Search" } });
+            Assert.Contains("add_load(CloseSearchOption)", options.Body);
+            main = site.PostBack(main, "RadAjaxManager1", null, "SearchOption");
+            Assert.Contains("4 match(es) for \"10.61.4\"", main.Body);
+            Assert.Contains(">10.61.48.0<", main.Body);
+        }
+
+        [Fact]
+        public void TableSearchOfTheGlobalArpTableListsEveryMatch()
+        {
+            var site = new PageSite(server);
+            site.LogOn();
+            // The grid shows subnets; the search box's table is switched to the global ARP table.
+            PageResponse main = site.PostBack(site.Get("Main.aspx"), "RadAjaxManager1", new Dictionary<string, string> { { "RadTextBox2", "00:11:22" }, { "hdnSearchText", "Global ARP Table" } }, "RightSearch");
+            Assert.Contains(">00:11:22:33:44:55<", main.Body);
+            Assert.Contains(">00:11:22:33:44:66<", main.Body);
+            Assert.DoesNotContain("alert(", main.Body);
+        }
+    }
+}
