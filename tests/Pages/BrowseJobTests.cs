@@ -111,5 +111,67 @@ namespace EasyIP.Tests.Pages
             Assert.Contains(">00:11:22:33:44:66<", main.Body);
             Assert.DoesNotContain("alert(", main.Body);
         }
+    
+        [Fact]
+        public void GridLayoutIsKeptForTheUser()
+        {
+            Build("Layout job", "10.62");
+            var site = new PageSite(server);
+            site.LogOn();
+            PageResponse main = ShowLayoutJob(site);
+            try
+            {
+                // The grid's client events call Callback.asmx; the next postback saves the layout on the server.
+                site.PostJson("Callback.asmx/SetColumnWidth", "{\"ColumnName\":\"COMMENT\",\"ColumnWidth\":333}");
+                site.PostJson("Callback.asmx/SetColumnOrder", "{\"Column1Name\":\"COMMENT\",\"Column2Name\":\"CIDR_MASK\"}");
+                site.PostJson("Callback.asmx/SetColumnVisibility", "{\"ColumnName\":\"LOCATION\",\"Visible\":false}");
+                site.PostJson("Callback.asmx/GridHeightChanged", "{\"GridHeight\":\"364\"}");
+                Assert.Contains("1 - 64 of 64 items", site.PostBack(main, "RadGrid1", null, "ChangePageSize$64").Body);
+                // The browser keeps the page size.
+                Assert.Contains("1 - 64 of 64 items", ShowLayoutJob(site).Body);
+                // Another session of the user gets the layout back from the server; the page size follows the grid height.
+                var other = new PageSite(server);
+                other.LogOn();
+                main = ShowLayoutJob(other);
+                Assert.Contains("<th style=\"width:333px;white-space:nowrap;\">Comment</th><th style=\"width:50px;white-space:nowrap;\">Mask</th><th style=\"width:120px;white-space:nowrap;display:none;\">Location</th>", main.Body);
+                Assert.Contains("height:364px", main.Body);
+                Assert.Contains("1 - 12 of 64 items", other.PostBack(main, "RadAjaxManager1", null, "ChangePageSize").Body);
+            }
+            finally { server.Server.Store.Files.RemoveAll(f => f.Name == "WebClientConfiguration.xml"); }
+        }
+
+        /// <summary>Main.aspx showing the subnets of the network "Layout job".</summary>
+        static PageResponse ShowLayoutJob(PageSite site)
+        {
+            PageResponse main = site.Get("Main.aspx");
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Layout job"));
+            return Click(site, main, main.NodePath("10.62.0.0"));
+        }
+    
+        [Fact]
+        public void ProgressShowsAndCancelsABackgroundOperation()
+        {
+            TClientConnection c = server.Connect();
+            long an = c.AddAutonomousNetwork("Progress job", "");
+            c.AddSubnets(an, 0, new[] { new TSubnet { Subnet = "10.64.0.0", CidrMask = 16, Comment = "" } });
+            Wait(c);
+            long subnet = (long)c.GetRootNodes(an).Rows[0]["ID"];
+            var site = new PageSite(server);
+            site.LogOn();
+            PageResponse main = site.Get("Main.aspx");
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Progress job"));
+            main = Click(site, main, main.NodePath("10.64.0.0"));
+            Assert.Contains("AddIPAddresses.aspx", site.PostBack(main, "rbtnAddIPs").Body);
+            PageResponse add = site.Get("AddIPAddresses.aspx");
+            add = site.PostBack(add, "", new Dictionary<string, string> { { "1", "RadioAddAll" }, { "ButtonAddGroup", "OK" } });
+            Assert.Contains("add_load(OpenProgressWindow)", add.Body);
+            // Progress.aspx's timer ticks start the operation, then show its status and progress until the user cancels.
+            PageResponse progress = site.Get("Progress.aspx");
+            for (int i = 0; i < 500 && !System.Text.RegularExpressions.Regex.IsMatch(progress.Body, ">Add all IP addresses<[\\s\\S]*width:[1-9][0-9]?%"); i++)
+                progress = site.PostBack(progress, "Timer1");
+            progress = site.PostBack(progress, "", new Dictionary<string, string> { { "ButtonCancel", "Cancel" } });
+            Assert.Contains("add_load(CloseWindow)", site.PostBack(progress, "Timer1").Body);
+            Assert.Equal(0, server.Server.Store.Tree.AddressCount(subnet));
+        }
     }
 }
