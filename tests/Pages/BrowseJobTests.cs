@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Linq;
 using System.Threading;
 using EasyIP.Tests.Server;
 using EasyIP.Web.Client.Connection;
@@ -111,11 +109,14 @@ namespace EasyIP.Tests.Pages
             Assert.Contains(">00:11:22:33:44:66<", main.Body);
             Assert.DoesNotContain("alert(", main.Body);
         }
-    
+
         [Fact]
         public void GridLayoutIsKeptForTheUser()
         {
             Build("Layout job", "10.62");
+            // Starts from the default layout; the user's saved layout is dropped at the end too.
+            Predicate<EasyIPServer.TVirtualFileRec> layout = f => f.Name == "WebClientConfiguration.xml";
+            server.Server.Store.Files.RemoveAll(layout);
             var site = new PageSite(server);
             site.LogOn();
             PageResponse main = ShowLayoutJob(site);
@@ -137,7 +138,7 @@ namespace EasyIP.Tests.Pages
                 Assert.Contains("height:364px", main.Body);
                 Assert.Contains("1 - 12 of 64 items", other.PostBack(main, "RadAjaxManager1", null, "ChangePageSize").Body);
             }
-            finally { server.Server.Store.Files.RemoveAll(f => f.Name == "WebClientConfiguration.xml"); }
+            finally { server.Server.Store.Files.RemoveAll(layout); }
         }
 
         /// <summary>Main.aspx showing the subnets of the network "Layout job".</summary>
@@ -147,7 +148,7 @@ namespace EasyIP.Tests.Pages
             main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Layout job"));
             return Click(site, main, main.NodePath("10.62.0.0"));
         }
-    
+
         [Fact]
         public void ProgressShowsAndCancelsABackgroundOperation()
         {
@@ -166,9 +167,11 @@ namespace EasyIP.Tests.Pages
             add = site.PostBack(add, "", new Dictionary<string, string> { { "1", "RadioAddAll" }, { "ButtonAddGroup", "OK" } });
             Assert.Contains("add_load(OpenProgressWindow)", add.Body);
             // Progress.aspx's timer ticks start the operation, then show its status and progress until the user cancels.
+            const string shown = ">Add all IP addresses<[\\s\\S]*width:[1-9][0-9]?%";
             PageResponse progress = site.Get("Progress.aspx");
-            for (int i = 0; i < 500 && !System.Text.RegularExpressions.Regex.IsMatch(progress.Body, ">Add all IP addresses<[\\s\\S]*width:[1-9][0-9]?%"); i++)
+            for (int i = 0; i < 500 && !System.Text.RegularExpressions.Regex.IsMatch(progress.Body, shown); i++)
                 progress = site.PostBack(progress, "Timer1");
+            Assert.Matches(shown, progress.Body);
             progress = site.PostBack(progress, "", new Dictionary<string, string> { { "ButtonCancel", "Cancel" } });
             Assert.Contains("add_load(CloseWindow)", site.PostBack(progress, "Timer1").Body);
             Assert.Equal(0, server.Server.Store.Tree.AddressCount(subnet));

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace EasyIP.Tests.Pages
 {
-    /// <summary>W1 log on and off, W2 account help, W19 about box and client settings, from Default.aspx and Login.aspx.</summary>
+    /// <summary>W1 log on and off, W2 account help, W19 about box (the client settings page opens in PageTests).</summary>
     [Collection(ServerFixture.Collection)]
     public class SessionJobTests
     {
@@ -50,7 +50,8 @@ namespace EasyIP.Tests.Pages
             Assert.Contains("['LoginWindow']={url:'Login.aspx?reason=sessiontimedout'", site.Get("Default.aspx?reason=sessiontimedout").Body);
             Assert.Contains("Your Easy-IP session has timed out", site.Get("Login.aspx?reason=sessiontimedout").Body);
         }
-            [Fact]
+
+        [Fact]
         public void AccountHelpSendsTheUserNameAndChangesThePassword()
         {
             var site = new PageSite(server);
@@ -74,7 +75,8 @@ namespace EasyIP.Tests.Pages
             }
             finally { admin.Password = ServerFixture.Password; }
         }
-            [Fact]
+
+        [Fact]
         public void MainOpensTheAboutBoxWithTheVersion()
         {
             var site = new PageSite(server);
