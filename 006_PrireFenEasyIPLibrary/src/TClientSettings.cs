@@ -45,6 +45,8 @@ namespace PrireFen.EasyIPLibrary {
         
         private bool grid_DisplayAllChildSubnetLevelField;
         
+        private TExternalTool[] externalTools_SettingsField;
+        
         private bool grid_EnableSubnetPagingField;
         
         private int grid_SubnetPageSizeField;
@@ -270,7 +272,20 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=18)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TExternalTool[] ExternalTools_Settings {
+            get {
+                return this.externalTools_SettingsField;
+            }
+            set {
+                this.externalTools_SettingsField = value;
+                this.RaisePropertyChanged("ExternalTools_Settings");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public bool Grid_EnableSubnetPaging {
             get {
                 return this.grid_EnableSubnetPagingField;
@@ -282,7 +297,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public int Grid_SubnetPageSize {
             get {
                 return this.grid_SubnetPageSizeField;
@@ -294,7 +309,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
         public bool Grid_EnableIPAddressPaging {
             get {
                 return this.grid_EnableIPAddressPagingField;
@@ -306,7 +321,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public int Grid_IPAddressPageSize {
             get {
                 return this.grid_IPAddressPageSizeField;

@@ -17,6 +17,8 @@ namespace PrireFen.EasyIPLibrary {
         
         private int cidrMaskField;
         
+        private TDiscoveryIPAddressData[] iPAddressDataField;
+        
         private string errorField;
         
         private bool finishedSubnetField;
@@ -76,7 +78,20 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=4)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TDiscoveryIPAddressData[] IPAddressData {
+            get {
+                return this.iPAddressDataField;
+            }
+            set {
+                this.iPAddressDataField = value;
+                this.RaisePropertyChanged("IPAddressData");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public string Error {
             get {
                 return this.errorField;
@@ -88,7 +103,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool FinishedSubnet {
             get {
                 return this.finishedSubnetField;
@@ -100,7 +115,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public int TotalIPAddressDataRecords {
             get {
                 return this.totalIPAddressDataRecordsField;
@@ -112,7 +127,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public int CompletedCount {
             get {
                 return this.completedCountField;
@@ -124,7 +139,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public int SubnetIndex {
             get {
                 return this.subnetIndexField;

@@ -13,6 +13,8 @@ namespace PrireFen.EasyIPLibrary {
         
         private string tableNameField;
         
+        private TEasyIPDeltaChange[] deltaChangesField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public long SubnetID {
@@ -34,6 +36,19 @@ namespace PrireFen.EasyIPLibrary {
             set {
                 this.tableNameField = value;
                 this.RaisePropertyChanged("TableName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=2)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TEasyIPDeltaChange[] DeltaChanges {
+            get {
+                return this.deltaChangesField;
+            }
+            set {
+                this.deltaChangesField = value;
+                this.RaisePropertyChanged("DeltaChanges");
             }
         }
         

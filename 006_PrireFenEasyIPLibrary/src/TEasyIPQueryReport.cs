@@ -13,7 +13,13 @@ namespace PrireFen.EasyIPLibrary {
         
         private string commentField;
         
+        private TEasyIPReportView[] reportViewsField;
+        
+        private TQuerySQL[] querySQLsField;
+        
         private TParamItem[] parametersField;
+        
+        private TCatcheableError[] catcheableErrorsField;
         
         private bool administratorReportField;
         
@@ -44,6 +50,32 @@ namespace PrireFen.EasyIPLibrary {
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Order=2)]
         [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TEasyIPReportView[] ReportViews {
+            get {
+                return this.reportViewsField;
+            }
+            set {
+                this.reportViewsField = value;
+                this.RaisePropertyChanged("ReportViews");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TQuerySQL[] QuerySQLs {
+            get {
+                return this.querySQLsField;
+            }
+            set {
+                this.querySQLsField = value;
+                this.RaisePropertyChanged("QuerySQLs");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=4)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
         public TParamItem[] Parameters {
             get {
                 return this.parametersField;
@@ -55,7 +87,20 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=5)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TCatcheableError[] CatcheableErrors {
+            get {
+                return this.catcheableErrorsField;
+            }
+            set {
+                this.catcheableErrorsField = value;
+                this.RaisePropertyChanged("CatcheableErrors");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool AdministratorReport {
             get {
                 return this.administratorReportField;

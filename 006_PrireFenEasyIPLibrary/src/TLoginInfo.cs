@@ -21,9 +21,13 @@ namespace PrireFen.EasyIPLibrary {
         
         private string userMessageField;
         
+        private TUserMessageType userMessageTypeField;
+        
         private bool clientUpgradeAvailableField;
         
         private int requestTimeoutField;
+        
+        private TSearchType primarySearchTypeField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -99,6 +103,18 @@ namespace PrireFen.EasyIPLibrary {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public TUserMessageType UserMessageType {
+            get {
+                return this.userMessageTypeField;
+            }
+            set {
+                this.userMessageTypeField = value;
+                this.RaisePropertyChanged("UserMessageType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public bool ClientUpgradeAvailable {
             get {
                 return this.clientUpgradeAvailableField;
@@ -110,7 +126,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public int RequestTimeout {
             get {
                 return this.requestTimeoutField;
@@ -118,6 +134,18 @@ namespace PrireFen.EasyIPLibrary {
             set {
                 this.requestTimeoutField = value;
                 this.RaisePropertyChanged("RequestTimeout");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public TSearchType PrimarySearchType {
+            get {
+                return this.primarySearchTypeField;
+            }
+            set {
+                this.primarySearchTypeField = value;
+                this.RaisePropertyChanged("PrimarySearchType");
             }
         }
         

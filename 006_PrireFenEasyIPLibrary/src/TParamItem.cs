@@ -29,6 +29,8 @@ namespace PrireFen.EasyIPLibrary {
         
         private int calculatedDateValueField;
         
+        private TParamStringType paramStringTypeField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string Name {
@@ -146,6 +148,18 @@ namespace PrireFen.EasyIPLibrary {
             set {
                 this.calculatedDateValueField = value;
                 this.RaisePropertyChanged("CalculatedDateValue");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public TParamStringType ParamStringType {
+            get {
+                return this.paramStringTypeField;
+            }
+            set {
+                this.paramStringTypeField = value;
+                this.RaisePropertyChanged("ParamStringType");
             }
         }
         

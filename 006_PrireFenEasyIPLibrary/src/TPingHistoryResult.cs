@@ -9,10 +9,25 @@ namespace PrireFen.EasyIPLibrary {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class TPingHistoryResult : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private TPingHistory[] pingHistoriesField;
+        
         private int averageResponseTimeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TPingHistory[] PingHistories {
+            get {
+                return this.pingHistoriesField;
+            }
+            set {
+                this.pingHistoriesField = value;
+                this.RaisePropertyChanged("PingHistories");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public int AverageResponseTime {
             get {
                 return this.averageResponseTimeField;

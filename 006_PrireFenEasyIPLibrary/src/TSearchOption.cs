@@ -18,5 +18,14 @@ namespace PrireFen.EasyIPLibrary {
         
         /// <remarks/>
         soRegularExpression,
+        
+        /// <remarks/>
+        IncludeChildrenOnly,
+        
+        /// <remarks/>
+        IncludeParentsOnly,
+        
+        /// <remarks/>
+        IncludeParentsAndChildren,
     }
 }

@@ -9,10 +9,25 @@ namespace PrireFen.EasyIPLibrary {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class TSimpleData : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private TSimpleDataField[] fieldsField;
+        
         private object[][] dataField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TSimpleDataField[] Fields {
+            get {
+                return this.fieldsField;
+            }
+            set {
+                this.fieldsField = value;
+                this.RaisePropertyChanged("Fields");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
         [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
         public object[][] Data {
             get {

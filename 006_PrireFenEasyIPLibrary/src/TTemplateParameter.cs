@@ -19,6 +19,8 @@ namespace PrireFen.EasyIPLibrary {
         
         private string descriptionField;
         
+        private TTemplateParamType templateParameterTypeField;
+        
         private bool requiredField;
         
         private bool readOnlyField;
@@ -107,6 +109,18 @@ namespace PrireFen.EasyIPLibrary {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public TTemplateParamType TemplateParameterType {
+            get {
+                return this.templateParameterTypeField;
+            }
+            set {
+                this.templateParameterTypeField = value;
+                this.RaisePropertyChanged("TemplateParameterType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool Required {
             get {
                 return this.requiredField;
@@ -118,7 +132,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public bool ReadOnly {
             get {
                 return this.readOnlyField;
@@ -130,7 +144,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public string Category {
             get {
                 return this.categoryField;
@@ -142,7 +156,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public int MaxLength {
             get {
                 return this.maxLengthField;
@@ -154,7 +168,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public object Value {
             get {
                 return this.valueField;
@@ -166,7 +180,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public bool RemoveLineIfEmpty {
             get {
                 return this.removeLineIfEmptyField;
@@ -178,7 +192,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=11)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=12)]
         [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
         public string[] LookupItems {
             get {
@@ -191,7 +205,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public bool OnlyLookupListItems {
             get {
                 return this.onlyLookupListItemsField;
@@ -203,7 +217,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public bool SkipRecordIfEmpty {
             get {
                 return this.skipRecordIfEmptyField;
@@ -215,7 +229,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public string DatePartFormat {
             get {
                 return this.datePartFormatField;
@@ -227,7 +241,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public bool RemoveLeadingZeros {
             get {
                 return this.removeLeadingZerosField;
@@ -239,7 +253,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public int LowInteger {
             get {
                 return this.lowIntegerField;
@@ -251,7 +265,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public int HighInteger {
             get {
                 return this.highIntegerField;

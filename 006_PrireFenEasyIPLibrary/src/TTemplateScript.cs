@@ -21,6 +21,8 @@ namespace PrireFen.EasyIPLibrary {
         
         private TTemplateParameter[] parametersField;
         
+        private TTemplateType templateTypeField;
+        
         private bool headerFooterForEachSubnetField;
         
         /// <remarks/>
@@ -98,6 +100,18 @@ namespace PrireFen.EasyIPLibrary {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public TTemplateType TemplateType {
+            get {
+                return this.templateTypeField;
+            }
+            set {
+                this.templateTypeField = value;
+                this.RaisePropertyChanged("TemplateType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public bool HeaderFooterForEachSubnet {
             get {
                 return this.headerFooterForEachSubnetField;

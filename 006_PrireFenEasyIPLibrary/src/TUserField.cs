@@ -19,6 +19,10 @@ namespace PrireFen.EasyIPLibrary {
         
         private string displayNameField;
         
+        private TUserFieldLookupType lookupTypeField;
+        
+        private TUserFieldLookup[] lookupListField;
+        
         private bool systemFieldField;
         
         private bool readOnlyField;
@@ -135,6 +139,31 @@ namespace PrireFen.EasyIPLibrary {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public TUserFieldLookupType LookupType {
+            get {
+                return this.lookupTypeField;
+            }
+            set {
+                this.lookupTypeField = value;
+                this.RaisePropertyChanged("LookupType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=6)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TUserFieldLookup[] LookupList {
+            get {
+                return this.lookupListField;
+            }
+            set {
+                this.lookupListField = value;
+                this.RaisePropertyChanged("LookupList");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public bool SystemField {
             get {
                 return this.systemFieldField;
@@ -146,7 +175,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public bool ReadOnly {
             get {
                 return this.readOnlyField;
@@ -158,7 +187,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public bool Selectable {
             get {
                 return this.selectableField;
@@ -170,7 +199,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool ReadOnlyProperties {
             get {
                 return this.readOnlyPropertiesField;
@@ -182,7 +211,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public bool StoreRevisions {
             get {
                 return this.storeRevisionsField;
@@ -194,7 +223,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public bool HiddenInAdmin {
             get {
                 return this.hiddenInAdminField;
@@ -206,7 +235,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public bool HiddenColumn {
             get {
                 return this.hiddenColumnField;
@@ -218,7 +247,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public bool FixedColumn {
             get {
                 return this.fixedColumnField;
@@ -230,7 +259,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public bool DoNotExport {
             get {
                 return this.doNotExportField;
@@ -242,7 +271,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public bool DisplayAsURL {
             get {
                 return this.displayAsURLField;
@@ -254,7 +283,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public bool UnavailableForDiscoveries {
             get {
                 return this.unavailableForDiscoveriesField;
@@ -266,7 +295,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public bool Mandatory {
             get {
                 return this.mandatoryField;
@@ -278,7 +307,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public object BackgroundColour {
             get {
                 return this.backgroundColourField;
@@ -290,7 +319,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public object FontColour {
             get {
                 return this.fontColourField;
@@ -302,7 +331,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
         public bool FontBold {
             get {
                 return this.fontBoldField;
@@ -314,7 +343,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public bool FontItalic {
             get {
                 return this.fontItalicField;
@@ -326,7 +355,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
         public bool FontUnderline {
             get {
                 return this.fontUnderlineField;
@@ -338,7 +367,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
         public int ColumnIndex {
             get {
                 return this.columnIndexField;
@@ -350,7 +379,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
         public int DefaultColumnWidth {
             get {
                 return this.defaultColumnWidthField;
@@ -362,7 +391,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
         public string DefaultValue {
             get {
                 return this.defaultValueField;
@@ -374,7 +403,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
         public string EditMask {
             get {
                 return this.editMaskField;
@@ -386,7 +415,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
         public int FieldSize {
             get {
                 return this.fieldSizeField;
@@ -398,7 +427,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
         public TEIPDataType FieldType {
             get {
                 return this.fieldTypeField;
@@ -410,7 +439,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
         public string FieldTypeDescription {
             get {
                 return this.fieldTypeDescriptionField;
@@ -422,7 +451,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public TFieldIndexType Indexed {
             get {
                 return this.indexedField;
@@ -434,7 +463,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public string FieldDelimiters {
             get {
                 return this.fieldDelimitersField;
@@ -446,7 +475,7 @@ namespace PrireFen.EasyIPLibrary {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=33)]
         public int Weight {
             get {
                 return this.weightField;

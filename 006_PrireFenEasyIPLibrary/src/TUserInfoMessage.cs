@@ -15,6 +15,8 @@ namespace PrireFen.EasyIPLibrary {
         
         private System.DateTime createdField;
         
+        private TUserMessageType userMessageTypeField;
+        
         private string usernameField;
         
         /// <remarks/>
@@ -55,6 +57,18 @@ namespace PrireFen.EasyIPLibrary {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public TUserMessageType UserMessageType {
+            get {
+                return this.userMessageTypeField;
+            }
+            set {
+                this.userMessageTypeField = value;
+                this.RaisePropertyChanged("UserMessageType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string Username {
             get {
                 return this.usernameField;

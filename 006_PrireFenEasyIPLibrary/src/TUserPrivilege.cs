@@ -21,6 +21,8 @@ namespace PrireFen.EasyIPLibrary {
         
         private string subnetPathField;
         
+        private TUserPrivilegeRight[] userPrivilegeRightsField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public long Id {
@@ -90,6 +92,19 @@ namespace PrireFen.EasyIPLibrary {
             set {
                 this.subnetPathField = value;
                 this.RaisePropertyChanged("SubnetPath");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=6)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TUserPrivilegeRight[] UserPrivilegeRights {
+            get {
+                return this.userPrivilegeRightsField;
+            }
+            set {
+                this.userPrivilegeRightsField = value;
+                this.RaisePropertyChanged("UserPrivilegeRights");
             }
         }
         

@@ -21,6 +21,8 @@ namespace PrireFen.EasyIPLibrary {
         
         private bool hiddenFromUserField;
         
+        private TUserTableExtendedAttributes extendedAttributesField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public long TableId {
@@ -90,6 +92,18 @@ namespace PrireFen.EasyIPLibrary {
             set {
                 this.hiddenFromUserField = value;
                 this.RaisePropertyChanged("HiddenFromUser");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public TUserTableExtendedAttributes ExtendedAttributes {
+            get {
+                return this.extendedAttributesField;
+            }
+            set {
+                this.extendedAttributesField = value;
+                this.RaisePropertyChanged("ExtendedAttributes");
             }
         }
         

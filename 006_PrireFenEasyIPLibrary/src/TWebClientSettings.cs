@@ -9,6 +9,21 @@ namespace PrireFen.EasyIPLibrary {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class TWebClientSettings : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private TFavourite[] favouritesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public TFavourite[] Favourites {
+            get {
+                return this.favouritesField;
+            }
+            set {
+                this.favouritesField = value;
+                this.RaisePropertyChanged("Favourites");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

@@ -72,6 +72,10 @@ namespace EasyIP.Tests.SoapLibrary
 			TSubnet Found = Core.EasyIPCore___SearchItems(ref H(), "10.0.1", 10).Single(S => S.Subnet == "10.0.1.0");
 			Assert.Equal("Web servers", Found.Comment);
 			Assert.Equal(2, Core.EasyIPCore___GetItemParentIds(ref H(), Found.SubnetId, false).Length);
+			TUser Admin = F.Server.Store.Users.Single(U => U.Username == ServerFixture.Username);
+			Admin.Favourites = new[] { new global::NordaNex.TFavourite { SubnetId = Found.SubnetId } };
+			Core.EasyIPCore___SetWebClientSettings(ref H(), Core.EasyIPCore___GetWebClientSettings(ref H()));
+			Assert.Equal(Found.SubnetId, Admin.Favourites.Single().SubnetId);
 			Assert.Contains(Core.EasyIPCore___GetVirtualFiles(ref H(), @"{UserDir}\Reports", ""), V => V.Filename == "Subnets-Subnet summary");
 		}
 
@@ -138,6 +142,7 @@ namespace EasyIP.Tests.SoapLibrary
 			TSubnet Subnet = Network("SOAP L6", "172.18.0.0", 24);
 			EasyIPReportClient Report = Client<EasyIPReportClient>();
 			TParamItem[] Parameters = Report.EasyIPReport___GetDefaultReportParams(ref H(), "Subnets-Subnet summary.eqc5", Subnet.AutonomousNetworkId, 0);
+			Assert.Contains(Report.EasyIPReport___GetReport(ref H(), "Subnets-Subnet summary.eqc5").ReportViews, V => V.Name == "Subnets");
 			string File = Report.EasyIPReport___GenerateReport(ref H(), "", "Subnets-Subnet summary.eqc5", Parameters, "Subnets", "CSV");
 			string Csv = Encoding.UTF8.GetString(Client<EasyIPCoreClient>().EasyIPCore___GetDownloadFilePart(ref H(), File, 1, 65536));
 			Assert.Contains("\"172.18.0.0\",\"24\",\"SOAP L6\"", Csv);

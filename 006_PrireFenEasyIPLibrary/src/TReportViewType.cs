@@ -1,0 +1,16 @@
+namespace PrireFen.EasyIPLibrary {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum TReportViewType {
+        
+        /// <remarks/>
+        rvtFastReport,
+        
+        /// <remarks/>
+        rvtSimpleReport,
+    }
+}

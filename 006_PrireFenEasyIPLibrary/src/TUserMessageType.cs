@@ -1,0 +1,22 @@
+namespace PrireFen.EasyIPLibrary {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum TUserMessageType {
+        
+        /// <remarks/>
+        umtInformation,
+        
+        /// <remarks/>
+        umtWarning,
+        
+        /// <remarks/>
+        umtError,
+        
+        /// <remarks/>
+        umtExternal,
+    }
+}
