@@ -1,11 +1,12 @@
 // Stand-in for the Easy-IP server: IEasyIPCore (browsing, searches, settings, change log,
-// virtual files and downloads).
+// virtual files and directories, downloads).
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using NordaNex;
+using RemObjects.DataAbstract;
 using RemObjects.SDK.Types;
 
 namespace EasyIPServer
@@ -146,6 +147,140 @@ namespace EasyIPServer
 		public string GetAutonomousNetworkNotes(long AutonomousNetworkId)
 		{
 			return Read(U => Store.Tree.Network(AutonomousNetworkId).Notes ?? "");
+		}
+
+		// ---- For the SOAP library: the TSimpleData twins, look-ups and virtual directories ----
+
+		/// <summary>The rows of a Binary twin as TSimpleData: the column names and each row's values (null for none).</summary>
+		private static TSimpleData Simple(Binary Rows)
+		{
+			DataTable Table = new DataTable();
+			Bin2DataStreamer Streamer = new Bin2DataStreamer();
+			Streamer.InitializeStreamer(Rows, StreamerInitialization.ReadFromBeginning);
+			Streamer.ReadDataTable("Results", Table, true, true);
+			Streamer.FinalizeStreamer();
+			return new TSimpleData
+			{
+				Fields = Table.Columns.Cast<DataColumn>().Select(C => new TSimpleDataField { FieldName = C.ColumnName }).ToArray(),
+				Data = Table.Rows.Cast<DataRow>().Select(R => R.ItemArray.Select(V => V is DBNull ? null : V).ToArray()).ToArray(),
+			};
+		}
+
+		public TSimpleData GetAutonomousNetworks2(bool GetAll) { return Simple(GetAutonomousNetworks(GetAll)); }
+		public TSimpleData GetRootNodes2(long AutonomousNetworkID, bool GetAll) { return Simple(GetRootNodes(AutonomousNetworkID, GetAll)); }
+		public TSimpleData GetChildNodes2(long ParentId) { return Simple(GetChildNodes(ParentId)); }
+		public TSimpleData GetItemById2(long ItemID) { return Simple(GetItemById(ItemID)); }
+		public TSimpleData GetItemByInfo2(long AutonomousNetworkID, string ItemName, int CidrMask) { return Simple(GetItemByInfo(AutonomousNetworkID, ItemName, CidrMask)); }
+		public TSimpleData GetRootData2(long AutonomousNetworkId, int RecordSkip, int RecordCount, out string Information) { return Simple(GetRootData(AutonomousNetworkId, RecordSkip, RecordCount, out Information)); }
+		public TSimpleData GetItemData2(long ItemId, int RecordSkip, int RecordCount, bool AllChildSubnets, out string Information) { return Simple(GetItemData(ItemId, RecordSkip, RecordCount, AllChildSubnets, out Information)); }
+		public TSimpleData GetAddressData2(long SubnetId, int RecordSkip, int RecordCount, out string Information) { return Simple(GetAddressData(SubnetId, RecordSkip, RecordCount, out Information)); }
+		public TSimpleData GetIPAddressesBySubnet2(long SubnetId) { return Simple(GetIPAddressesBySubnet(SubnetId)); }
+		public TSimpleData SearchARPEntries2(string SearchText) { return Simple(SearchARPEntries(SearchText)); }
+		public TSimpleData SearchDatabaseNative2(int TableId, long[] FieldIds, string SearchText, TSearchOption SearchOption, out string Information) { return Simple(SearchDatabaseNative(TableId, FieldIds, SearchText, SearchOption, out Information)); }
+		public TSimpleData SearchDatabaseFTS2(int TableId, int FieldId, string SearchText, bool ExactMatchesOnly, out bool Indexing) { return Simple(SearchDatabaseFTS(TableId, FieldId, SearchText, ExactMatchesOnly, out Indexing)); }
+
+		/// <summary>The network's groups named ItemName, or its subnets ItemName/CidrMask (a group's mask is 0).</summary>
+		public Binary GetItemByInfo(long AutonomousNetworkId, string ItemName, int CidrMask)
+		{
+			return Read(U =>
+			{
+				Store.Tree.Network(AutonomousNetworkId);
+				IPAddr IP;
+				string Name = IPMath.TryParse(ItemName, out IP) ? IPMath.Short(IP) : (ItemName ?? "").Trim();
+				return ToBinary(TTables.ItemRows(Store.Tree, Store.Tree.Items.Values.Where(I => I.AutonomousNetworkId == AutonomousNetworkId && I.Cidr == CidrMask
+					&& string.Equals(I.ShortText, Name, StringComparison.OrdinalIgnoreCase)).OrderBy(I => I.Id)));
+			});
+		}
+
+		public Binary GetIPAddressesBySubnet(long SubnetId)
+		{
+			return Read(U => ToBinary(TTables.AddressRows(Store.Tree, Store.Tree.AddressesOf(Store.Tree.Subnet(SubnetId).Id))));
+		}
+
+		/// <summary>Found in the smallest subnet of the network that holds the address.</summary>
+		public bool GetIPAddressIdAndSubnetId(long AutonomousNetworkId, string IPAddress, out long SubnetId, out long IPAddressId)
+		{
+			lock (Store.Lock)
+			{
+				TUser Check = User;
+				Store.Tree.Network(AutonomousNetworkId);
+				IPAddr IP = IPMath.Parse(IPAddress);
+				TAddress Found = Store.Tree.Items.Values.Where(I => !I.IsGroup && I.AutonomousNetworkId == AutonomousNetworkId && I.Net.V6 == IP.V6)
+					.OrderByDescending(I => I.Cidr).Select(I => Store.Tree.FindAddress(I.Id, IP)).FirstOrDefault(A => A != null);
+				SubnetId = Found == null ? 0 : Found.SubnetId;
+				IPAddressId = Found == null ? 0 : Found.Id;
+				return Found != null;
+			}
+		}
+
+		/// <summary>A subnet's version with its first and last address; a group's restriction (ivGroup and no addresses for none).</summary>
+		public void GetItemRangeLimits(long Id, out TIPVers IPVersion, out string LowIPAddress, out string HighIPAddress)
+		{
+			lock (Store.Lock)
+			{
+				TUser Check = User;
+				TItem Item = Store.Tree.Item(Id);
+				IPVersion = Item.IPVersion == 4 ? TIPVers.ivIPv4 : Item.IPVersion == 6 ? TIPVers.ivIPv6 : TIPVers.ivGroup;
+				IPAddr? Low = Item.IsGroup ? Item.Low : Item.Net, High = Item.IsGroup ? Item.High : Item.Last;
+				LowIPAddress = Low.HasValue ? IPMath.Short(Low.Value) : "";
+				HighIPAddress = High.HasValue ? IPMath.Short(High.Value) : "";
+			}
+		}
+
+		public string GetAutonomousNetworkNameFromId(long AutonomousNetworkId)
+		{
+			return Read(U => Store.Tree.Network(AutonomousNetworkId).Name);
+		}
+
+		/// <summary>The network's name and every item down to this one (0: the network), e.g. Head Office\Servers\10.0.0.0/16.</summary>
+		public string GetLongSubnetPathFromSubnetId(long AutonomousNetworkId, long ItemId)
+		{
+			return Read(U =>
+			{
+				List<TItem> Path = ItemId == 0 ? new List<TItem>() : Store.Tree.Path(Store.Tree.Item(ItemId));
+				if (Path.Any(I => I.AutonomousNetworkId != AutonomousNetworkId))
+					throw new Exception(string.Format("Item {0} is not in autonomous network {1}", ItemId, AutonomousNetworkId));
+				return string.Join("\\", new[] { Store.Tree.Network(AutonomousNetworkId).Name }.Concat(Path.Select(I => I.Text).Reverse()));
+			});
+		}
+
+		public TVirtualDirectory[] GetVirtualDirectories(string ParentDirectory) { return Read(U => Store.SubDirectories(TStore.NormalisePath(ParentDirectory, U))); }
+		public bool VirtualDirectoryExists(string DirectoryPath) { return Read(U => Store.DirectoryExists(TStore.NormalisePath(DirectoryPath, U))); }
+		public long AddVirtualDirectory(string DirectoryPath) { return Read(U => Store.NewDirectory(TStore.NormalisePath(DirectoryPath, U))); }
+		public void DeleteVirtualDirectory(string DirectoryPath) { Read(U => Store.DeleteDirectory(TStore.NormalisePath(DirectoryPath, U))); }
+		public void RenameVirtualDirectory(string DirectoryPath, string NewName) { Read(U => Store.RenameDirectory(TStore.NormalisePath(DirectoryPath, U), NewName)); }
+
+		/// <summary>NewPath is the directory it moves into.</summary>
+		public void MoveVirtualDirectory(string DirectoryPath, string NewPath)
+		{
+			Read(U => Store.MoveDirectoryInto(TStore.NormalisePath(DirectoryPath, U), TStore.NormalisePath(NewPath, U)));
+		}
+
+		public void CopyVirtualDirectoryContents(string SourceDirectory, string DestinationDirectory, bool CopyAsShorcutLinks)
+		{
+			Read(U => Store.CopyDirectoryContents(TStore.NormalisePath(SourceDirectory, U), TStore.NormalisePath(DestinationDirectory, U), CopyAsShorcutLinks, U));
+		}
+
+		public void DeleteVirtualFile(string FilenameAndPath) { Read(U => Store.DeleteFile(Store.File(FilenameAndPath, U))); }
+		public void SetVirtualFileReadOnly(string FilenameAndPath, bool ReadOnly) { Read(U => Store.File(FilenameAndPath, U).ReadOnly = ReadOnly); }
+
+		public void RenameVirtualFile(string FilenameAndPath, string NewName)
+		{
+			Read(U =>
+			{
+				TVirtualFileRec File = Store.File(FilenameAndPath, U);
+				return Store.MoveFile(File, File.Directory, NewName, U);
+			});
+		}
+
+		/// <summary>NewPath is the directory it moves into.</summary>
+		public void MoveVirtualFile(string FilenameAndPath, string NewPath)
+		{
+			Read(U =>
+			{
+				TVirtualFileRec File = Store.File(FilenameAndPath, U);
+				return Store.MoveFile(File, TStore.NormalisePath(NewPath, U), File.Name, U);
+			});
 		}
 
 		// ---- Searches ----

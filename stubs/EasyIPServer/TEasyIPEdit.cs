@@ -96,6 +96,11 @@ namespace EasyIPServer
 			return Store.Edit(OperationId, "Add " + Count((Subnets ?? new TSubnet[0]).Length, "subnet"), AutonomousNetworkId, (U, Op) => Store.AddSubnets(U, Op, AutonomousNetworkId, ParentId, Subnets));
 		}
 
+		public TEditResult AddSubnetsToCorrectParents(string OperationID, long AutonomousNetworkID, long DefaultParentID, TSubnet[] Subnets)
+		{
+			return Store.Edit(OperationID, "Add " + Count((Subnets ?? new TSubnet[0]).Length, "subnet"), AutonomousNetworkID, (U, Op) => Store.AddSubnetsToCorrectParents(U, Op, AutonomousNetworkID, DefaultParentID, Subnets));
+		}
+
 		public TEditResult AddChildSubnets(string OperationId, long SubnetId, TSubnet[] ChildSubnets)
 		{
 			return Store.Edit(OperationId, "Add " + Count((ChildSubnets ?? new TSubnet[0]).Length, "child subnet"), 0, (U, Op) =>

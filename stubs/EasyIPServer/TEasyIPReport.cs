@@ -1,5 +1,5 @@
 // Stand-in for the Easy-IP server: IEasyIPReport (report files in the user's Reports directory,
-// rendered from the store into a download file).
+// rendered from the store into a download file; the store's tables and views by name and field).
 using System;
 using System.Linq;
 using NordaNex;
@@ -39,6 +39,29 @@ namespace EasyIPServer
 				};
 			});
 		}
+
+		/// <summary>The store's tables and views (no stored procedures); USERS only for administrators.</summary>
+		private static TReportObjects ReportObjects(bool Administrator)
+		{
+			return new TReportObjects { TableNames = TTables.ReportTables(Administrator).Keys.ToArray(), ViewNames = TTables.Views.Keys.ToArray(), StoredProcedureNames = new string[0] };
+		}
+
+		public TReportObjects GetAllReportObjectNames() { return Read(U => ReportObjects(true)); }
+
+		public TReportObjects GetAvailableReportObjectNames() { return Read(U => ReportObjects(U.UserType >= TUserType.utAdministrator)); }
+
+		public TFieldInfo[] GetTableFieldInfo(string Tablename)
+		{
+			return Read(U =>
+			{
+				TFieldDef[] Fields;
+				if (!TTables.ReportTables(U.UserType >= TUserType.utAdministrator).TryGetValue(Tablename ?? "", out Fields))
+					throw new Exception(string.Format("Unknown table \"{0}\"", Tablename));
+				return Fields.Select(F => new TFieldInfo { Fieldname = F.Name, DataType = F.Type }).ToArray();
+			});
+		}
+
+		public TFieldInfo[] GetViewFieldInfo(string Viewname) { return Read(U => TTables.ViewFields(Viewname)); }
 
 		/// <summary>Renders the view for the network and item named in Parameters; returns the download file id.</summary>
 		public string GenerateReport(string OperationID, string ReportFilename, TParamItem[] Parameters, string Viewname, string ExportFormat)

@@ -1,4 +1,4 @@
-// Stand-in for the Easy-IP server: IEasyIPTools (missing subnets and exports to download files).
+// Stand-in for the Easy-IP server: IEasyIPTools (missing subnets, copies of trees and exports to download files).
 using System;
 using System.Text;
 using NordaNex;
@@ -12,6 +12,12 @@ namespace EasyIPServer
 		public TMissingSubnet[] GetMissingSubnets(string OperationId, long AutonomousNetworkId, string LowIPAddress, string HighIPAddress, int MinCIDR, int MaxCIDR, long ParentId)
 		{
 			return Run(OperationId, "Scanning subnets", (U, Op) => Store.MissingSubnets(Op, AutonomousNetworkId, LowIPAddress, HighIPAddress, MinCIDR, MaxCIDR, ParentId));
+		}
+
+		/// <summary>The items' trees (SubnetId 0: the network's) as the XML that IEasyIPEdit.ImportFromXML pastes.</summary>
+		public string CopyTrees(string OperationId, TSubnetId[] ItemIDs)
+		{
+			return Run(OperationId, "Copying", (U, Op) => Store.CopyTrees(Op, ItemIDs));
 		}
 
 		/// <summary>Returns the id of the download file holding the export.</summary>

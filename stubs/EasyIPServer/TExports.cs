@@ -1,5 +1,5 @@
-// Stand-in for the Easy-IP server: exports to XML, CSV and HTML, XML import, and reports
-// rendered from the store (PDF, HTML or CSV).
+// Stand-in for the Easy-IP server: exports to XML, CSV and HTML, copies of trees as export XML,
+// XML import, and reports rendered from the store (PDF, HTML or CSV).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -149,34 +149,65 @@ namespace EasyIPServer
 			Writer.WriteEndElement();
 		}
 
-		/// <summary>The XML export (the form ImportFromXML reads); Compress gzips it.</summary>
-		public byte[] ExportXML(TOperation Operation, long AutonomousNetworkId, long[] ItemIds, bool IncludeIPAddresses, bool AllFields, bool UseIds, bool IncludeChildren, bool Compress)
+		/// <summary>The network's root items for an id of 0, else the items named, which must be in it.</summary>
+		private List<TItem> TopItems(long AutonomousNetworkId, IEnumerable<long> ItemIds)
 		{
-			TNetwork Network = Tree.Network(AutonomousNetworkId);
-			List<TItem> Tops = (ItemIds == null || ItemIds.Length == 0 || ItemIds.Contains(0)) ? Tree.Children(AutonomousNetworkId, 0) : ItemIds.Select(Id => Tree.Item(Id)).ToList();
+			Tree.Network(AutonomousNetworkId);
+			if (ItemIds == null || !ItemIds.Any() || ItemIds.Contains(0))
+				return Tree.Children(AutonomousNetworkId, 0);
+			List<TItem> Result = ItemIds.Select(Id => Tree.Item(Id)).ToList();
+			TItem Other = Result.FirstOrDefault(I => I.AutonomousNetworkId != AutonomousNetworkId);
+			if (Other != null)
+				throw new Exception(string.Format("\"{0}\" is not in autonomous network {1}", Other.Text, AutonomousNetworkId));
+			return Result;
+		}
+
+		/// <summary>The export XML (the form ImportFromXML reads): each network with its top items.</summary>
+		private byte[] WriteXml(TOperation Operation, Dictionary<long, List<TItem>> Networks, bool IncludeIPAddresses, bool AllFields, bool UseIds, bool IncludeChildren)
+		{
+			int Done = 0, Count = Networks.Sum(N => N.Value.Count);
 			MemoryStream Stream = new MemoryStream();
 			using (XmlWriter Writer = XmlWriter.Create(Stream, new XmlWriterSettings { Indent = true, Encoding = new UTF8Encoding(false) }))
 			{
 				Writer.WriteStartElement("EasyIPExport");
-				Writer.WriteStartElement("AutonomousNetwork");
-				if (UseIds)
-					Writer.WriteAttributeString("Id", Network.Id.ToString());
-				Writer.WriteAttributeString("Name", Network.Name);
-				for (int i = 0; i < Tops.Count; i++)
+				foreach (KeyValuePair<long, List<TItem>> Network in Networks)
 				{
-					Operation.Progress(i, Tops.Count);
-					WriteXmlItem(Writer, Tops[i], IncludeIPAddresses, AllFields, UseIds, IncludeChildren);
+					Writer.WriteStartElement("AutonomousNetwork");
+					if (UseIds)
+						Writer.WriteAttributeString("Id", Network.Key.ToString());
+					Writer.WriteAttributeString("Name", Tree.Network(Network.Key).Name);
+					foreach (TItem Top in Network.Value)
+					{
+						Operation.Progress(Done++, Count);
+						WriteXmlItem(Writer, Top, IncludeIPAddresses, AllFields, UseIds, IncludeChildren);
+					}
+					Writer.WriteEndElement();
 				}
 				Writer.WriteEndElement();
-				Writer.WriteEndElement();
 			}
-			Operation.Progress(Tops.Count, Tops.Count);
+			Operation.Progress(Count, Count);
+			return Stream.ToArray();
+		}
+
+		/// <summary>The XML export of one network; Compress gzips it.</summary>
+		public byte[] ExportXML(TOperation Operation, long AutonomousNetworkId, long[] ItemIds, bool IncludeIPAddresses, bool AllFields, bool UseIds, bool IncludeChildren, bool Compress)
+		{
+			byte[] Xml = WriteXml(Operation, new Dictionary<long, List<TItem>> { { AutonomousNetworkId, TopItems(AutonomousNetworkId, ItemIds) } }, IncludeIPAddresses, AllFields, UseIds, IncludeChildren);
 			if (!Compress)
-				return Stream.ToArray();
+				return Xml;
 			MemoryStream Packed = new MemoryStream();
 			using (GZipStream Zip = new GZipStream(Packed, CompressionLevel.Optimal))
-				Zip.Write(Stream.ToArray(), 0, (int)Stream.Length);
+				Zip.Write(Xml, 0, Xml.Length);
 			return Packed.ToArray();
+		}
+
+		/// <summary>The items with everything below them and their addresses, as export XML; an item below another one copied goes with that one.</summary>
+		public string CopyTrees(TOperation Operation, TSubnetId[] ItemIds)
+		{
+			Dictionary<long, List<TItem>> Networks = (ItemIds ?? new TSubnetId[0]).GroupBy(I => I.AutonomousNetworkId).ToDictionary(G => G.Key, G => TopItems(G.Key, G.Select(I => I.SubnetId)));
+			foreach (KeyValuePair<long, List<TItem>> Network in Networks)
+				Network.Value.RemoveAll(Item => Tree.Path(Item).Skip(1).Any(Above => Network.Value.Contains(Above)));
+			return Encoding.UTF8.GetString(WriteXml(Operation, Networks, true, false, false, true));
 		}
 
 		private static readonly string[] XmlItemAttributes = { "Id", "Name", "IPVersion", "Low", "High", "Subnet", "Cidr", "Broadcast", "Created", "Modified", "IP" };

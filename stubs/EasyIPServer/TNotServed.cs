@@ -20,51 +20,21 @@ namespace EasyIPServer
 
 	public partial class TEasyIPCore
 	{
-		public long AddVirtualDirectory(string DirectoryPath) { throw NotServed(); }
 		public bool CheckUserFunctionAllowed(string UserFunction, bool RaiseException) { throw NotServed(); }
-		public void CopyVirtualDirectoryContents(string SourceDirectory, string DestinationDirectory, bool CopyAsShorcutLinks) { throw NotServed(); }
-		public void DeleteVirtualDirectory(string DirectoryPath) { throw NotServed(); }
-		public void DeleteVirtualFile(string FilenameAndPath) { throw NotServed(); }
-		public TSimpleData GetAddressData2(long SubnetId, int RecordSkip, int RecordCount, out string Information) { throw NotServed(); }
-		public string GetAutonomousNetworkNameFromId(long AutonomousNetworkId) { throw NotServed(); }
-		public TSimpleData GetAutonomousNetworks2(bool GetAll) { throw NotServed(); }
-		public TSimpleData GetChildNodes2(long ParentId) { throw NotServed(); }
 		public TClientSettings GetClientSettings() { throw NotServed(); }
 		public TEasyIPUser GetEasyIPUser() { throw NotServed(); }
 		public void GetFullTextSearchProgress(out long Pending, out long Total, out long IndexesPerMinute) { throw NotServed(); }
-		public Binary GetIPAddressesBySubnet(long SubnetId) { throw NotServed(); }
-		public TSimpleData GetIPAddressesBySubnet2(long SubnetId) { throw NotServed(); }
-		public bool GetIPAddressIdAndSubnetId(long AutonomousNetworkId, string IPAddress, out long SubnetId, out long IPAddressId) { throw NotServed(); }
-		public TSimpleData GetItemData2(long ItemId, int RecordSkip, int RecordCount, bool AllChildSubnets, out string Information) { throw NotServed(); }
-		public void GetItemRangeLimits(long Id, out TIPVers IPVersion, out string LowIPAddress, out string HighIPAddress) { throw NotServed(); }
 		public string[] GetLicenceDetails() { throw NotServed(); }
-		public string GetLongSubnetPathFromSubnetId(long AutonomousNetworkId, long ItemId) { throw NotServed(); }
 		public TPingHistoryResult GetPingHistory(long AddressID) { throw NotServed(); }
-		public TSimpleData GetRootData2(long AutonomousNetworkId, int RecordSkip, int RecordCount, out string Information) { throw NotServed(); }
-		public TSimpleData GetRootNodes2(long AutonomousNetworkID, bool GetAll) { throw NotServed(); }
-		public TSimpleData GetItemById2(long ItemID) { throw NotServed(); }
-		public Binary GetItemByInfo(long AutonomousNetworkId, string ItemName, int CidrMask) { throw NotServed(); }
-		public TSimpleData GetItemByInfo2(long AutonomousNetworkID, string ItemName, int CidrMask) { throw NotServed(); }
 		public string[] GetUserDisabledFunctions() { throw NotServed(); }
 		public TUserInfoMessage[] GetUserMessages() { throw NotServed(); }
 		public TUserPrivilege[] GetUserPrivileges() { throw NotServed(); }
-		public TVirtualDirectory[] GetVirtualDirectories(string ParentDirectory) { throw NotServed(); }
-		public void MoveVirtualDirectory(string DirectoryPath, string NewPath) { throw NotServed(); }
-		public void MoveVirtualFile(string FilenameAndPath, string NewPath) { throw NotServed(); }
-		public void RenameVirtualDirectory(string DirectoryPath, string NewName) { throw NotServed(); }
-		public void RenameVirtualFile(string FilenameAndPath, string NewName) { throw NotServed(); }
-		public TSimpleData SearchARPEntries2(string SearchText) { throw NotServed(); }
-		public TSimpleData SearchDatabaseNative2(int TableId, long[] FieldIds, string SearchText, TSearchOption SearchOption, out string Information) { throw NotServed(); }
-		public TSimpleData SearchDatabaseFTS2(int TableId, int FieldId, string SearchText, bool ExactMatchesOnly, out bool Indexing) { throw NotServed(); }
 		public void SendEmail(string Recipient, string CC, string Subject, string Body, string AttachmentText, string AttachmentFilename) { throw NotServed(); }
 		public void SetClientSettings(TClientSettings ClientSettings) { throw NotServed(); }
-		public void SetVirtualFileReadOnly(string FilenameAndPath, bool ReadOnly) { throw NotServed(); }
-		public bool VirtualDirectoryExists(string DirectoryPath) { throw NotServed(); }
 	}
 
 	public partial class TEasyIPEdit
 	{
-		public TEditResult AddSubnetsToCorrectParents(string OperationID, long AutonomousNetworkID, long DefaultParentID, TSubnet[] Subnets) { throw NotServed(); }
 		public void ApplyDelta(TEasyIPDelta EasyIPDelta) { throw NotServed(); }
 	}
 
@@ -79,18 +49,13 @@ namespace EasyIPServer
 		public string ExportQuery(string OperationID, string ReportFilename, TParamItem[] Parameters, TQueryExportType QueryExportType, string[] ExportParamNames, string[] ExportParamValues) { throw NotServed(); }
 		public bool ExportQueryAndEmail(string OperationID, string ReportFilename, TParamItem[] Parameters, TQueryExportType QueryExportType, string Recipients, string Subject, string EmailFilename, string[] ExportParamNames, string[] ExportParamValues) { throw NotServed(); }
 		public bool GenerateReportAndEmail(string OperationID, string ReportFilename, TParamItem[] Parameters, string Viewname, string ExportFormat, string Recipients, string Subject, string EmailFilename) { throw NotServed(); }
-		public TReportObjects GetAllReportObjectNames() { throw NotServed(); }
-		public TReportObjects GetAvailableReportObjectNames() { throw NotServed(); }
 		public TFieldInfo[] GetStoredProcedureParameters(string StoredProcedureName) { throw NotServed(); }
-		public TFieldInfo[] GetTableFieldInfo(string Tablename) { throw NotServed(); }
-		public TFieldInfo[] GetViewFieldInfo(string Viewname) { throw NotServed(); }
 	}
 
 	public partial class TEasyIPTools
 	{
 		public void CheckTemplateParameters(TTemplateParameter[] Parameters) { throw NotServed(); }
 		public bool CompileScript(TTemplateScript TemplateScript, out int ErrorX, out int ErrorY, out string Log) { throw NotServed(); }
-		public string CopyTrees(string OperationId, TSubnetId[] ItemIDs) { throw NotServed(); }
 		public string ExecuteTemplate(string OperationId, TTemplateScript TemplateScript, long[] ItemIds, long[] IPAddressIds, out string Log) { throw NotServed(); }
 		public bool GenerateDefaultValues(TTemplateScript TemplateScript, long AutonomousNetworkId, long ItemId, long IPAddressId, out TTemplateParameter[] UpdatedParameters) { throw NotServed(); }
 	}

@@ -34,7 +34,10 @@ namespace EasyIPServer
 		/// <summary>Directory path without a trailing backslash, e.g. \Users\admin\Reports.</summary>
 		public string Directory;
 		public string Name;
-		public byte[] Data;
+		/// <summary>A shortcut's source file, whose data it reads and writes.</summary>
+		public TVirtualFileRec Link;
+		private byte[] FData;
+		public byte[] Data { get { return Link != null ? Link.Data : FData; } set { if (Link != null) Link.Data = value; else FData = value; } }
 		public bool ReadOnly;
 		public DateTime Created, Modified;
 		public string Path { get { return Directory + "\\" + Name; } }

@@ -1,5 +1,5 @@
-// Stand-in for the Easy-IP server: the user tables and fields and the grid and tree rows
-// (the "Results" DataTable that the client reads from each Binary).
+// Stand-in for the Easy-IP server: the user tables and fields, the tables and views reports may
+// name, and the grid and tree rows (the "Results" DataTable that the client reads from each Binary).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -119,6 +119,48 @@ namespace EasyIPServer
 				new TUserTable { TableId = AddressTableId, ParentTableId = SubnetTableId, TableName = AddressTable, LogicalTableName = "IP Addresses", PrimaryKeyName = "ID",
 					ExtendedAttributes = new TUserTableExtendedAttributes { UserFields = UserFields(AddressTable), DefaultValues = new TDefaultValue[0], MandatoryFields = new string[0] } },
 			};
+		}
+
+		// ---- Report objects ----
+
+		/// <summary>The users as a report table, for administrators only; passwords are not in it.</summary>
+		public static readonly TFieldDef[] UserAccountFields =
+		{
+			new TFieldDef { Name = "ID", Type = TEIPDataType.edatLargeInt },
+			new TFieldDef { Name = "USERNAME", Type = TEIPDataType.edatWideString },
+			new TFieldDef { Name = "FULL_NAME", Type = TEIPDataType.edatWideString },
+			new TFieldDef { Name = "EMAIL", Type = TEIPDataType.edatWideString },
+			new TFieldDef { Name = "USER_TYPE", Type = TEIPDataType.edatInteger },
+			new TFieldDef { Name = "CREATED", Type = TEIPDataType.edatDateTime },
+			new TFieldDef { Name = "LAST_LOGIN", Type = TEIPDataType.edatDateTime },
+		};
+
+		public static Dictionary<string, TFieldDef[]> ReportTables(bool Administrator)
+		{
+			Dictionary<string, TFieldDef[]> Result = new Dictionary<string, TFieldDef[]>(StringComparer.OrdinalIgnoreCase) { { SubnetTable, SubnetFields }, { AddressTable, AddressFields } };
+			if (Administrator)
+				Result.Add("USERS", UserAccountFields);
+			return Result;
+		}
+
+		/// <summary>The views: the Data Abstract tables the store serves (IEasyIPEdit.GetData) with the parameters each takes.</summary>
+		public static readonly Dictionary<string, string[]> Views = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase)
+		{
+			{ "SubnetsRootEdit", new[] { "AUTONOMOUS_NETWORK_ID" } },
+			{ "SubnetsEdit", new[] { "AUTONOMOUS_NETWORK_ID", "SUBNET_ID" } },
+			{ "AddressesEdit", new[] { "SUBNET_ID" } },
+		};
+
+		/// <summary>A view's parameters (InputParameter) and then the columns of its rows.</summary>
+		public static TFieldInfo[] ViewFields(string Viewname)
+		{
+			string[] Parameters;
+			if (!Views.TryGetValue(Viewname ?? "", out Parameters))
+				throw new Exception(string.Format("Unknown view \"{0}\"", Viewname));
+			DataTable Rows = string.Equals(Viewname, "AddressesEdit", StringComparison.OrdinalIgnoreCase) ? AddressTableRows() : ItemTable();
+			return Parameters.Select(P => new TFieldInfo { Fieldname = P, DataType = TEIPDataType.edatLargeInt, InputParameter = true })
+				.Concat(Rows.Columns.Cast<DataColumn>().Select(C => new TFieldInfo { Fieldname = C.ColumnName,
+					DataType = C.DataType == typeof(long) ? TEIPDataType.edatLargeInt : C.DataType == typeof(int) ? TEIPDataType.edatInteger : TEIPDataType.edatWideString })).ToArray();
 		}
 
 		// ---- Rows ----

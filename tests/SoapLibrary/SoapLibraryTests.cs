@@ -73,6 +73,15 @@ namespace EasyIP.Tests.SoapLibrary
 			Assert.Equal("Web servers", Found.Comment);
 			Assert.Equal(2, Core.EasyIPCore___GetItemParentIds(ref H(), Found.SubnetId, false).Length);
 			Assert.Contains(Core.EasyIPCore___GetVirtualFiles(ref H(), @"{UserDir}\Reports", ""), V => V.Filename == "Subnets-Subnet summary");
+			// The rows of a Binary member come as TSimpleData; look-ups; a virtual directory made and renamed.
+			Assert.Equal(Found.SubnetId, Convert.ToInt64(Core.EasyIPCore___GetItemByInfo2(ref H(), Found.AutonomousNetworkId, "10.0.1.0", 24).Data.Single()[0]));
+			Assert.Equal(@"Head Office\Servers\10.0.0.0/16\10.0.1.0/24", Core.EasyIPCore___GetLongSubnetPathFromSubnetId(ref H(), Found.AutonomousNetworkId, Found.SubnetId));
+			long SubnetId, AddressId;
+			Assert.True(Core.EasyIPCore___GetIPAddressIdAndSubnetId(ref H(), Found.AutonomousNetworkId, "10.0.1.11", out SubnetId, out AddressId));
+			Assert.Equal(Found.SubnetId, SubnetId);
+			Core.EasyIPCore___AddVirtualDirectory(ref H(), @"{UserDir}\SOAP L2\Old");
+			Core.EasyIPCore___RenameVirtualDirectory(ref H(), @"{UserDir}\SOAP L2\Old", "New");
+			Assert.Equal(@"\Users\admin\SOAP L2\New", Core.EasyIPCore___GetVirtualDirectories(ref H(), @"{UserDir}\SOAP L2").Single().Directory);
 		}
 
 		[Fact]
@@ -92,6 +101,10 @@ namespace EasyIP.Tests.SoapLibrary
 			Edit.EasyIPEdit___Undo(ref H(), "");
 			Core.EasyIPCore___GetTotalSubnetAndIPAddressCounts(ref H(), out After);
 			Assert.Equal(Before, After);
+			// Subnets go under the subnet that holds them and take in those they hold.
+			long[] Placed = Edit.EasyIPEdit___AddSubnetsToCorrectParents(ref H(), "", Subnet.AutonomousNetworkId, 0,
+				new[] { new TSubnet { Subnet = "172.16.0.128", CidrMask = 25 }, new TSubnet { Subnet = "172.16.0.0", CidrMask = 16 } }).SelectedSubnetIds;
+			Assert.Equal(new[] { Subnet.SubnetId, Placed[1] }, Core.EasyIPCore___GetItemParentIds(ref H(), Placed[0], false));
 		}
 
 		[Fact]
@@ -141,6 +154,10 @@ namespace EasyIP.Tests.SoapLibrary
 			string File = Report.EasyIPReport___GenerateReport(ref H(), "", "Subnets-Subnet summary.eqc5", Parameters, "Subnets", "CSV");
 			string Csv = Encoding.UTF8.GetString(Client<EasyIPCoreClient>().EasyIPCore___GetDownloadFilePart(ref H(), File, 1, 65536));
 			Assert.Contains("\"172.18.0.0\",\"24\",\"SOAP L6\"", Csv);
+			// The store's tables and views by name and field.
+			TReportObjects Objects = Report.EasyIPReport___GetAvailableReportObjectNames(ref H());
+			Assert.Contains(Report.EasyIPReport___GetTableFieldInfo(ref H(), Objects.TableNames.First()), F => F.Fieldname == "COMMENT" && F.DataType == TEIPDataType.edatWideString);
+			Assert.Contains(Report.EasyIPReport___GetViewFieldInfo(ref H(), Objects.ViewNames.Single(V => V == "SubnetsEdit")), F => F.Fieldname == "SUBNET_ID" && F.InputParameter);
 		}
 
 		[Fact]
@@ -154,6 +171,11 @@ namespace EasyIP.Tests.SoapLibrary
 			string File = Tools.EasyIPTools___ExportToCSV(ref H(), "", Subnet.AutonomousNetworkId, new[] { Subnet.SubnetId }, "Subnets", false, true, "\"", ",", "\n", true);
 			EasyIPCoreClient Core = Client<EasyIPCoreClient>();
 			Assert.Contains("172.19.0.0", Encoding.UTF8.GetString(Core.EasyIPCore___GetDownloadFilePart(ref H(), File, 1, Core.EasyIPCore___GetDownloadFileSize(ref H(), File))));
+			// A copied tree pastes into another network.
+			string Copy = Tools.EasyIPTools___CopyTrees(ref H(), "", new[] { new TSubnetId { AutonomousNetworkId = Subnet.AutonomousNetworkId, SubnetId = Subnet.SubnetId } });
+			long Other = Client<EasyIPEditClient>().EasyIPEdit___AddAutonomousNetwork(ref H(), "SOAP L7 copy", "");
+			Assert.Equal(1, Client<EasyIPEditClient>().EasyIPEdit___ImportFromXML(ref H(), "", Other, 0, Copy, false).AddedSubnetCount);
+			Assert.Equal("SOAP L7", Core.EasyIPCore___SearchItems(ref H(), "172.19.0.0", 10).Single(S => S.AutonomousNetworkId == Other).Comment);
 		}
 
 		[Fact]
