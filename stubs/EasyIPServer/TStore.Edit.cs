@@ -486,7 +486,7 @@ namespace EasyIPServer
 			}
 			// Any other sibling inside the new subnet goes into it as well, so no overlap is left.
 			List<TItem> Inside = Tree.Children(Parent).Where(S => !S.IsGroup && IPMath.Within(S.Net, S.Cidr, Net, NewParentCidr) && S.Cidr > NewParentCidr).ToList();
-			TItem NewParent = AddSubnet(User, Parent.AutonomousNetworkId, Parent.Id, Net, NewParentCidr, "", Inside.Select(M => M.Id).ToList());
+			TItem NewParent = AddSubnet(User, Parent.AutonomousNetworkId, Parent.Id, Net, NewParentCidr, "", Inside.SelectMany(S => Tree.Descendants(Parent.AutonomousNetworkId, S.Id)).Concat(Inside).Select(M => M.Id).ToList());
 			TEditResult Result = NewResult(Parent.AutonomousNetworkId);
 			foreach (TItem Child in Inside)
 			{

@@ -223,6 +223,7 @@ namespace EasyIP.Tests.Pages
             main = Refresh(main, Progress(dialog));
             TItem parent = Store.Tree.Items.Values.Single(i => i.AutonomousNetworkId == an && i.Text == "10.27.0.0/16");
             Assert.Equal(4, Store.Tree.Children(parent).Count);
+            Subnet(server.Connect(), an, Store.Tree.Children(parent).Single(c => c.Text == "10.27.64.0/18").Id, "10.27.64.0/20");
 
             main = Click(main, "10.27.0.0");
             dialog = Open(site.PostBack(main, "rbtnMergeChildSubnets"), "MergeChildSubnets.aspx");
