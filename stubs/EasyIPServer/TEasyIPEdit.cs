@@ -163,9 +163,12 @@ namespace EasyIPServer
 
 		// ---- Addresses ----
 
+		/// <summary>The autonomous network of the first subnet, kept with an address edit's undo step for Undo to select.</summary>
+		private long NetworkOf(IEnumerable<long> SubnetIds) { return Read(U => SubnetIds.Select(Id => Store.Tree.Subnet(Id).AutonomousNetworkId).FirstOrDefault()); }
+
 		public TEditResult AddAllAddressesToSubnets(string OperationId, long[] SubnetIds, bool ReturnAddedAddresses)
 		{
-			return Store.Edit(OperationId, "Add all IP addresses", 0, (U, Op) =>
+			return Store.Edit(OperationId, "Add all IP addresses", NetworkOf(SubnetIds ?? new long[0]), (U, Op) =>
 			{
 				TEditResult Result = Store.NewResult(0);
 				foreach (long Id in SubnetIds ?? new long[0])
@@ -180,7 +183,7 @@ namespace EasyIPServer
 
 		public TEditResult AddAddressRangeToSubnet(string OperationId, long SubnetId, string LowIPAddress, string HighIPAddress, bool ReturnAddedAddresses)
 		{
-			return Store.Edit(OperationId, "Add IP addresses " + LowIPAddress + " - " + HighIPAddress, 0, (U, Op) =>
+			return Store.Edit(OperationId, "Add IP addresses " + LowIPAddress + " - " + HighIPAddress, NetworkOf(new[] { SubnetId }), (U, Op) =>
 			{
 				TEditResult Result = Store.NewResult(0);
 				Store.AddAddresses(U, Op, Store.Tree.Subnet(SubnetId), TStore.Range(IPMath.Parse(LowIPAddress), IPMath.Parse(HighIPAddress)), ReturnAddedAddresses, Result);
@@ -191,7 +194,7 @@ namespace EasyIPServer
 		public TEditResult AddAddressesToSubnet(string OperationId, long SubnetId, string[] IPAddresses, bool ReturnAddedAddresses)
 		{
 			List<string> Addresses = (IPAddresses ?? new string[0]).Where(A => !string.IsNullOrWhiteSpace(A)).ToList();
-			return Store.Edit(OperationId, "Add " + Count(Addresses.Count, "IP address"), 0, (U, Op) =>
+			return Store.Edit(OperationId, "Add " + Count(Addresses.Count, "IP address"), NetworkOf(new[] { SubnetId }), (U, Op) =>
 			{
 				TEditResult Result = Store.NewResult(0);
 				Store.AddAddresses(U, Op, Store.Tree.Subnet(SubnetId), Addresses.Select(IPMath.Parse).ToList(), ReturnAddedAddresses, Result);
@@ -202,7 +205,7 @@ namespace EasyIPServer
 		/// <summary>SubnetId 0 deletes the addresses wherever they are.</summary>
 		public TEditResult DeleteIPAddressesById(string OperationId, long SubnetId, long[] IPAddressIds)
 		{
-			return Store.Edit(OperationId, "Delete " + Count((IPAddressIds ?? new long[0]).Length, "IP address"), 0, (U, Op) =>
+			return Store.Edit(OperationId, "Delete " + Count((IPAddressIds ?? new long[0]).Length, "IP address"), NetworkOf((IPAddressIds ?? new long[0]).Select(Id => Store.Tree.Address(Id).SubnetId)), (U, Op) =>
 			{
 				List<TAddress> Addresses = (IPAddressIds ?? new long[0]).Select(Id => Store.Tree.Address(Id)).ToList();
 				TAddress Outside = Addresses.FirstOrDefault(A => SubnetId != 0 && A.SubnetId != SubnetId);
@@ -214,7 +217,7 @@ namespace EasyIPServer
 
 		public TEditResult DeleteAddressesFromSubnets(string OperationId, long[] SubnetIds)
 		{
-			return Store.Edit(OperationId, "Delete IP addresses", 0, (U, Op) =>
+			return Store.Edit(OperationId, "Delete IP addresses", NetworkOf(SubnetIds ?? new long[0]), (U, Op) =>
 			{
 				TEditResult Result = Store.DeleteAddresses(U, Op, (SubnetIds ?? new long[0]).SelectMany(Id => { Store.Tree.Subnet(Id); return Store.Tree.AddressesOf(Id); }).ToList());
 				Result.RefreshSubnetIds = SubnetIds ?? new long[0];

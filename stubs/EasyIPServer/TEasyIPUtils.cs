@@ -28,7 +28,8 @@ namespace EasyIPServer
 			return IP;
 		}
 
-		public TIPVers GetIPVers(string IP) { return Calc(() => Vers(IPMath.Parse(IP))); }
+		/// <summary>ivGroup (no address family) for text that is no address.</summary>
+		public TIPVers GetIPVers(string IP) { return Calc(() => { IPAddr Address; return IPMath.TryParse(IP, out Address) ? Vers(Address) : TIPVers.ivGroup; }); }
 
 		public string PadIPAddress(string IP) { return Calc(() => IPMath.Pad(IP)); }
 

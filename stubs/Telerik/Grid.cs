@@ -7,7 +7,8 @@
 // raises NeedDataSource again. Each built row raises ItemCreated, each bound row ItemDataBound.
 // Paging (AllowPaging, PageSize, CurrentPageIndex, AllowCustomPaging + VirtualItemCount) and the
 // first SortExpression are applied when binding; columns come from Columns, plus the data's fields
-// when AutoGenerateColumns is on.
+// when AutoGenerateColumns is on. With GroupByExpressions the rows are ordered by each expression's
+// group field first, and a group header row goes before each group on the page.
 //
 // State kept across postbacks: selected rows (SelectedIndexes; the browser posts them in the hidden
 // field named like the grid's UniqueID, comma-separated row indexes), rows in edit mode, current
@@ -29,6 +30,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Text;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -241,7 +243,8 @@ namespace Telerik.Web.UI
                 return;
             rowsReady = true;
             master.Rows.Clear();
-            BuildRows(null, (int)shape[0], new List<int>((int[])shape[1]), (bool)shape[2]);
+            BuildRows(null, (int)shape[0], new List<int>((int[])shape[1]), (bool)shape[2],
+                ((int[])shape[3]).Select((i, k) => new KeyValuePair<int, string>(i, ((string[])shape[4])[k])).ToList());
         }
 
         protected override void CreateChildControls() { EnsureRows(); }
@@ -288,16 +291,18 @@ namespace Telerik.Web.UI
                 foreach (object row in data)
                     rows.Add(row);
             GenerateColumns(data, rows);
-            if (master.SortExpressions.Count > 0)
+            List<GridSortExpression> order = master.GroupByExpressions.Select(g => new GridSortExpression { FieldName = g.GroupByField }).Concat(master.SortExpressions.Take(1)).ToList();
+            rows = rows.OrderBy(r => r, Comparer<object>.Create((a, b) =>
             {
-                GridSortExpression sort = master.SortExpressions[0];
-                rows.Sort((a, b) =>
+                foreach (GridSortExpression sort in order)
                 {
                     object x = Eval(a, sort.FieldName), y = Eval(b, sort.FieldName);
                     int c = x is DBNull || x == null ? (y is DBNull || y == null ? 0 : -1) : y is DBNull || y == null ? 1 : Comparer.Default.Compare(x, y);
-                    return sort.Descending ? -c : c;
-                });
-            }
+                    if (c != 0)
+                        return sort.Descending ? -c : c;
+                }
+                return 0;
+            })).ToList();
             int total = AllowCustomPaging ? VirtualItemCount : rows.Count;
             int pageCount = AllowPaging ? Math.Max(1, (total + PageSize - 1) / Math.Max(PageSize, 1)) : 1;
             if (CurrentPageIndex >= pageCount)
@@ -319,11 +324,26 @@ namespace Telerik.Web.UI
             for (int i = 0; i < rows.Count; i++)
                 if (EditIndexes.Contains(i.ToString()))
                     editForms.Add(i);
+            // A header for each expression whose group (or an outer one) starts at row i.
+            List<KeyValuePair<int, string>> groups = new List<KeyValuePair<int, string>>();
+            string[] last = new string[master.GroupByExpressions.Count];
+            for (int i = 0; i < rows.Count; i++)
+            {
+                bool changed = false;
+                for (int k = 0; k < last.Length; k++)
+                {
+                    string value = Convert.ToString(Eval(rows[i], master.GroupByExpressions[k].GroupByField));
+                    changed |= value != last[k];
+                    last[k] = value;
+                    if (changed)
+                        groups.Add(new KeyValuePair<int, string>(i, master.GroupByExpressions[k].HeaderText(rows[i])));
+                }
+            }
             master.ClearRows();
             building = true;
             try
             {
-                BuildRows(rows, rows.Count, editForms, AllowPaging && PagerStyle.Visible && (PagerStyle.AlwaysVisible || pageCount > 1));
+                BuildRows(rows, rows.Count, editForms, AllowPaging && PagerStyle.Visible && (PagerStyle.AlwaysVisible || pageCount > 1), groups);
             }
             finally
             {
@@ -341,9 +361,10 @@ namespace Telerik.Web.UI
             return keys;
         }
 
-        /// <summary>Builds the rows: header, each data row (followed by its edit form when in edit
-        /// mode) and the pager. With data == null the rows are rebuilt for view state to fill.</summary>
-        void BuildRows(List<object> data, int count, List<int> editForms, bool pager)
+        /// <summary>Builds the rows: header, each data row (after its group headers, followed by its
+        /// edit form when in edit mode) and the pager. With data == null the rows are rebuilt for view
+        /// state to fill.</summary>
+        void BuildRows(List<object> data, int count, List<int> editForms, bool pager, List<KeyValuePair<int, string>> groups)
         {
             IList<GridColumn> columns = master.RenderColumns;
             bool binding = data != null;
@@ -358,8 +379,11 @@ namespace Telerik.Web.UI
             for (int c = 0; c < columns.Count; c++)
                 header.Cells[c].Text = System.Web.HttpUtility.HtmlEncode(columns[c].HeaderText ?? "");
 
+            int g = 0;
             for (int i = 0; i < count; i++)
             {
+                for (; g < groups.Count && groups[g].Key == i; g++)
+                    AddRow(new GridGroupHeaderItem(master, groups[g].Value) { ID = "g" + g }, binding ? () => { } : (Action)null);
                 bool edit = editForms.Contains(i);
                 GridDataItem item = new GridDataItem(master, i, edit ? GridItemType.EditItem : i % 2 == 0 ? GridItemType.Item : GridItemType.AlternatingItem) { ID = "i" + i };
                 foreach (GridColumn column in columns)
@@ -594,7 +618,8 @@ namespace Telerik.Web.UI
 
         protected override object SaveViewState()
         {
-            List<int> editForms = new List<int>();
+            List<int> editForms = new List<int>(), groupRows = new List<int>();
+            List<string> groupTexts = new List<string>();
             int count = 0;
             bool pager = false;
             foreach (TableRow row in master.Rows)
@@ -602,8 +627,9 @@ namespace Telerik.Web.UI
                 if (row is GridDataItem) count++;
                 if (row is GridEditFormItem) editForms.Add(((GridEditFormItem)row).ItemIndex);
                 if (row is GridPagerItem) pager = true;
+                if (row is GridGroupHeaderItem) { groupRows.Add(count); groupTexts.Add(((GridGroupHeaderItem)row).GroupText); }
             }
-            ViewState["_shape"] = new object[] { count, editForms.ToArray(), pager };
+            ViewState["_shape"] = new object[] { count, editForms.ToArray(), pager, groupRows.ToArray(), groupTexts.ToArray() };
             List<object> columns = new List<object>();
             foreach (GridColumn c in master.Columns)
             {

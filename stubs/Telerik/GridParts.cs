@@ -1,19 +1,20 @@
 // Stand-in for Telerik.Web.UI's RadGrid parts: columns, items (rows), column editors, settings,
 // event arguments and enumerations. Client, scrolling, resizing, grouping and reordering settings are
-// kept as values; RadGrid (Grid.cs) uses the columns, items and editors.
+// kept as values; RadGrid (Grid.cs) uses the columns, items, editors and group-by expressions.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    public enum GridItemType { Header, Item, AlternatingItem, EditItem, EditFormItem, Pager }
+    public enum GridItemType { Header, Item, AlternatingItem, EditItem, EditFormItem, Pager, GroupHeader }
     public enum GridButtonColumnType { LinkButton, PushButton, ImageButton }
     public enum GridTableLayout { Auto, Fixed }
     public enum GridPagerMode { NextPrev, NumericPages, NextPrevAndNumeric, Advanced, NextPrevNumericAndAdvanced, Slider }
@@ -186,6 +187,19 @@ namespace Telerik.Web.UI
         public GridItemType ItemType { get; private set; }
         public virtual bool IsInEditMode { get { return false; } }
 
+        /// <summary>The number of visible columns, for a row drawn as one cell across them.</summary>
+        internal int ColumnSpan
+        {
+            get
+            {
+                int span = 0;
+                foreach (GridColumn column in OwnerTableView.RenderColumns)
+                    if (column.Visible)
+                        span++;
+                return Math.Max(span, 1);
+            }
+        }
+
         public bool Selected
         {
             get { return this is GridDataItem && OwnerTableView.OwnerGrid.SelectedIndexes.Contains(ItemIndex.ToString()); }
@@ -309,12 +323,27 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            int span = 0;
-            foreach (GridColumn column in OwnerTableView.RenderColumns)
-                if (column.Visible)
-                    span++;
-            EditFormCell.ColumnSpan = Math.Max(span, 1);
+            EditFormCell.ColumnSpan = ColumnSpan;
             EditFormCell.RenderControl(writer);
+        }
+    }
+
+    /// <summary>The row before each group of rows (GroupByExpressions): "Alias: value" across the columns.</summary>
+    public class GridGroupHeaderItem : GridItem
+    {
+        internal readonly string GroupText;
+
+        internal GridGroupHeaderItem(GridTableView owner, string text) : base(owner, -1, GridItemType.GroupHeader)
+        {
+            GroupText = text;
+            CssClass = "rgGroupHeader";
+            Cells.Add(new TableCell { Text = HttpUtility.HtmlEncode(text) });
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            Cells[0].ColumnSpan = ColumnSpan;
+            Cells[0].RenderControl(writer);
         }
     }
 
@@ -329,11 +358,7 @@ namespace Telerik.Web.UI
         protected override void RenderContents(HtmlTextWriter writer)
         {
             RadGrid grid = OwnerTableView.OwnerGrid;
-            int span = 0;
-            foreach (GridColumn column in OwnerTableView.RenderColumns)
-                if (column.Visible)
-                    span++;
-            writer.Write("<td colspan=\"" + Math.Max(span, 1) + "\" class=\"rgPager\">");
+            writer.Write("<td colspan=\"" + ColumnSpan + "\" class=\"rgPager\">");
             for (int page = 0; page < grid.PageCount; page++)
             {
                 if (page == grid.CurrentPageIndex)
@@ -388,11 +413,24 @@ namespace Telerik.Web.UI
         public void AddSortExpression(GridSortExpression expression) { Add(expression); }
     }
 
-    /// <summary>A group-by expression, kept as its text.</summary>
+    /// <summary>A group-by expression of the form "Field [Alias] Group By GroupField": rows are grouped
+    /// by GroupField, each group headed by "Alias: value of Field" (the field's name without an alias).</summary>
     public class GridGroupByExpression
     {
+        string field, alias;
+
         public string Expression { get; private set; }
-        public static GridGroupByExpression Parse(string expression) { return new GridGroupByExpression { Expression = expression }; }
+        internal string GroupByField { get; private set; }
+
+        public static GridGroupByExpression Parse(string expression)
+        {
+            Match m = Regex.Match(expression ?? "", @"^\s*(\w+)\s*(?:\[([^\]]*)\])?\s*Group\s+By\s+(\w+)\s*$", RegexOptions.IgnoreCase);
+            if (!m.Success)
+                throw new ArgumentException("Not a group-by expression: " + expression);
+            return new GridGroupByExpression { Expression = expression, field = m.Groups[1].Value, alias = m.Groups[2].Success ? m.Groups[2].Value : m.Groups[1].Value, GroupByField = m.Groups[3].Value };
+        }
+
+        internal string HeaderText(object dataItem) { return alias + ": " + Convert.ToString(RadGrid.Eval(dataItem, field)); }
     }
 
     public class GridClientEvents

@@ -175,6 +175,8 @@ namespace EasyIP.Tests.Pages
             long an = server.Connect().AddAutonomousNetwork("W7 net", "");
             PageResponse main = Click(site.Get("Main.aspx"), "W7 net");
             PageResponse dialog = Open(site.PostBack(main, "rbtnAddSubnets"), "AddSubnets.aspx");
+            dialog = site.PostBack(dialog, "IPv4SubnetEdit", Fields("VersionDropDown", "IPv4", "IPv4SubnetEdit", "172.20.300.0"));
+            Assert.Contains("alert('172.20.300.0 is not a valid IPv4 subnet.", dialog.Body);
             dialog = site.PostBack(dialog, "", Fields("VersionDropDown", "IPv4", "IPv4SubnetEdit", "10.7.0.0", "IPv4MaskDropDown", Option(dialog, "IPv4MaskDropDown", "16 "), "ButtonAddSubnets", "OK"));
             main = Refresh(main, Progress(dialog));
             TItem subnet = Store.Tree.Items.Values.Single(i => i.AutonomousNetworkId == an && i.Text == "10.7.0.0/16");
@@ -332,6 +334,7 @@ namespace EasyIP.Tests.Pages
             Assert.Contains("ShowWindowWithTitleAndID('LinkedIPAddresses.aspx', 'WinLinkedIPAddresses', 'IP Addresses Linked to 10.10.0.1', '" + first + "')", answer.Body);
             dialog = site.Get("LinkedIPAddresses.aspx?ID=" + first);
             Assert.Contains("10.10.0.3", dialog.Body);
+            Assert.Matches(new Regex(">Group: W10 link<.*>10\\.10\\.0\\.2<.*>10\\.10\\.0\\.3<", RegexOptions.Singleline), dialog.Body);
             dialog = site.PostBack(dialog, "", Fields("btnDelete", "Delete"));
             Assert.Equal(1, Store.Tree.Links.Count(l => l.IPAddressId1 == first));
         }

@@ -50,6 +50,17 @@ namespace EasyIP.Tests.Pages
 
         static Dictionary<string, string> Button(string name) { return new Dictionary<string, string> { { name, name } }; }
 
+        /// <summary>Undoes the last change from Main's Undo button through Prompt.aspx and Progress.aspx; returns Main's answer.</summary>
+        static PageResponse Undo(PageSite site, PageResponse main, string description)
+        {
+            Assert.Contains("Prompt.aspx", site.PostBack(main, "rbtnUndo").Body);
+            PageResponse prompt = site.Get("Prompt.aspx");
+            Assert.Contains("undo " + description + "?", prompt.Body);
+            Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(prompt, "", Button("Button2")).Body);
+            Assert.Contains("add_load(CloseAndAjax)", RunProgress(site).Body);
+            return site.PostBack(main, "RadAjaxManager1", null, "Operation");
+        }
+
         [Fact]
         public void W11RevisionHistoryShowsTheChangesOfAGridRow()
         {
@@ -73,14 +84,23 @@ namespace EasyIP.Tests.Pages
             site.PostBack(site.Get("EditGroup.aspx"), "", new Dictionary<string, string> { { "GroupName", "Undone group" }, { "ButtonAddGroup", "OK" } });
             main = site.PostBack(main, "RadAjaxManager1", null, "Operation");
             Assert.Contains("Undone group", main.Body);
-            Assert.Contains("Prompt.aspx", site.PostBack(main, "rbtnUndo").Body);
-            PageResponse prompt = site.Get("Prompt.aspx");
-            Assert.Contains("undo Add group Undone group?", prompt.Body);
-            Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(prompt, "", Button("Button2")).Body);
-            Assert.Contains("add_load(CloseAndAjax)", RunProgress(site).Body);
-            main = site.PostBack(main, "RadAjaxManager1", null, "Operation");
+            main = Undo(site, main, "Add group Undone group");
             Assert.DoesNotContain(server.Server.Store.Tree.Items.Values, i => i.Text == "Undone group");
             Assert.DoesNotContain("Undone group", main.Body);
+
+            // An address add undone: Main reloads with the subnet's network selected.
+            var connection = server.Connect();
+            connection.AddSubnets(an, 0, new[] { new TSubnet { Subnet = "10.12.0.0", CidrMask = 24, Comment = "" } });
+            while (connection.Working)
+                System.Threading.Thread.Sleep(20);
+            main = site.Get("Main.aspx");
+            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Undo network"));
+            main = site.PostBack(main, "RadTreeView1", null, "c:" + main.NodePath("10.12.0.0"));
+            Assert.Contains("AddIPAddresses.aspx", site.PostBack(main, "rbtnAddIPs").Body);
+            site.PostBack(site.Get("AddIPAddresses.aspx"), "", new Dictionary<string, string> { { "1", "RadioAddRange" }, { "EditLowIP", "10.12.0.1" }, { "EditHighIP", "10.12.0.2" }, { "ButtonAddGroup", "OK" } });
+            Assert.Contains("add_load(CloseAndAjax)", RunProgress(site).Body);
+            main = Undo(site, site.PostBack(main, "RadAjaxManager1", null, "Operation"), "Add IP addresses 10.12.0.1 - 10.12.0.2");
+            Assert.Matches("rtSelected\"[^>]*><span[^>]*>Undo network<", main.Body);
         }
 
         [Theory]
