@@ -1,6 +1,7 @@
 // Stand-in for the Easy-IP server: IEasyIPAdmin for the SOAP library's job L4 (users, groups,
-// sessions, server settings and discovery bots) over the store. The members L4 calls are written
-// here; the rest stay those of TEasyIPAdmin, which throw NotSupportedException.
+// sessions, server settings and discovery bots) over the store, for administrators only. The
+// members L4 calls are written here; the rest are those of TEasyIPAdmin, which throw
+// NotSupportedException.
 using System;
 using System.Linq;
 using NordaNex;
@@ -11,17 +12,39 @@ namespace EasyIPServer
 	{
 		public TEasyIPAdminService(TStore Store) : base(Store) { }
 
+		/// <summary>Runs a call under the store lock for a logged-on administrator.</summary>
+		private T Administer<T>(Func<TUser, T> Work)
+		{
+			return Read(U =>
+			{
+				if (U.UserType < TUserType.utAdministrator)
+					throw new Exception(string.Format("{0} is not an administrator", U.Username));
+				return Work(U);
+			});
+		}
+
+		private void Administer(Action<TUser> Work)
+		{
+			Administer(U =>
+			{
+				Work(U);
+				return 0;
+			});
+		}
+
 		// ---- Users and groups ----
 
 		int IEasyIPAdmin.AddUser(string Username, string Name, TUserType UserType, string AuthenticationType, string Email, bool ForcePasswordChangeNextLogin, int GroupId, string Password, bool EncryptedPassword, bool AccountDisabled)
 		{
-			return Read(U =>
+			return Administer(U =>
 			{
 				if (EncryptedPassword)
 					throw NotServed();
 				if (string.IsNullOrEmpty(Username) || Store.Users.Any(X => string.Equals(X.Username, Username, StringComparison.OrdinalIgnoreCase)))
 					throw new Exception(string.Format("The user name \"{0}\" is empty or taken", Username));
-				TUser User = new TUser { Id = Store.NewId(), Username = Username, Password = Password, FullName = Name, Email = Email, UserType = UserType, Created = DateTime.Now };
+				TStore.CheckNewPassword(Password);
+				TUser User = new TUser { Id = Store.NewId(), Username = Username, Password = Password, Created = DateTime.Now };
+				SetProperties(User, Name, UserType, AuthenticationType, Email, ForcePasswordChangeNextLogin, AccountDisabled);
 				Store.Users.Add(User);
 				if (Store.UserGroups.Any(G => G.Id == GroupId))
 					Store.UserGroupOf[User.Id] = GroupId;
@@ -29,9 +52,71 @@ namespace EasyIPServer
 			});
 		}
 
+		private void SetProperties(TUser User, string Name, TUserType UserType, string AuthenticationType, string Email, bool ForcePasswordChangeNextLogin, bool AccountDisabled)
+		{
+			User.FullName = Name;
+			User.UserType = UserType;
+			User.AuthenticationType = AuthenticationType ?? "";
+			User.Email = Email;
+			User.ForcePasswordChange = ForcePasswordChangeNextLogin;
+			User.AccountDisabled = AccountDisabled;
+			if (AccountDisabled)
+				Store.CloseSessions(S => S.User == User);
+		}
+
+		void IEasyIPAdmin.SetUserProperties(int UserId, string Name, TUserType UserType, string AuthenticationType, string Email, bool ForcePasswordChangeNextLogin, bool AccountDisabled)
+		{
+			Administer(U => SetProperties(Store.UserById(UserId), Name, UserType, AuthenticationType, Email, ForcePasswordChangeNextLogin, AccountDisabled));
+		}
+
+		void IEasyIPAdmin.SetUserPassword(int UserId, string Password, bool EncryptedPassword)
+		{
+			Administer(U =>
+			{
+				if (EncryptedPassword)
+					throw NotServed();
+				TStore.CheckNewPassword(Password);
+				Store.UserById(UserId).Password = Password;
+			});
+		}
+
+		void IEasyIPAdmin.ForceUserPasswordChange(long UserId)
+		{
+			Administer(U => Store.UserById(UserId).ForcePasswordChange = true);
+		}
+
+		/// <summary>The user is kept as deleted (listed on request); its sessions end and it can no longer log on.</summary>
+		void IEasyIPAdmin.DeleteUser(int UserId)
+		{
+			Administer(U =>
+			{
+				TUser User = Store.UserById(UserId);
+				if (User == U)
+					throw new Exception("You cannot delete your own account");
+				User.Deleted = true;
+				User.DeletionDate = DateTime.Now;
+				Store.CloseSessions(S => S.User == User);
+			});
+		}
+
+		bool IEasyIPAdmin.UserExists(string Username)
+		{
+			return Administer(U => Store.Users.Any(X => string.Equals(X.Username, (Username ?? "").Trim(), StringComparison.OrdinalIgnoreCase)));
+		}
+
+		TEasyIPUser IEasyIPAdmin.GetEasyIPUser(int UserID)
+		{
+			return Administer(U => Store.EasyIPUser(Store.UserById(UserID)));
+		}
+
+		TEasyIPUser[] IEasyIPAdmin.GetEasyIPUsers(bool IncludeDeletedUsers)
+		{
+			return Administer(U => Store.Users.Where(X => IncludeDeletedUsers || !X.Deleted).Select(Store.EasyIPUser).ToArray());
+		}
+
 		int IEasyIPAdmin.AddUserGroup(string GroupName)
 		{
-			return Read(U =>
+			return Administer(U =>
 			{
 				TUserGroup Group = new TUserGroup { Id = (int)Store.NewId(), Name = GroupName };
 				Store.UserGroups.Add(Group);
@@ -39,45 +124,103 @@ namespace EasyIPServer
 			});
 		}
 
-		TEasyIPUser[] IEasyIPAdmin.GetEasyIPUsers(bool IncludeDeletedUsers)
+		void IEasyIPAdmin.RenameUserGroup(int GroupId, string GroupName)
 		{
-			return Read(U => Store.Users.Select(ToEasyIPUser).ToArray());
+			Administer(U =>
+			{
+				if (string.IsNullOrWhiteSpace(GroupName) || Store.UserGroups.Any(G => G.Id != GroupId && string.Equals(G.Name, GroupName.Trim(), StringComparison.OrdinalIgnoreCase)))
+					throw new Exception(string.Format("The group name \"{0}\" is empty or taken", GroupName));
+				Store.UserGroup(GroupId).Name = GroupName.Trim();
+			});
+		}
+
+		/// <summary>The group's users stay, in no group.</summary>
+		void IEasyIPAdmin.DeleteUserGroup(int GroupId)
+		{
+			Administer(U =>
+			{
+				Store.UserGroups.Remove(Store.UserGroup(GroupId));
+				foreach (long Member in Store.UserGroupOf.Where(G => G.Value == GroupId).Select(G => G.Key).ToList())
+					Store.UserGroupOf.Remove(Member);
+			});
+		}
+
+		/// <summary>GroupId 0 takes the users out of their groups.</summary>
+		void IEasyIPAdmin.SetUserGroup(long[] UserIds, long GroupId)
+		{
+			Administer(U =>
+			{
+				int Group = GroupId == 0 ? 0 : Store.UserGroup(GroupId).Id;
+				foreach (TUser User in (UserIds ?? new long[0]).Select(Store.UserById).ToList())
+					if (Group == 0)
+						Store.UserGroupOf.Remove(User.Id);
+					else
+						Store.UserGroupOf[User.Id] = Group;
+			});
+		}
+
+		TEasyIPUserGroup[] IEasyIPAdmin.GetEasyIPUserGroups()
+		{
+			return Administer(U => Groups(false, false));
 		}
 
 		TEasyIPUserGroup[] IEasyIPAdmin.GetEasyIPUserGroupsAndUsers(bool IncludeDeletedUsers)
 		{
-			return Read(U => Store.UserGroups.Select(G => new TEasyIPUserGroup
+			return Administer(U => Groups(true, IncludeDeletedUsers));
+		}
+
+		private TEasyIPUserGroup[] Groups(bool WithUsers, bool IncludeDeletedUsers)
+		{
+			return Store.UserGroups.Select(G => new TEasyIPUserGroup
 			{
 				UserID = G.Id,
 				FullName = G.Name,
-				ZaltaRiaUsers = Store.Users.Where(X => Store.UserGroupOf.ContainsKey(X.Id) && Store.UserGroupOf[X.Id] == G.Id).Select(ToEasyIPUser).ToArray(),
-			}).ToArray());
+				ZaltaRiaUsers = Store.Users.Where(X => WithUsers && (IncludeDeletedUsers || !X.Deleted) && Store.UserGroupOf.ContainsKey(X.Id) && Store.UserGroupOf[X.Id] == G.Id).Select(Store.EasyIPUser).ToArray(),
+			}).ToArray();
 		}
 
-		private TEasyIPUser ToEasyIPUser(TUser User)
+		// ---- A user's client settings, privileges and disabled functions ----
+
+		TClientSettings IEasyIPAdmin.GetClientSettings(string Username)
 		{
-			int Group;
-			Store.UserGroupOf.TryGetValue(User.Id, out Group);
-			return new TEasyIPUser
+			return Administer(U => TStore.ClientSettings(Store.FindUser(Username)));
+		}
+
+		void IEasyIPAdmin.SetClientSettings(string Username, TClientSettings ClientSettings)
+		{
+			Administer(U => Store.FindUser(Username).ClientSettings = ClientSettings);
+		}
+
+		TUserPrivilege[] IEasyIPAdmin.GetUserPrivileges(long UserId)
+		{
+			return Administer(U => Store.UserById(UserId).Privileges);
+		}
+
+		void IEasyIPAdmin.SetUserPrivileges(long[] UserIds, TUserPrivilege[] UserPrivileges)
+		{
+			Administer(U => Store.SetPrivileges((UserIds ?? new long[0]).Select(Store.UserById).ToList(), UserPrivileges));
+		}
+
+		string[] IEasyIPAdmin.GetUserDisabledFunctions(long UserId)
+		{
+			return Administer(U => Store.UserById(UserId).DisabledFunctions);
+		}
+
+		void IEasyIPAdmin.SetUserDisabledFunctions(long[] UserIds, string[] DisabledUserFunctions)
+		{
+			Administer(U =>
 			{
-				UserID = User.Id,
-				FullName = User.FullName,
-				GroupID = Group,
-				Username = User.Username,
-				UserType = User.UserType,
-				AuthenticationType = "",
-				Email = User.Email,
-				Created = User.Created,
-				LastLogin = User.LastLogin,
-				UserDirectory = TStore.NormalisePath("{UserDir}", User),
-			};
+				string[] Functions = (DisabledUserFunctions ?? new string[0]).Select(TStore.UserFunction).Distinct().ToArray();
+				foreach (TUser User in (UserIds ?? new long[0]).Select(Store.UserById).ToList())
+					User.DisabledFunctions = Functions;
+			});
 		}
 
 		// ---- Sessions ----
 
 		TUserSession[] IEasyIPAdmin.GetUserSessions()
 		{
-			return Read(U => Store.OpenSessions().Select(S => new TUserSession
+			return Administer(U => Store.OpenSessions().Select(S => new TUserSession
 			{
 				Username = S.Value.User.Username,
 				UserId = S.Value.User.Id,
@@ -89,14 +232,13 @@ namespace EasyIPServer
 
 		void IEasyIPAdmin.DisconnectUserSessions(string[] SessionIds, string Reason)
 		{
-			Read(U =>
+			Administer(U =>
 			{
 				foreach (var Session in Store.OpenSessions().Where(S => (SessionIds ?? new string[0]).Contains(S.Value.SessionId)))
 				{
 					Store.CloseSession(Session.Key);
 					Console.WriteLine("{0:T} Session of {1} disconnected: {2}", DateTime.Now, Session.Value.User.Username, Reason);
 				}
-				return 0;
 			});
 		}
 
@@ -104,7 +246,7 @@ namespace EasyIPServer
 
 		TServerSettings IEasyIPAdmin.GetServerSettings()
 		{
-			return Read(U =>
+			return Administer(U =>
 			{
 				Store.ServerSettings.Server_InactivityTimeout = Store.InactivityTimeoutMinutes;
 				return Store.ServerSettings;
@@ -113,30 +255,65 @@ namespace EasyIPServer
 
 		void IEasyIPAdmin.SetServerSettings(TServerSettings ServerSettings)
 		{
-			Read(U =>
+			Administer(U =>
 			{
 				Store.ServerSettings = ServerSettings;
 				Store.InactivityTimeoutMinutes = ServerSettings.Server_InactivityTimeout;
-				return 0;
 			});
 		}
 
-		// ---- Discovery bots ----
+		// ---- Discovery bots: a bot logs on with the hash of its shared key (TStore.KeyHash) ----
 
 		long IEasyIPAdmin.AddDiscoveryBot(string Name, string IPAddress, string SharedKey)
 		{
-			return Read(U =>
+			return Administer(U =>
 			{
-				TBot Bot = new TBot { Id = Store.NewId(), Name = Name, IPAddress = IPAddress, Enabled = true };
+				if (string.IsNullOrEmpty(SharedKey))
+					throw new Exception("A discovery bot needs a shared key");
+				TBot Bot = new TBot { Id = Store.NewId(), Name = Name, IPAddress = IPAddress, SharedKey = SharedKey, Enabled = true };
 				Store.Bots.Add(Bot);
-				Store.BotSharedKeys[Bot.Id] = SharedKey;
 				return Bot.Id;
 			});
 		}
 
+		/// <summary>An empty SharedKey keeps the bot's key; a new key ends the bot's sessions.</summary>
+		void IEasyIPAdmin.UpdateDiscoveryBot(long DiscoveryBotId, string Name, string IPAddress, string SharedKey)
+		{
+			Administer(U =>
+			{
+				TBot Found = Bot(DiscoveryBotId);
+				Found.Name = Name;
+				Found.IPAddress = IPAddress;
+				if (!string.IsNullOrEmpty(SharedKey) && SharedKey != Found.SharedKey)
+				{
+					Found.SharedKey = SharedKey;
+					Store.CloseSessions(S => S.Bot == Found);
+				}
+			});
+		}
+
+		/// <summary>A disabled bot's sessions end and it can no longer log on.</summary>
 		void IEasyIPAdmin.SetDiscoveryBotEnabled(long DiscoveryBotId, bool Enabled)
 		{
-			Read(U => Bot(DiscoveryBotId).Enabled = Enabled);
+			Administer(U =>
+			{
+				TBot Found = Bot(DiscoveryBotId);
+				Found.Enabled = Enabled;
+				if (!Enabled)
+					Store.CloseSessions(S => S.Bot == Found);
+			});
+		}
+
+		/// <summary>The bot goes with its queue of discoveries and its sessions.</summary>
+		void IEasyIPAdmin.DeleteDiscoveryBot(long DiscoveryBotId)
+		{
+			Administer(U =>
+			{
+				TBot Found = Bot(DiscoveryBotId);
+				Store.Bots.Remove(Found);
+				Store.Discoveries.RemoveAll(D => D.Bot == Found);
+				Store.CloseSessions(S => S.Bot == Found);
+			});
 		}
 
 		private TBot Bot(long DiscoveryBotId)

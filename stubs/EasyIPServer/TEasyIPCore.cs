@@ -29,7 +29,7 @@ namespace EasyIPServer
 				Created = U.Created.ToString("yyyy-MM-dd HH:mm"),
 				LastLogin = U.LastLogin.ToString("yyyy-MM-dd HH:mm"),
 				UserDirectory = TStore.NormalisePath("{UserDir}", U),
-				UserPrivileges = new TUserPrivilege[0],
+				UserPrivileges = U.Privileges,
 			});
 		}
 
@@ -58,6 +58,21 @@ namespace EasyIPServer
 				return 0;
 			});
 		}
+
+		// ---- The user's own account, client settings, privileges and disabled functions ----
+
+		public TEasyIPUser GetEasyIPUser() { return Read(U => Store.EasyIPUser(U)); }
+
+		public TClientSettings GetClientSettings() { return Read(U => TStore.ClientSettings(U)); }
+
+		public void SetClientSettings(TClientSettings ClientSettings) { Read(U => U.ClientSettings = ClientSettings); }
+
+		public TUserPrivilege[] GetUserPrivileges() { return Read(U => U.Privileges); }
+
+		public string[] GetUserDisabledFunctions() { return Read(U => U.DisabledFunctions); }
+
+		/// <summary>UserFunction names a TUserFunction member; a disabled one is refused, with RaiseException as an error.</summary>
+		public bool CheckUserFunctionAllowed(string UserFunction, bool RaiseException) { return Read(U => TStore.FunctionAllowed(U, UserFunction, RaiseException)); }
 
 		public void GetTotalSubnetAndIPAddressCounts(out long SubnetCount, out long IPAddressCount)
 		{

@@ -85,6 +85,21 @@ namespace EasyIPServer
 			}
 		}
 
+		/// <summary>
+		/// A bot logs on with the hash of its shared key (TStore.KeyHash: SHA-256 of the key's UTF-8
+		/// bytes, in hexadecimal) and gets a session of its own, the script of the discovery it
+		/// takes from its queue ("" when none is due) and how often to look at its queue (seconds).
+		/// </summary>
+		public TDiscoveryBotSettings AuthenticateDiscoveryBot(string SharedKeyHash, int ClientVersion, int InterfaceVersion, bool ResetDiscoveries)
+		{
+			lock (Store.Lock)
+			{
+				TDiscovery Next = Store.BotDiscovery(Store.BotLogin(SharedKeyHash, ResetDiscoveries));
+				int Frequency = Store.ServerSettings.DiscoveryBots_QueueCheckFrequency;
+				return new TDiscoveryBotSettings { DiscoveryScript = Next == null ? "" : Store.ScriptText(Next), QueueCheckFrequency = Frequency > 0 ? Frequency : 60 };
+			}
+		}
+
 		public void Logout() { Store.Logout(); }
 
 		public bool LoggedIn() { return Store.LoggedIn(); }
@@ -99,7 +114,7 @@ namespace EasyIPServer
 		{
 			lock (Store.Lock)
 			{
-				TUser Found = Store.Users.FirstOrDefault(U => string.Equals(U.Email, (EmailAddress ?? "").Trim(), StringComparison.OrdinalIgnoreCase));
+				TUser Found = Store.Users.FirstOrDefault(U => !U.Deleted && string.Equals(U.Email, (EmailAddress ?? "").Trim(), StringComparison.OrdinalIgnoreCase));
 				if (Found == null)
 					throw new Exception(string.Format("No user has the e-mail address \"{0}\"", EmailAddress));
 				Console.WriteLine("{0:T} E-mail to <{1}>: your Easy-IP user name is {2}", DateTime.Now, Found.Email, Found.Username);
@@ -115,6 +130,7 @@ namespace EasyIPServer
 					throw new Exception("The old password is not correct");
 				TStore.CheckNewPassword(NewPassword);
 				Found.Password = NewPassword;
+				Found.ForcePasswordChange = false;
 			}
 		}
 
@@ -128,6 +144,7 @@ namespace EasyIPServer
 				TStore.CheckNewPassword(NewPassword);
 				Found.Password = NewPassword;
 				Found.VerificationCode = null;
+				Found.ForcePasswordChange = false;
 			}
 		}
 	}

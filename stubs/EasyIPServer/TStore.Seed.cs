@@ -53,7 +53,7 @@ namespace EasyIPServer
 						});
 						break;
 					case "DiscoveryBot":
-						Store.Bots.Add(new TBot { Id = Store.NewId(), Name = Attr("Name"), IPAddress = Attr("IPAddress"), Enabled = Attr("Enabled") == "true", LastSeen = DateTime.Now });
+						Store.Bots.Add(new TBot { Id = Store.NewId(), Name = Attr("Name"), IPAddress = Attr("IPAddress"), SharedKey = Attr("SharedKey"), Enabled = Attr("Enabled") == "true", LastSeen = DateTime.Now });
 						break;
 					case "UserFile":
 						Store.UserFileTemplates[Attr("Path")] = Encoding.UTF8.GetBytes(Element.InnerText.Trim());

@@ -11,7 +11,7 @@ using RemObjects.SDK.Server;
 
 namespace EasyIPServer
 {
-	public class TUser
+	public partial class TUser
 	{
 		public long Id;
 		public string Username, Password, FullName, Email;
@@ -24,6 +24,8 @@ namespace EasyIPServer
 	public class TSession
 	{
 		public TUser User;
+		/// <summary>Set for a discovery bot's session (its User then stands for the bot).</summary>
+		public TBot Bot;
 		public string SessionId;
 		public DateTime LastSeen;
 	}
@@ -69,9 +71,11 @@ namespace EasyIPServer
 	public class TBot
 	{
 		public long Id;
-		public string Name, IPAddress;
+		public string Name, IPAddress, SharedKey;
 		public bool Enabled;
 		public DateTime LastSeen;
+		/// <summary>The discovery the bot has taken from its queue, if any.</summary>
+		public TDiscovery Current;
 	}
 
 	public class TDiscovery
@@ -84,6 +88,7 @@ namespace EasyIPServer
 		public DateTime Queued, Finished, ScheduledRunTime;
 		public TScheduleEventFrequencyType Frequency;
 		public TDiscoveryStatus Status;
+		public int ProgressPos, ProgressMax;
 		public StringBuilder Log = new StringBuilder();
 	}
 
@@ -172,9 +177,11 @@ namespace EasyIPServer
 
 		public TSession Login(string Username, string Password)
 		{
-			TUser User = Users.FirstOrDefault(U => string.Equals(U.Username, Username, StringComparison.OrdinalIgnoreCase));
+			TUser User = Users.FirstOrDefault(U => !U.Deleted && string.Equals(U.Username, Username, StringComparison.OrdinalIgnoreCase));
 			if (User == null || string.IsNullOrEmpty(Password) || User.Password != Password)
 				throw new Exception("Invalid username or password");
+			if (User.AccountDisabled || User.ForcePasswordChange)
+				throw new Exception(User.AccountDisabled ? "The account is disabled" : "The password must be changed before logging on");
 			TSession Session = new TSession { User = User, SessionId = Guid.NewGuid().ToString(), LastSeen = DateTime.Now };
 			lock (FSessions)
 				FSessions[ServerContext.ClientId] = Session;
@@ -223,7 +230,7 @@ namespace EasyIPServer
 
 		public TUser FindUser(string Username)
 		{
-			TUser User = Users.FirstOrDefault(U => string.Equals(U.Username, Username, StringComparison.OrdinalIgnoreCase));
+			TUser User = Users.FirstOrDefault(U => !U.Deleted && string.Equals(U.Username, Username, StringComparison.OrdinalIgnoreCase));
 			if (User == null)
 				throw new Exception(string.Format("Unknown user \"{0}\"", Username));
 			return User;

@@ -1,8 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 using System.Text.RegularExpressions;
 using EasyIP.Tests.Server;
+using EasyIP.Tests.SoapLibrary;
+using EasyIPServer;
 using NordaNex;
+using Library = PrireFen.EasyIPLibrary;
 using Xunit;
 
 namespace EasyIP.Tests.Pages
@@ -146,7 +151,7 @@ namespace EasyIP.Tests.Pages
         }
 
         [Fact]
-        public void W16DiscoveryIsQueuedCancelledLoggedAndRemoved()
+        public void W16DiscoveryIsQueuedRunByABotLoggedAndRemoved()
         {
             PageSite site;
             long an;
@@ -162,19 +167,30 @@ namespace EasyIP.Tests.Pages
             var discovery = server.Server.Store.Discoveries.Single(d => d.Items.Any(i => i.AutonomousNetworkId == an));
             Assert.EndsWith("\\Host Discovery\\Ping sweep.xhd5", discovery.Script);
 
-            // The bot runs it (the stand-in scans nothing): the user cancels it, then views the log of the ended run, then removes it.
-            discovery.Status = TDiscoveryStatus.dbsWorking;
-            PageResponse list = site.Get("BotDiscovery.aspx");
-            list = site.PostBack(list, "RGBotDiscovery", null, "RowClick$" + Row(list, "<td>" + discovery.Id + "</td>"));
-            site.PostBack(list, "", Button("btnCancel"));
-            Assert.Equal(TDiscoveryStatus.dbsCancelled, discovery.Status);
-            discovery.Status = TDiscoveryStatus.dbsComplete;
+            // A bot logged on through the SOAP library takes it and works on it: the list shows it Working, with Cancel;
+            // once the bot has completed it, View log downloads its log with the bot's progress lines; then it is removed.
+            PageResponse list;
+            using (SoapEndpoint soap = SoapEndpoint.Start(server.Server.Store, 0))
+            {
+                var address = new EndpointAddress("http://127.0.0.1:" + soap.Port + "/soap");
+                string botId = Guid.NewGuid().ToString();
+                Func<Library.ROClientIDHeader[]> header = () => new[] { new Library.ROClientIDHeader { ID = botId } };
+                var running = new Library.EasyIPDiscoveryClient(new BasicHttpBinding(), address);
+                new Library.LoginServiceClient(new BasicHttpBinding(), address).LoginService___AuthenticateDiscoveryBot(ref header()[0], SoapLibraryTests.KeyHash("Stand-in bot key"), 7, 2, false);
+                running.EasyIPDiscovery___BotUpdateDiscoveryStatus(ref header()[0], Library.TDiscoveryStatus.dbsWorking);
+                list = site.Get("BotDiscovery.aspx");
+                list = site.PostBack(list, "RGBotDiscovery", null, "RowClick$" + Row(list, "<td>" + discovery.Id + "</td>"));
+                Assert.Matches("<td>Working</td>", list.Body);
+                Assert.DoesNotMatch("name=\"btnCancel\"[^>]*disabled", list.Body);
+                Assert.True(running.EasyIPDiscovery___BotUpdateDiscoveryProgress(ref header()[0], 1, 1, "Discovery network group: nothing answered"));
+                running.EasyIPDiscovery___BotUpdateDiscoveryStatus(ref header()[0], Library.TDiscoveryStatus.dbsComplete);
+            }
             list = site.Get("BotDiscovery.aspx");
             list = site.PostBack(list, "RGBotDiscovery", null, "RowClick$" + Row(list, "<td>" + discovery.Id + "</td>"));
             Assert.Equal("/DownloadFile.aspx", site.PostBack(list, "", Button("btnViewLog")).Location);
             PageResponse log = site.Get("DownloadFile.aspx");
             Assert.Equal("attachment; filename=discoverylog.log", log.Headers["Content-Disposition"]);
-            Assert.Contains("Cancelled by admin", log.Body);
+            Assert.Contains("Discovery network group: nothing answered", log.Body);
             list = site.Get("BotDiscovery.aspx");
             list = site.PostBack(list, "RGBotDiscovery", null, "RowClick$" + Row(list, "<td>" + discovery.Id + "</td>"));
             site.PostBack(list, "", Button("btnRemove"));

@@ -28,10 +28,17 @@ namespace EasyIP.Tests.SoapLibrary
 
 		public void Dispose() { Endpoint.Dispose(); }
 
-		/// <summary>A fresh header for one call (each wrapper sets the one it was given to the reply's, null under Mono).</summary>
-		ref ROClientIDHeader H()
+		/// <summary>A fresh header for one call of this client, or of another (each wrapper sets the one it was given to the reply's, null under Mono).</summary>
+		ref ROClientIDHeader H(string Id = null)
 		{
-			return ref new[] { new ROClientIDHeader { ID = ClientId } }[0];
+			return ref new[] { new ROClientIDHeader { ID = Id ?? ClientId } }[0];
+		}
+
+		/// <summary>What a discovery bot logs on with: the SHA-256 of its shared key, in hexadecimal.</summary>
+		public static string KeyHash(string Key)
+		{
+			using (var Sha = System.Security.Cryptography.SHA256.Create())
+				return BitConverter.ToString(Sha.ComputeHash(Encoding.UTF8.GetBytes(Key))).Replace("-", "");
 		}
 
 		T Client<T>() { return (T)Activator.CreateInstance(typeof(T), new BasicHttpBinding(), Address); }
@@ -61,6 +68,12 @@ namespace EasyIP.Tests.SoapLibrary
 			Assert.True(Login.LoginService___LoggedIn(ref H()));
 			Login.LoginService___Logout(ref H());
 			Assert.False(Login.LoginService___LoggedIn(ref H()));
+
+			// A discovery bot logs on with the hash of its shared key, in a session of its own.
+			string Bot = Guid.NewGuid().ToString();
+			Assert.Throws<FaultException>(() => Login.LoginService___AuthenticateDiscoveryBot(ref H(Bot), KeyHash("wrong key"), 7, 2, false));
+			Login.LoginService___AuthenticateDiscoveryBot(ref H(Bot), KeyHash("Stand-in bot key"), 7, 2, false);
+			Assert.Contains(F.Server.Store.OpenSessions(), S => S.Key == new Guid(Bot) && S.Value.Bot.Name == "Stand-in bot");
 		}
 
 		[Fact]
@@ -112,21 +125,54 @@ namespace EasyIP.Tests.SoapLibrary
 			Settings.Server_InactivityTimeout = 30;
 			Admin.EasyIPAdmin___SetServerSettings(ref H(), Settings);
 
+			// The user must change the password the administrator forced before logging on; it may not use a disabled function; once deleted it is logged off.
+			Admin.EasyIPAdmin___ForceUserPasswordChange(ref H(), User);
+			Admin.EasyIPAdmin___SetUserDisabledFunctions(ref H(), new long[] { User }, new[] { "ufHostDiscovery" });
+			LoginServiceClient Login = Client<LoginServiceClient>();
+			string Other = Guid.NewGuid().ToString();
+			Assert.Throws<FaultException>(() => Login.LoginService___Login(ref H(Other), "soapl4", "secret1", 7, 2, TClientType.ctConsole));
+			Login.LoginService___ChangePasswordWithOldPassword(ref H(Other), "soapl4", "secret1", "secret2");
+			Login.LoginService___Login(ref H(Other), "soapl4", "secret2", 7, 2, TClientType.ctConsole);
+			Assert.False(Client<EasyIPCoreClient>().EasyIPCore___CheckUserFunctionAllowed(ref H(Other), "ufHostDiscovery", false));
+			Admin.EasyIPAdmin___DeleteUser(ref H(), User);
+			Assert.False(Login.LoginService___LoggedIn(ref H(Other)));
+			Assert.DoesNotContain(Admin.EasyIPAdmin___GetEasyIPUsers(ref H(), false), U => U.UserID == User);
+
 			long Bot = Admin.EasyIPAdmin___AddDiscoveryBot(ref H(), "SOAP L4 bot", "127.0.0.1", "key");
+			Admin.EasyIPAdmin___UpdateDiscoveryBot(ref H(), Bot, "SOAP L4 bot", "127.0.0.1", "new key");
+			Login.LoginService___AuthenticateDiscoveryBot(ref H(Other), KeyHash("new key"), 7, 2, false);
 			Admin.EasyIPAdmin___SetDiscoveryBotEnabled(ref H(), Bot, false);
-			Assert.False(F.Server.Store.Bots.Single(B => B.Id == Bot).Enabled);
+			Assert.False(Login.LoginService___LoggedIn(ref H(Other)));
+			Assert.Throws<FaultException>(() => Login.LoginService___AuthenticateDiscoveryBot(ref H(Other), KeyHash("new key"), 7, 2, false));
+			Admin.EasyIPAdmin___DeleteDiscoveryBot(ref H(), Bot);
+			Assert.DoesNotContain(F.Server.Store.Bots, B => B.Id == Bot);
 		}
 
 		[Fact]
-		public void L5_QueueListAndRemoveADiscovery()
+		public void L5_QueueADiscoveryThatABotRunsAndTheUserCancels()
 		{
 			LogOn();
 			TSubnet Subnet = Network("SOAP L5", "172.17.0.0", 24);
 			EasyIPDiscoveryClient Discovery = Client<EasyIPDiscoveryClient>();
-			TDiscoveryBot Bot = Discovery.EasyIPDiscovery___GetDiscoveryBots(ref H()).First(B => B.Enabled);
-			long Queued = Discovery.EasyIPDiscovery___QueueDiscovery(ref H(), Bot.DiscoveryBotId, "Ping sweep",
-				new[] { new TSubnetId { AutonomousNetworkId = Subnet.AutonomousNetworkId, SubnetId = Subnet.SubnetId } }, DateTime.Now, TScheduleEventFrequencyType.sfOnce);
+			TSubnetId[] Network5 = { new TSubnetId { AutonomousNetworkId = Subnet.AutonomousNetworkId } };
+			Assert.Equal(254, Discovery.EasyIPDiscovery___GetDiscoverableSubnets(ref H(), Network5, true, false).Single().TotalIPAddressCount);
+			TDiscoveryData Page = Discovery.EasyIPDiscovery___GetHostDiscoverySubnetIPAddresses(ref H(), "", Subnet.SubnetId, "172.17.0.10", 5, false);
+			Assert.Equal(new[] { 15, 254 }, new[] { Page.CompletedCount, Page.TotalIPAddressDataRecords });
+			TDiscoveryBot Bot = Discovery.EasyIPDiscovery___GetDiscoveryBots(ref H()).Single(B => B.Name == "Stand-in bot");
+			long Queued = Discovery.EasyIPDiscovery___QueueDiscovery(ref H(), Bot.DiscoveryBotId, "Ping sweep", Network5, DateTime.Now, TScheduleEventFrequencyType.sfOnce);
 			Assert.Equal(Bot.Name, Discovery.EasyIPDiscovery___GetUserQueuedDiscoveries(ref H()).Single(D => D.DiscoveryId == Queued).DiscoveryBotName);
+
+			// The bot takes it with its script and subnets, works, and is told to stop by the user's cancel.
+			string BotId = Guid.NewGuid().ToString();
+			Assert.Contains("<HostDiscovery", Client<LoginServiceClient>().LoginService___AuthenticateDiscoveryBot(ref H(BotId), KeyHash("Stand-in bot key"), 7, 2, true).DiscoveryScript);
+			Assert.Equal("172.17.0.0", Discovery.EasyIPDiscovery___BotGetDiscoverableSubnets(ref H(BotId), false).Single().Subnet);
+			Discovery.EasyIPDiscovery___BotUpdateDiscoveryStatus(ref H(BotId), TDiscoveryStatus.dbsWorking);
+			Assert.True(Discovery.EasyIPDiscovery___BotUpdateDiscoveryProgress(ref H(BotId), 1, 254, "172.17.0.1 answers"));
+			Discovery.EasyIPDiscovery___BotCancelDiscovery(ref H(), Queued);
+			Assert.False(Discovery.EasyIPDiscovery___BotUpdateDiscoveryProgress(ref H(BotId), 2, 254, "172.17.0.2 is silent"));
+			Discovery.EasyIPDiscovery___BotUpdateDiscoveryStatus(ref H(BotId), TDiscoveryStatus.dbsCancelled);
+			Assert.Equal(TDiscoveryStatus.dbsCancelled, Discovery.EasyIPDiscovery___GetUserQueuedDiscoveries(ref H()).Single(D => D.DiscoveryId == Queued).Status);
+			Assert.Contains("172.17.0.2 is silent", Discovery.EasyIPDiscovery___GetDiscoveryLog(ref H(), Queued));
 			Discovery.EasyIPDiscovery___DeleteQueuedDiscovery(ref H(), Queued);
 			Assert.DoesNotContain(F.Server.Store.Discoveries, D => D.Id == Queued);
 		}
