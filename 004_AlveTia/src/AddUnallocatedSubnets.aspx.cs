@@ -73,7 +73,7 @@ namespace AlveTia
         }
         protected void RGSubnets_ItemDataBound(object source, GridItemEventArgs e)
         {
-            if ((e.Item.ItemType == GridItemType.EditItem) || (e.Item.ItemType == GridItemType.Item))
+            if ((e.Item.ItemType == GridItemType.EditItem) || (e.Item.ItemType == GridItemType.Item) || (e.Item.ItemType == GridItemType.AlternatingItem))
             {
                 HtmlInputHidden hdnSubnet = new HtmlInputHidden();
                 HtmlInputHidden hdnAddressCount = new HtmlInputHidden();

@@ -152,25 +152,25 @@ namespace AlveTia
                     switch (rcmbMethod.SelectedValue)
                     {
                         case "0":
-                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soExactMatch;
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soContains;
                             break;
                         case "1":
-                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soContains;
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soStartsWith;
                             break;
                         case "2":
                             EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soExactMatch;
                             break;
                         case "3":
-                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soContains;
+                            EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soRegularExpression;
                             break;
                     }
                     break;
                 case "1":
                     EasyIP.Web.StateData.__Global.EasyIPStateData().SearchType = TSearchType.stFTS;
                     if (chkFTS.Checked == true)
-                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soContains;
-                    else
                         EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soExactMatch;
+                    else
+                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchMatchMethod = TSearchOption.soContains;
                     
                     break;
             }

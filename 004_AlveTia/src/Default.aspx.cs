@@ -95,7 +95,7 @@ namespace AlveTia
 			{
 				if (CheckPasswords(ActivationCodePassword1.Text, ActivationCodePassword2.Text))
 				{
-					EasyIPConnection.ChangePasswordWithVerificationCode(Username.Text, ActivationCode.Text, ActivationCodePassword1.Text);
+					EasyIPConnection.ChangePasswordWithVerificationCode(PasswordActivationUsername.Text, ActivationCode.Text, ActivationCodePassword1.Text);
 					Alert("Your password has been changed.");
 					ReturnToFirstPage();
 				}

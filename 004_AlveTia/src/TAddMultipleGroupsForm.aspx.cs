@@ -63,9 +63,8 @@ namespace AlveTia
 				}
 				else
 				{
-					// Splits only on Environment.NewLine, so a line ending in another form stays
-					// inside a single name.
-					String[] lines = FreeEdit.Text.Split(new String[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+					// Splits on CRLF (as a browser posts) or LF; blank lines are dropped.
+					String[] lines = FreeEdit.Text.Split(new String[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
 					foreach (String line in lines)
 					{
 						sl.Add(line);

@@ -169,7 +169,8 @@ namespace AlveTia
 		private void CopyTreeNode()
 		{
 			// Groups have IPVersion ipvNone, so a copy goes into the group slot. Anything else
-			// goes into the subnet slot, which decides which paste branch runs.
+			// goes into the subnet slot. The slots are emptied first, so the last copy is pasted.
+			EasyIP.Web.StateData.__Global.EasyIPStateData().ClearCutPasteItems();
 			if (FTreeHelper.GetNodeData(tvSubnets.SelectedNode).IPVersion == NordaNex.TIPVers.ivGroup)
 				EasyIP.Web.StateData.__Global.EasyIPStateData().CopiedGroupID = FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId;
 			else
@@ -1409,9 +1410,9 @@ namespace AlveTia
 					PageLoadMethod();
 					
 				//Update Undo Buttons
-				rbtnUndo.Enabled = EasyIPConnection.LastUndoDescription != string.Empty;
+				rbtnUndo.Enabled = !string.IsNullOrEmpty(EasyIPConnection.LastUndoDescription);
 				qarUndo.Enabled = rbtnUndo.Enabled;	
-				((Telerik.Web.UI.RadMenuItem)((Telerik.Web.UI.RadMenu)RadTreeView1.ContextMenus[0]).FindItemByValue("Undo")).Enabled = (EasyIPConnection.LastUndoDescription != string.Empty);	
+				((Telerik.Web.UI.RadMenuItem)((Telerik.Web.UI.RadMenu)RadTreeView1.ContextMenus[0]).FindItemByValue("Undo")).Enabled = !string.IsNullOrEmpty(EasyIPConnection.LastUndoDescription);	
 				// The handler is attached on every load because event subscriptions are not kept
 				// across postbacks.
 				RadGrid1.HeaderContextMenu.PreRender += new EventHandler(RadGrid1_HeaderContextMenu_PreRender);

@@ -242,16 +242,12 @@ namespace ASP {
             return @__ctrl;
         }
         
-        /// <summary>
-        /// The Tab entry's value is stored as written here. Code reading ddlDelimiter.SelectedValue
-        /// receives that exact string for the Tab choice.
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control13() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Text = "Tab";
-            @__ctrl.Value = "      ";
+            @__ctrl.Value = "\t";
             return @__ctrl;
         }
         

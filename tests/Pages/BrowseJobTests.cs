@@ -90,12 +90,28 @@ namespace EasyIP.Tests.Pages
             main = site.PostBack(main, "RadAjaxManager1", new Dictionary<string, string> { { "hdnANID", subnet.Groups[1].Value }, { "hdnSubnetID", subnet.Groups[2].Value } }, "LeftSearch");
             Assert.Contains(">Search job:\\10.61.0.0\\10.61.8.0<", main.Body);
             // Advanced search: the options dialog keeps the choice, the grid shows the matches.
-            PageResponse options = site.Get("SearchOption.aspx?SearchText=Search Table&Q=Subnets");
-            options = site.PostBack(options, "", new Dictionary<string, string> { { "SearchText", "10.61.4" }, { "Search", "rbtSearchAll" }, { "rcmbMethod", "1" }, { "btnOk", "Search" } });
-            Assert.Contains("add_load(CloseSearchOption)", options.Body);
-            main = site.PostBack(main, "RadAjaxManager1", null, "SearchOption");
+            main = Advanced(site, main, "10.61.4", "rcmbMethod", "1");
             Assert.Contains("4 match(es) for \"10.61.4\"", main.Body);
             Assert.Contains(">10.61.48.0<", main.Body);
+            // Each method matches as it is named; full text search, not ticked for exact matches, takes words that start so.
+            Assert.Contains("4 match(es) for \"0.61.4\"", Advanced(site, main, "0.61.4", "rcmbMethod", "0").Body);
+            Assert.Contains("0 match(es) for \"0.61.4\"", Advanced(site, main, "0.61.4", "rcmbMethod", "1").Body);
+            Assert.Contains("2 match(es)", Advanced(site, main, "^10\\.61\\.4[04]\\.", "rcmbMethod", "3").Body);
+            Assert.Contains(">10.61.48.0</td>", Advanced(site, main, "10.61.4", "rcmbSearchType", "1").Body);
+        }
+
+        /// <summary>Searches the subnets through SearchOption.aspx with one choice set; returns Main's answer.</summary>
+        static PageResponse Advanced(PageSite site, PageResponse main, string text, string field, string value)
+        {
+            var fields = new Dictionary<string, string> { { "Search", "rbtSearchAll" }, { field, value } };
+            PageResponse options = site.Get("SearchOption.aspx?SearchText=Search Table&Q=Subnets");
+            // The search type posts back at once, showing that type's choices.
+            if (field == "rcmbSearchType")
+                options = site.PostBack(options, field, fields);
+            fields["SearchText"] = text;
+            fields["btnOk"] = "Search";
+            Assert.Contains("add_load(CloseSearchOption)", site.PostBack(options, "", fields).Body);
+            return site.PostBack(main, "RadAjaxManager1", null, "SearchOption");
         }
 
         [Fact]

@@ -162,6 +162,14 @@ namespace EasyIP.Tests.Pages
             Assert.Equal(new[] { "W6-1", "W6-2", "W6-3" }, Store.Tree.Items.Values.Where(i => i.ParentId == group.Id).Select(i => i.Name).OrderBy(n => n));
             Assert.NotEqual("", main.NodePath("W6-2"));
 
+            // A typed list as the browser posts it (CRLF, a blank line), after a refused one: the refusal is not shown again.
+            main = Click(main, "W6 edited");
+            dialog = Open(site.PostBack(main, "AddGroupMenu", null, MenuPath(main, "AddGroupMenu", "AddMultipleGroups")), "AddMultipleGroups.aspx");
+            dialog = site.PostBack(dialog, "RadTabStrip1", null, "1");
+            Assert.Contains("alert('A group needs a name')", Progress(site.PostBack(dialog, "", Fields("FreeEdit", " ", "ButtonAddGroups", "OK"))).Body);
+            main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("FreeEdit", "W6-a\r\n\r\nW6-b\r\n", "ButtonAddGroups", "OK"))));
+            Assert.Equal(new[] { "W6-1", "W6-2", "W6-3", "W6-a", "W6-b" }, Store.Tree.Items.Values.Where(i => i.ParentId == group.Id).Select(i => i.Name).OrderBy(n => n));
+
             main = Click(main, "W6 edited");
             dialog = Open(site.PostBack(main, "rbtnDelete"), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button2", "Yes"))));
@@ -206,6 +214,8 @@ namespace EasyIP.Tests.Pages
             Assert.Contains("add_load(CloseWindow)", RunProgress().Body);
             dialog = site.PostBack(dialog, "", Fields("btnHidden", ""));
             Assert.Contains("10.17.128.0", dialog.Body);
+            // The second row, the free 10.17.64.0/18, is drawn as the other free rows: no (empty) image beside its tick box.
+            Assert.DoesNotContain("id=\"RGSubnets_i1_imgSubnet_1\"", dialog.Body);
             dialog = site.PostBack(dialog, "", Fields("RGSubnets$i2$chkSubnet", "on", "btnAdd", "Add"));
             main = Refresh(main, Progress(dialog));
             TItem parent = Store.Tree.Items.Values.Single(i => i.AutonomousNetworkId == an && i.Text == "10.17.0.0/16");
@@ -267,20 +277,20 @@ namespace EasyIP.Tests.Pages
             Subnet(connection, an, Subnet(connection, an, 0, "10.18.0.0/16"), "10.18.1.0/24");
             long target = Subnet(connection, an, 0, "10.19.0.0/16");
 
-            // The subnet first: a copied group, while it is kept, takes the paste over a copied subnet.
-            PageResponse main = Click(site.Get("Main.aspx"), "W8c net", "10.18.0.0");
-            main = Click(site.PostBack(main, "rbtnCopy"), "10.19.0.0");
-            PageResponse dialog = Open(site.PostBack(main, "rbtnPaste"), "Prompt.aspx");
-            main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button4", "No"))));
-            Assert.Equal("10.19.1.0/24", Store.Tree.Children(Store.Tree.Items[target]).Single().Text);
-
-            main = Click(main, "W8 src");
+            PageResponse main = Click(site.Get("Main.aspx"), "W8c net", "W8 src");
             main = Click(site.PostBack(main, "rbtnCopy"), "W8 dst");
-            dialog = Open(site.PostBack(main, "rbtnPaste"), "Prompt.aspx");
+            PageResponse dialog = Open(site.PostBack(main, "rbtnPaste"), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button2", "Yes"))));
             TItem copy = Store.Tree.Children(Store.Tree.Items[dst]).Single();
             Assert.Equal("W8 src", copy.Name);
             Assert.Equal("W8 sub", Store.Tree.Children(copy).Single().Name);
+
+            // The subnet copied after the group is what is pasted.
+            main = Click(main, "10.18.0.0");
+            main = Click(site.PostBack(main, "rbtnCopy"), "10.19.0.0");
+            dialog = Open(site.PostBack(main, "rbtnPaste"), "Prompt.aspx");
+            main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button4", "No"))));
+            Assert.Equal("10.19.1.0/24", Store.Tree.Children(Store.Tree.Items[target]).Single().Text);
         }
 
         [Fact]

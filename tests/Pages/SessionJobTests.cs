@@ -61,13 +61,14 @@ namespace EasyIP.Tests.Pages
             Assert.Contains("alert('Your username has been sent", login.Body);
             try
             {
-                login = site.PostBack(login, "ForgottenPasswordLinkButton", new Dictionary<string, string> { { "Username", admin.Username } });
-                login = site.PostBack(login, "", new Dictionary<string, string> { { "RequestActivationCodeButton", "Send" } });
+                // The user name is typed in the forgotten password box only.
+                login = site.PostBack(login, "ForgottenPasswordLinkButton");
+                login = site.PostBack(login, "", new Dictionary<string, string> { { "PasswordActivationUsername", admin.Username }, { "RequestActivationCodeButton", "Send" } });
                 Assert.NotNull(admin.VerificationCode);
                 login = site.PostBack(login, "", new Dictionary<string, string> { { "ActivationCode", admin.VerificationCode },
                     { "ActivationCodePassword1", "Coded99" }, { "ActivationCodePassword2", "Coded99" }, { "ChangePasswordWithActivationCodeButton", "Change" } });
                 Assert.Equal("Coded99", admin.Password);
-                login = site.PostBack(login, "ChangePasswordLinkButton");
+                login = site.PostBack(login, "ChangePasswordLinkButton", new Dictionary<string, string> { { "Username", admin.Username } });
                 login = site.PostBack(login, "", new Dictionary<string, string> { { "OldPassword", "Coded99" },
                     { "NewPassword1", "Changed99" }, { "NewPassword2", "Changed99" }, { "ChangePasswordButton", "Change" } });
                 Assert.Equal("Changed99", admin.Password);

@@ -69,6 +69,13 @@ namespace EasyIP.Tests.Pages
             PageSite site;
             long an;
             PageResponse main = OpenMain("Undo network", out site, out an);
+            // Another user's change ends the earlier undos: the group added below is the only one left.
+            var other = new EasyIPServer.TUser { Id = server.Server.Store.NewId(), Username = "undo other", Password = "Other99" };
+            server.Server.Store.Users.Add(other);
+            var connection = new EasyIP.Web.Client.Connection.TClientConnection();
+            connection.Login(other.Username, other.Password);
+            connection.AddAutonomousNetwork("Undo other network", "");
+            server.Server.Store.Users.Remove(other);
             Assert.Contains("EditGroup.aspx", site.PostBack(main, "rbtnAddGroup").Body);
             site.PostBack(site.Get("EditGroup.aspx"), "", new Dictionary<string, string> { { "GroupName", "Undone group" }, { "ButtonAddGroup", "OK" } });
             main = site.PostBack(main, "RadAjaxManager1", null, "Operation");
@@ -81,20 +88,25 @@ namespace EasyIP.Tests.Pages
             main = site.PostBack(main, "RadAjaxManager1", null, "Operation");
             Assert.DoesNotContain(server.Server.Store.Tree.Items.Values, i => i.Text == "Undone group");
             Assert.DoesNotContain("Undone group", main.Body);
+            // Nothing is left to undo: the next request keeps Undo off.
+            Assert.Matches("id=\"rbtnUndo\"[^>]*ribbonButtonDisabled", site.Get("Main.aspx").Body);
         }
 
         [Theory]
         [InlineData("0", "ExportXML.aspx", "btnExport", "xmlexport.xml", "<Group Name=\"XML network group\" />")]
-        [InlineData("1", "ExportCSV.aspx", "btnOk", "csvexport.txt", "\"CSV network group\",")]
+        [InlineData("1", "ExportCSV.aspx", "btnOk", "csvexport.txt", "\"CSV network group\"\t", "ddlDelimiter", "\t")]
         [InlineData("2", "ExportHTML.aspx", "btnOk", "htmlexport.html", "<td>HTML network group</td>")]
-        public void W13ExportDownloadsTheSelectedNetwork(string menuItem, string dialog, string button, string file, string content)
+        public void W13ExportDownloadsTheSelectedNetwork(string menuItem, string dialog, string button, string file, string content, string field = null, string value = null)
         {
             PageSite site;
             long an;
             string format = dialog.Substring(6, dialog.Length - 11);
             PageResponse main = OpenMain(format + " network", out site, out an);
             Assert.Contains(dialog, site.PostBack(main, "ExportMenu", null, menuItem).Body);
-            Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(site.Get(dialog), "", Button(button)).Body);
+            Dictionary<string, string> fields = Button(button);
+            if (field != null)
+                fields[field] = value;
+            Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(site.Get(dialog), "", fields).Body);
             Assert.Contains("add_load(CloseAndDownloadFile)", RunProgress(site).Body);
             Assert.Equal("/DownloadFile.aspx", site.PostBack(main, "RadAjaxManager1", null, "DownloadFile").Location);
             PageResponse download = site.Get("DownloadFile.aspx");

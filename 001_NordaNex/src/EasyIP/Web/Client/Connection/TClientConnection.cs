@@ -441,13 +441,14 @@ namespace EasyIP.Web.Client.Connection
 		}
 
 		/// <summary>
-		/// Clears the previous edit and report results so that code polling after a new start never
-		/// reads a result from an earlier operation.
+		/// Clears the previous edit and report results and the last async error so that code polling
+		/// after a new start never reads a result or an error from an earlier operation.
 		/// </summary>
 		private void StartASyncOperation()
 		{
 			FLastOperationEditResult = null;
 			FLastReportResult = "";
+			FLastAsyncError = "";
 		}
 
 		private void ResultAddAllAddressesToSubnets(IAsyncResult aAsyncResult)
