@@ -94,17 +94,16 @@ namespace RemObjects.DataAbstract
             aTable.Columns.Add(name, Type.GetType((string)Get(c, "Type")) ?? typeof(string));
         }
       if (!aReadRows) return;
+      // Where each streamed column goes in aTable (-1: it has no such column).
+      int[] target = new int[columns.Count];
+      for (int i = 0; i < target.Length; i++) target[i] = aTable.Columns.IndexOf((string)Get((Record)columns[i], "Name"));
       aTable.BeginLoadData();
       foreach (List<object> row in (List<object>)Get(table, "Rows"))
       {
         object[] values = new object[aTable.Columns.Count];
         for (int i = 0; i < values.Length; i++) values[i] = DBNull.Value;
-        for (int i = 0; i < columns.Count; i++)
-        {
-          Record c = (Record)columns[i];
-          int index = aTable.Columns.IndexOf((string)Get(c, "Name"));
-          if (index >= 0 && row[i] != null) values[index] = fValues.FromWire(row[i], aTable.Columns[index].DataType);
-        }
+        for (int i = 0; i < target.Length; i++)
+          if (target[i] >= 0 && row[i] != null) values[target[i]] = fValues.FromWire(row[i], aTable.Columns[target[i]].DataType);
         aTable.LoadDataRow(values, true);
       }
       aTable.EndLoadData();
