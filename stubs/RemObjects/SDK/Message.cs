@@ -155,9 +155,7 @@ namespace RemObjects.SDK
         LibraryName = body.ReadString();
         InterfaceName = body.ReadString();
         MessageName = body.ReadString();
-        Record record = WireFormat.ReadValue(body) as Record;
-        if (record == null) throw new InvalidDataException("Message body is not a record");
-        fCurrent = record;
+        fCurrent = WireFormat.ReadRecord(body);
       }
     }
   }

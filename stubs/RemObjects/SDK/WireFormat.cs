@@ -122,14 +122,17 @@ namespace RemObjects.SDK
       return ms.ToArray();
     }
 
+    /// <summary>Reads a value that must be a record, as a message body is.</summary>
+    public static Record ReadRecord(BinaryReader r)
+    {
+      Record rec = ReadValue(r) as Record;
+      if (rec == null) throw new InvalidDataException("Message body is not a record");
+      return rec;
+    }
+
     public static Record Decode(byte[] aData)
     {
-      using (BinaryReader r = new BinaryReader(new MemoryStream(aData)))
-      {
-        Record rec = ReadValue(r) as Record;
-        if (rec == null) throw new InvalidDataException("Message body is not a record");
-        return rec;
-      }
+      using (BinaryReader r = new BinaryReader(new MemoryStream(aData))) return ReadRecord(r);
     }
   }
 }
