@@ -39,8 +39,9 @@ namespace RussellMason.Web.UI.Office2007
                 return;
             string name = string.IsNullOrEmpty(ClientMemberName) ? "_" + ID : ClientMemberName;
             string members = "getEnabled:function(){return " + (IsEnabled ? "true" : "false") + ";},get_element:function(){return document.getElementById('" + ClientID + "');}";
-            if (ClientMembers != "")
-                members += "," + ClientMembers;
+            string own = ClientMembers;
+            if (own != "")
+                members += "," + own;
             Page.ClientScript.RegisterStartupScript(typeof(RibbonControl), ClientID, "window['" + HttpUtility.JavaScriptStringEncode(name) + "']={" + members + "};", true);
         }
 
@@ -111,6 +112,9 @@ namespace RussellMason.Web.UI.Office2007
         protected override void RenderContents(HtmlTextWriter writer)
         {
             bool enabled = IsEnabled;
+            string url = NavigateUrl;
+            // An enabled button with a NavigateUrl is a plain link.
+            bool link = enabled && !string.IsNullOrEmpty(url);
             string image = enabled ? EnabledImageUrl : DisabledImageUrl;
             string click = "";
             if (enabled)
@@ -118,15 +122,15 @@ namespace RussellMason.Web.UI.Office2007
                 click = OnClientClick ?? "";
                 if (click != "" && !click.TrimEnd().EndsWith(";"))
                     click += ";";
-                if (AutoPostBack && string.IsNullOrEmpty(NavigateUrl))
+                if (AutoPostBack && string.IsNullOrEmpty(url))
                     click += Page.ClientScript.GetPostBackEventReference(this, "") + ";return false;";
             }
-            writer.Write("<a href=\"" + HttpUtility.HtmlAttributeEncode(enabled && !string.IsNullOrEmpty(NavigateUrl) ? ResolveClientUrl(NavigateUrl) : "#") + "\"");
-            if (enabled && !string.IsNullOrEmpty(Target) && !string.IsNullOrEmpty(NavigateUrl))
+            writer.Write("<a href=\"" + HttpUtility.HtmlAttributeEncode(link ? ResolveClientUrl(url) : "#") + "\"");
+            if (link && !string.IsNullOrEmpty(Target))
                 writer.Write(" target=\"" + HttpUtility.HtmlAttributeEncode(Target) + "\"");
             if (!string.IsNullOrEmpty(ToolTip))
                 writer.Write(" title=\"" + HttpUtility.HtmlAttributeEncode(ToolTip) + "\"");
-            writer.Write(" onclick=\"" + HttpUtility.HtmlAttributeEncode(click == "" && !(enabled && !string.IsNullOrEmpty(NavigateUrl)) ? "return false;" : click) + "\">");
+            writer.Write(" onclick=\"" + HttpUtility.HtmlAttributeEncode(click == "" && !link ? "return false;" : click) + "\">");
             if (!string.IsNullOrEmpty(image))
                 writer.Write("<img src=\"" + HttpUtility.HtmlAttributeEncode(ResolveClientUrl(image)) + "\" alt=\"\" style=\"border:0\" />");
             if (!string.IsNullOrEmpty(Text))
