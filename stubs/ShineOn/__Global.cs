@@ -126,11 +126,9 @@ namespace ShineOn.Rtl
                     P++;
                     Precision = ReadNumber(Fmt, ref P, Args, ref ArgIndex) ?? 0;
                 }
-                if (P >= Fmt.Length)
-                    throw new FormatException("Format '" + Fmt + "' invalid or incompatible with argument");
+                if (P >= Fmt.Length || Args == null || ArgIndex >= Args.Length)
+                    throw Invalid(Fmt);
                 char Kind = Char.ToLowerInvariant(Fmt[P++]);
-                if (Args == null || ArgIndex >= Args.Length)
-                    throw new FormatException("Format '" + Fmt + "' invalid or incompatible with argument");
                 String Text = FormatArg(Kind, Args[ArgIndex++], Precision, Fmt);
                 if (Width != null && Text.Length < Width.Value)
                     Text = LeftJustify ? Text.PadRight(Width.Value) : Text.PadLeft(Width.Value);
@@ -163,10 +161,11 @@ namespace ShineOn.Rtl
                     case 'd':
                     case 'u':
                         {
-                            String Digits = Math.Abs(Convert.ToDecimal(Arg)).ToString(CultureInfo.InvariantCulture);
+                            decimal Value = Convert.ToDecimal(Arg);
+                            String Digits = Math.Abs(Value).ToString(CultureInfo.InvariantCulture);
                             if (Precision != null)
                                 Digits = Digits.PadLeft(Precision.Value, '0');
-                            return (Convert.ToDecimal(Arg) < 0 ? "-" : "") + Digits;
+                            return (Value < 0 ? "-" : "") + Digits;
                         }
                     case 'x':
                     case 'p':
@@ -194,7 +193,12 @@ namespace ShineOn.Rtl
             catch (InvalidCastException)
             {
             }
-            throw new FormatException("Format '" + Fmt + "' invalid or incompatible with argument");
+            throw Invalid(Fmt);
+        }
+
+        private static FormatException Invalid(String Fmt)
+        {
+            return new FormatException("Format '" + Fmt + "' invalid or incompatible with argument");
         }
     }
 }
