@@ -243,18 +243,21 @@ namespace EasyIPServer
 				bool Addresses = TTables.IsAddressTable(TableName);
 				Dictionary<string, string> Fields = Addresses ? Store.Tree.Address(KeyId).Fields : Store.Tree.Item(KeyId).Fields;
 				for (int i = 0; i < FieldNames.Length; i++)
-				{
-					TFieldDef Field = TTables.EditableField(TableName, FieldNames[i]);
-					string Value = TTables.FieldValue(Field, FieldValues[i]);
-					string Old;
-					Fields.TryGetValue(Field.Name, out Old);
-					if ((Old ?? "") == Value)
-						continue;
-					Fields[Field.Name] = Value;
-					Store.Log(Addresses ? "ADDRESSES" : "SUBNETS", KeyId, U, Field.Name, Old ?? "", Value);
-				}
+					SetField(U, Addresses, KeyId, Fields, TTables.EditableField(TableName, FieldNames[i]), FieldValues[i]);
 				return null;
 			});
+		}
+
+		/// <summary>Sets one editable field of the subnet, group or address KeyId to the checked value, and logs it when it changes.</summary>
+		private void SetField(TUser U, bool Addresses, long KeyId, Dictionary<string, string> Fields, TFieldDef Field, object NewValue)
+		{
+			string Value = TTables.FieldValue(Field, NewValue);
+			string Old;
+			Fields.TryGetValue(Field.Name, out Old);
+			if ((Old ?? "") == Value)
+				return;
+			Fields[Field.Name] = Value;
+			Store.Log(Addresses ? "ADDRESSES" : "SUBNETS", KeyId, U, Field.Name, Old ?? "", Value);
 		}
 
 		public int AddIPAddressLinkDescription(string Description)
@@ -439,15 +442,7 @@ namespace EasyIPServer
 			Dictionary<string, string> Fields = Addresses ? Store.Tree.Address(Key).Fields : Store.Tree.Item(Key).Fields;
 			foreach (TFieldDef Field in TTables.Fields(Table).Where(F => !F.ReadOnly))
 				if (Change.NewValues.FieldNames.Contains(Field.Name, StringComparer.OrdinalIgnoreCase))
-				{
-					string Value = TTables.FieldValue(Field, Change.NewValues[Field.Name]);
-					string Old;
-					Fields.TryGetValue(Field.Name, out Old);
-					if ((Old ?? "") == Value)
-						continue;
-					Fields[Field.Name] = Value;
-					Store.Log(Addresses ? "ADDRESSES" : "SUBNETS", Key, U, Field.Name, Old ?? "", Value);
-				}
+					SetField(U, Addresses, Key, Fields, Field, Change.NewValues[Field.Name]);
 		}
 	}
 }
