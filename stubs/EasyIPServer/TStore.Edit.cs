@@ -278,10 +278,19 @@ namespace EasyIPServer
 			return Result;
 		}
 
+		/// <summary>Logs the removal of the group or subnet and removes it with everything below it, counting what goes.</summary>
+		private void RemoveItem(TUser User, TItem Item, TEditResult Result)
+		{
+			long DeletedSubnets = 0, DeletedAddresses = 0;
+			Log("SUBNETS", Item.Id, User, Item.IsGroup ? "GROUP" : "SUBNET", Item.Text, null);
+			Tree.Remove(Item, ref DeletedSubnets, ref DeletedAddresses);
+			Result.DeletedSubnetCount += DeletedSubnets;
+			Result.DeletedIPAddressCount += DeletedAddresses;
+		}
+
 		public TEditResult DeleteItems(TUser User, TOperation Operation, IList<TItem> Items)
 		{
 			TEditResult Result = NewResult(0);
-			long DeletedSubnets = 0, DeletedAddresses = 0;
 			List<long> Parents = new List<long>();
 			for (int i = 0; i < Items.Count; i++)
 			{
@@ -290,12 +299,9 @@ namespace EasyIPServer
 					continue;
 				Result.AutonomousNetworkId = Items[i].AutonomousNetworkId;
 				Parents.Add(Items[i].ParentId);
-				Log("SUBNETS", Items[i].Id, User, Items[i].IsGroup ? "GROUP" : "SUBNET", Items[i].Text, null);
-				Tree.Remove(Items[i], ref DeletedSubnets, ref DeletedAddresses);
+				RemoveItem(User, Items[i], Result);
 			}
 			Operation.Progress(Items.Count, Items.Count);
-			Result.DeletedSubnetCount = DeletedSubnets;
-			Result.DeletedIPAddressCount = DeletedAddresses;
 			Result.RefreshSubnetIds = Parents.Distinct().ToArray();
 			return Result;
 		}
@@ -331,10 +337,7 @@ namespace EasyIPServer
 					Tree.Move(Child, Parent.AutonomousNetworkId, Parent.ParentId);
 					Log("SUBNETS", Child.Id, User, "PARENT", Parent.Text, ParentText(Child));
 				}
-				long DeletedSubnets = 0, DeletedAddresses = 0;
-				Log("SUBNETS", Parent.Id, User, "SUBNET", Parent.Text, null);
-				Tree.Remove(Parent, ref DeletedSubnets, ref DeletedAddresses);
-				Result.DeletedSubnetCount += DeletedSubnets;
+				RemoveItem(User, Parent, Result);
 				Result.AutonomousNetworkId = Parent.AutonomousNetworkId;
 				Result.RefreshSubnetIds = new long[] { Parent.ParentId };
 			}
@@ -499,10 +502,7 @@ namespace EasyIPServer
 					Tree.Move(GrandChild, Child.AutonomousNetworkId, NewParent.Id);
 				foreach (TAddress Address in Tree.AddressesOf(Child.Id).ToList())
 					Tree.MoveAddress(Address, NewParent.Id);
-				long DeletedSubnets = 0, DeletedAddresses = 0;
-				Log("SUBNETS", Child.Id, User, "SUBNET", Child.Text, null);
-				Tree.Remove(Child, ref DeletedSubnets, ref DeletedAddresses);
-				Result.DeletedSubnetCount += DeletedSubnets;
+				RemoveItem(User, Child, Result);
 			}
 			Operation.Progress(1, 1);
 			Result.AddedSubnetCount = 1;
