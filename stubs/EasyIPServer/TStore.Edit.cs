@@ -377,7 +377,7 @@ namespace EasyIPServer
 				TItem Item = Tree.Item(IdsToMove[i]);
 				if (DestinationId != 0 && Tree.Path(Tree.Item(DestinationId)).Any(P => P.Id == Item.Id))
 					throw new Exception(string.Format("\"{0}\" cannot be moved into itself", Item.Text));
-				HashSet<long> Moving = new HashSet<long>(Tree.Descendants(Item.AutonomousNetworkId, Item.Id).Select(I => I.Id)) { Item.Id };
+				HashSet<long> Moving = Tree.SubtreeIds(new[] { Item });
 				if (Item.IsGroup)
 					CheckGroupPlace(DestinationAutonomousNetworkId, DestinationId, Item.Name);
 				// Subnets inside a moved group keep that group (and its restriction) above them.
@@ -488,8 +488,8 @@ namespace EasyIPServer
 					throw new Exception(string.Format("Subnet {0} does not lie within the new parent {1}", Child.Text, Describe(Net, NewParentCidr)));
 			}
 			// Any other sibling inside the new subnet goes into it as well, so no overlap is left.
-			List<TItem> Inside = Tree.Children(Parent).Where(S => !S.IsGroup && IPMath.Within(S.Net, S.Cidr, Net, NewParentCidr) && S.Cidr > NewParentCidr).ToList();
-			TItem NewParent = AddSubnet(User, Parent.AutonomousNetworkId, Parent.Id, Net, NewParentCidr, "", Inside.SelectMany(S => Tree.Descendants(Parent.AutonomousNetworkId, S.Id)).Concat(Inside).Select(M => M.Id).ToList());
+			List<TItem> Inside = SubnetsInside(Parent.AutonomousNetworkId, Parent.Id, Net, NewParentCidr);
+			TItem NewParent = AddSubnet(User, Parent.AutonomousNetworkId, Parent.Id, Net, NewParentCidr, "", Tree.SubtreeIds(Inside));
 			TEditResult Result = NewResult(Parent.AutonomousNetworkId);
 			foreach (TItem Child in Inside)
 			{

@@ -9,6 +9,12 @@ namespace EasyIPServer
 {
 	public partial class TStore
 	{
+		/// <summary>The subnets directly under ParentId that lie inside Net/Cidr and are smaller: those a new subnet Net/Cidr there takes in.</summary>
+		private List<TItem> SubnetsInside(long AutonomousNetworkId, long ParentId, IPAddr Net, int Cidr)
+		{
+			return Tree.Children(AutonomousNetworkId, ParentId).Where(S => !S.IsGroup && S.Cidr > Cidr && IPMath.Within(S.Net, S.Cidr, Net, Cidr)).ToList();
+		}
+
 		/// <summary>
 		/// Adds each subnet under the smallest subnet of the network that holds it, else under
 		/// DefaultParentId (a group, or 0 for the root); the subnets there that it holds move into it.
@@ -29,9 +35,8 @@ namespace EasyIPServer
 				TItem Holder = Tree.Items.Values.Where(I => !I.IsGroup && I.AutonomousNetworkId == AutonomousNetworkId && I.Cidr < Cidr && IPMath.Within(Net, Cidr, I.Net, I.Cidr))
 					.OrderByDescending(I => I.Cidr).FirstOrDefault();
 				long ParentId = Holder == null ? DefaultParentId : Holder.Id;
-				List<TItem> Inside = Tree.Children(AutonomousNetworkId, ParentId).Where(S => !S.IsGroup && S.Cidr > Cidr && IPMath.Within(S.Net, S.Cidr, Net, Cidr)).ToList();
-				List<long> Moving = Inside.SelectMany(S => Tree.Descendants(AutonomousNetworkId, S.Id)).Concat(Inside).Select(S => S.Id).ToList();
-				TItem Subnet = AddSubnet(User, AutonomousNetworkId, ParentId, Net, Cidr, Subnets[i].Comment, Moving);
+				List<TItem> Inside = SubnetsInside(AutonomousNetworkId, ParentId, Net, Cidr);
+				TItem Subnet = AddSubnet(User, AutonomousNetworkId, ParentId, Net, Cidr, Subnets[i].Comment, Tree.SubtreeIds(Inside));
 				foreach (TItem Child in Inside)
 				{
 					string From = ParentText(Child);

@@ -164,6 +164,18 @@ namespace EasyIPServer
 			return Result;
 		}
 
+		/// <summary>The ids of the items and of everything below them.</summary>
+		public HashSet<long> SubtreeIds(IEnumerable<TItem> Items)
+		{
+			HashSet<long> Result = new HashSet<long>();
+			foreach (TItem Item in Items)
+			{
+				Result.Add(Item.Id);
+				Result.UnionWith(Descendants(Item.AutonomousNetworkId, Item.Id).Select(I => I.Id));
+			}
+			return Result;
+		}
+
 		public int ChildCount(long AutonomousNetworkId, long ParentId)
 		{
 			List<TItem> List;
