@@ -423,8 +423,7 @@ namespace EasyIPServer
 					{
 						TItem Subnet = Store.Tree.Subnet(Convert.ToInt64(Change.NewValues["SUBNET_ID"]));
 						IPAddr IP = IPMath.Parse(Convert.ToString(Change.NewValues["SHORT_IP_ADDRESS"] ?? Change.NewValues["IP_ADDRESS"]));
-						Store.AddAddresses(U, new TOperation(), Subnet, new List<IPAddr> { IP }, false, Store.NewResult(0));
-						Change.NewValues["ID"] = Store.Tree.FindAddress(Subnet.Id, IP).Id;
+						Change.NewValues["ID"] = Store.AddAddress(U, new TOperation(), Subnet, IP, Store.NewResult(0)).Id;
 					}
 					else
 					{

@@ -234,8 +234,7 @@ namespace EasyIPServer
 			foreach (XmlElement Child in Element.ChildNodes.OfType<XmlElement>())
 				if (Child.Name == "Address")
 				{
-					AddAddresses(User, Operation, Item, new List<IPAddr> { IPMath.Parse(Child.GetAttribute("IP")) }, false, Result);
-					TAddress Address = Tree.FindAddress(Item.Id, IPMath.Parse(Child.GetAttribute("IP")));
+					TAddress Address = AddAddress(User, Operation, Item, IPMath.Parse(Child.GetAttribute("IP")), Result);
 					foreach (XmlAttribute Attribute in Child.Attributes)
 						if (!XmlItemAttributes.Contains(Attribute.Name))
 							Address.Fields[TTables.EditableField(TTables.AddressTable, Attribute.Name).Name] = Attribute.Value;

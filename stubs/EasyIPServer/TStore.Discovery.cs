@@ -272,8 +272,7 @@ namespace EasyIPServer
 								throw new Exception("not in subnet " + Subnet.Text);
 							if (Address == null)
 							{
-								AddAddresses(U, new TOperation(), Subnet, new[] { IPMath.Parse(Found[i].IPAddress) }, false, NewResult(0));
-								Address = Tree.FindAddress(Subnet.Id, IPMath.Parse(Found[i].IPAddress));
+								Address = AddAddress(U, new TOperation(), Subnet, IPMath.Parse(Found[i].IPAddress), NewResult(0));
 								Result.AddedIPAddressCount++;
 							}
 							bool Updated = false;

@@ -249,6 +249,13 @@ namespace EasyIPServer
 			Result.RefreshSubnetIds = new long[] { Subnet.Id };
 		}
 
+		/// <summary>Adds one address to a subnet as AddAddresses does and returns it (the stored one when it was there already).</summary>
+		public TAddress AddAddress(TUser User, TOperation Operation, TItem Subnet, IPAddr IP, TEditResult Result)
+		{
+			AddAddresses(User, Operation, Subnet, new[] { IP }, false, Result);
+			return Tree.FindAddress(Subnet.Id, IP);
+		}
+
 		public static List<IPAddr> Range(IPAddr Low, IPAddr High)
 		{
 			if (Low.V6 != High.V6)
