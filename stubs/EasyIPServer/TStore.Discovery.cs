@@ -38,8 +38,7 @@ namespace EasyIPServer
 			if (Bot == null)
 				throw new Exception("Invalid discovery bot key");
 			TUser Standing = new TUser { Id = -Bot.Id, Username = Bot.Name, FullName = "Discovery bot " + Bot.Name, UserType = TUserType.utUnknown, Created = DateTime.Now, LastLogin = DateTime.Now };
-			lock (FSessions)
-				FSessions[ServerContext.ClientId] = new TSession { User = Standing, Bot = Bot, SessionId = Guid.NewGuid().ToString(), LastSeen = DateTime.Now };
+			OpenSession(Standing, Bot);
 			Bot.LastSeen = DateTime.Now;
 			Console.WriteLine("{0:T} Discovery bot {1} logged on (client {2})", DateTime.Now, Bot.Name, ServerContext.ClientId);
 			TDiscovery Current = Taken(Bot);
@@ -56,15 +55,11 @@ namespace EasyIPServer
 		{
 			get
 			{
-				TUser Check = CurrentUser;
-				lock (FSessions)
-				{
-					TBot Bot = FSessions[ServerContext.ClientId].Bot;
-					if (Bot == null)
-						throw new Exception("Only a discovery bot's session makes this call");
-					Bot.LastSeen = DateTime.Now;
-					return Bot;
-				}
+				TBot Bot = CurrentSession.Bot;
+				if (Bot == null)
+					throw new Exception("Only a discovery bot's session makes this call");
+				Bot.LastSeen = DateTime.Now;
+				return Bot;
 			}
 		}
 

@@ -180,16 +180,23 @@ namespace EasyIPServer
 
 		public TSession Login(string Username, string Password)
 		{
-			TUser User = Users.FirstOrDefault(U => !U.Deleted && string.Equals(U.Username, Username, StringComparison.OrdinalIgnoreCase));
+			TUser User = ActiveUser(Username);
 			if (User == null || string.IsNullOrEmpty(Password) || User.Password != Password)
 				throw new Exception("Invalid username or password");
 			if (User.AccountDisabled || User.ForcePasswordChange)
 				throw new Exception(User.AccountDisabled ? "The account is disabled" : "The password must be changed before logging on");
-			TSession Session = new TSession { User = User, SessionId = Guid.NewGuid().ToString(), LastSeen = DateTime.Now };
-			lock (FSessions)
-				FSessions[ServerContext.ClientId] = Session;
+			TSession Session = OpenSession(User, null);
 			User.LastLogin = DateTime.Now;
 			Console.WriteLine("{0:T} {1} logged on (client {2})", DateTime.Now, User.Username, ServerContext.ClientId);
+			return Session;
+		}
+
+		/// <summary>Gives the calling client a new session for the user (or the bot the user stands for).</summary>
+		private TSession OpenSession(TUser User, TBot Bot)
+		{
+			TSession Session = new TSession { User = User, Bot = Bot, SessionId = Guid.NewGuid().ToString(), LastSeen = DateTime.Now };
+			lock (FSessions)
+				FSessions[ServerContext.ClientId] = Session;
 			return Session;
 		}
 
@@ -215,25 +222,34 @@ namespace EasyIPServer
 			}
 		}
 
-		/// <summary>The calling client's user; throws when the client has not logged on.</summary>
-		public TUser CurrentUser
+		/// <summary>The calling client's session, seen now; throws when the client has not logged on.</summary>
+		private TSession CurrentSession
 		{
 			get
 			{
-				if (!LoggedIn())
-					throw new Exception("Session not logged in: please log on");
 				lock (FSessions)
 				{
+					if (!LoggedIn())
+						throw new Exception("Session not logged in: please log on");
 					TSession Session = FSessions[ServerContext.ClientId];
 					Session.LastSeen = DateTime.Now;
-					return Session.User;
+					return Session;
 				}
 			}
 		}
 
+		/// <summary>The calling client's user; throws when the client has not logged on.</summary>
+		public TUser CurrentUser { get { return CurrentSession.User; } }
+
+		/// <summary>The user (not deleted) of that name, or null.</summary>
+		private TUser ActiveUser(string Username)
+		{
+			return Users.FirstOrDefault(U => !U.Deleted && string.Equals(U.Username, Username, StringComparison.OrdinalIgnoreCase));
+		}
+
 		public TUser FindUser(string Username)
 		{
-			TUser User = Users.FirstOrDefault(U => !U.Deleted && string.Equals(U.Username, Username, StringComparison.OrdinalIgnoreCase));
+			TUser User = ActiveUser(Username);
 			if (User == null)
 				throw new Exception(string.Format("Unknown user \"{0}\"", Username));
 			return User;
