@@ -252,10 +252,10 @@ namespace EasyIPServer
 		{
 			return Read(U =>
 			{
-				List<TItem> Path = ItemId == 0 ? new List<TItem>() : Store.Tree.Path(Store.Tree.Item(ItemId));
-				if (Path.Any(I => I.AutonomousNetworkId != AutonomousNetworkId))
+				TItem Item = ItemId == 0 ? null : Store.Tree.Item(ItemId);
+				if (Item != null && Item.AutonomousNetworkId != AutonomousNetworkId)
 					throw new Exception(string.Format("Item {0} is not in autonomous network {1}", ItemId, AutonomousNetworkId));
-				return string.Join("\\", new[] { Store.Tree.Network(AutonomousNetworkId).Name }.Concat(Path.Select(I => I.Text).Reverse()));
+				return Store.Tree.LongPath(AutonomousNetworkId, Item);
 			});
 		}
 

@@ -118,7 +118,7 @@ namespace EasyIPServer
 						Root = Item == null,
 						AutonomousNetworkId = Network.Id,
 						SubnetId = Item == null ? 0 : Item.Id,
-						SubnetPath = string.Join("\\", new[] { Network.Name }.Concat(Item == null ? new string[0] : Tree.Path(Item).Select(I => I.Text).Reverse())),
+						SubnetPath = Tree.LongPath(Network.Id, Item),
 						UserPrivilegeRights = (P.UserPrivilegeRights ?? new TUserPrivilegeRight[0]).Select(R => new TUserPrivilegeRight
 						{
 							Id = NewId(),

@@ -212,6 +212,13 @@ namespace EasyIPServer
 			return Result;
 		}
 
+		/// <summary>The network's name and every item down to Item (none for null), e.g. Head Office\Servers\10.0.0.0/16.</summary>
+		public string LongPath(long AutonomousNetworkId, TItem Item)
+		{
+			List<TItem> Chain = Item == null ? new List<TItem>() : Path(Item);
+			return string.Join("\\", new[] { Network(AutonomousNetworkId).Name }.Concat(Chain.Select(I => I.Text).Reverse()));
+		}
+
 		public void Add(TItem Item)
 		{
 			Items.Add(Item.Id, Item);
