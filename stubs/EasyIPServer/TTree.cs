@@ -219,13 +219,19 @@ namespace EasyIPServer
 			return string.Join("\\", new[] { Network(AutonomousNetworkId).Name }.Concat(Chain.Select(I => I.Text).Reverse()));
 		}
 
-		public void Add(TItem Item)
+		/// <summary>Files the item among the children of its parent.</summary>
+		private void IndexChild(TItem Item)
 		{
-			Items.Add(Item.Id, Item);
 			long K = Key(Item.AutonomousNetworkId, Item.ParentId);
 			if (!FChildren.ContainsKey(K))
 				FChildren[K] = new List<TItem>();
 			FChildren[K].Add(Item);
+		}
+
+		public void Add(TItem Item)
+		{
+			Items.Add(Item.Id, Item);
+			IndexChild(Item);
 		}
 
 		public void Move(TItem Item, long AutonomousNetworkId, long ParentId)
@@ -234,10 +240,7 @@ namespace EasyIPServer
 			long OldNetwork = Item.AutonomousNetworkId;
 			Item.AutonomousNetworkId = AutonomousNetworkId;
 			Item.ParentId = ParentId;
-			long K = Key(AutonomousNetworkId, ParentId);
-			if (!FChildren.ContainsKey(K))
-				FChildren[K] = new List<TItem>();
-			FChildren[K].Add(Item);
+			IndexChild(Item);
 			if (OldNetwork != AutonomousNetworkId)
 				foreach (TItem Child in Children(OldNetwork, Item.Id))
 					Move(Child, AutonomousNetworkId, Item.Id);
@@ -260,12 +263,18 @@ namespace EasyIPServer
 			Items.Remove(Item.Id);
 		}
 
-		public void Add(TAddress Address)
+		/// <summary>Files the address among those of its subnet.</summary>
+		private void IndexAddress(TAddress Address)
 		{
-			Addresses.Add(Address.Id, Address);
 			if (!FSubnetAddresses.ContainsKey(Address.SubnetId))
 				FSubnetAddresses[Address.SubnetId] = new SortedDictionary<BigInteger, TAddress>();
 			FSubnetAddresses[Address.SubnetId].Add(Address.IP.Value, Address);
+		}
+
+		public void Add(TAddress Address)
+		{
+			Addresses.Add(Address.Id, Address);
+			IndexAddress(Address);
 		}
 
 		public void Remove(TAddress Address)
@@ -279,9 +288,7 @@ namespace EasyIPServer
 		{
 			FSubnetAddresses[Address.SubnetId].Remove(Address.IP.Value);
 			Address.SubnetId = SubnetId;
-			if (!FSubnetAddresses.ContainsKey(SubnetId))
-				FSubnetAddresses[SubnetId] = new SortedDictionary<BigInteger, TAddress>();
-			FSubnetAddresses[SubnetId].Add(Address.IP.Value, Address);
+			IndexAddress(Address);
 		}
 
 		public long SubnetCount { get { return Items.Values.Count(I => !I.IsGroup); } }
