@@ -44,9 +44,15 @@ namespace EasyIPServer
 			return Read(U => TTables.UserFields(TableName));
 		}
 
+		/// <summary>Favourites are copied in and out, so the store never shares them with a caller.</summary>
+		private static TFavourite[] Copy(TFavourite[] Favourites)
+		{
+			return Favourites.Select(F => new TFavourite { AutonomousNetworkId = F.AutonomousNetworkId, SubnetId = F.SubnetId, Description = F.Description }).ToArray();
+		}
+
 		public TWebClientSettings GetWebClientSettings()
 		{
-			return Read(U => new TWebClientSettings { Favourites = U.Favourites.Select(F => new TFavourite { AutonomousNetworkId = F.AutonomousNetworkId, SubnetId = F.SubnetId, Description = F.Description }).ToArray() });
+			return Read(U => new TWebClientSettings { Favourites = Copy(U.Favourites) });
 		}
 
 		/// <summary>Keeps the user's favourites (a favourite may outlive the item it names).</summary>
@@ -54,8 +60,7 @@ namespace EasyIPServer
 		{
 			Read(U =>
 			{
-				TFavourite[] Favourites = (WebClientSettings == null ? null : WebClientSettings.Favourites) ?? new TFavourite[0];
-				U.Favourites = Favourites.Select(F => new TFavourite { AutonomousNetworkId = F.AutonomousNetworkId, SubnetId = F.SubnetId, Description = F.Description }).ToArray();
+				U.Favourites = Copy((WebClientSettings == null ? null : WebClientSettings.Favourites) ?? new TFavourite[0]);
 				return 0;
 			});
 		}
