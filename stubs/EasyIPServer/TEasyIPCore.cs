@@ -44,9 +44,15 @@ namespace EasyIPServer
 			return Read(U => TTables.UserFields(TableName));
 		}
 
+		/// <summary>Favourites are copied in and out, so the store never shares them with a caller.</summary>
+		private static TFavourite[] Copy(TFavourite[] Favourites)
+		{
+			return Favourites.Select(F => new TFavourite { AutonomousNetworkId = F.AutonomousNetworkId, SubnetId = F.SubnetId, Description = F.Description }).ToArray();
+		}
+
 		public TWebClientSettings GetWebClientSettings()
 		{
-			return Read(U => new TWebClientSettings { Favourites = U.Favourites.Select(F => new TFavourite { AutonomousNetworkId = F.AutonomousNetworkId, SubnetId = F.SubnetId, Description = F.Description }).ToArray() });
+			return Read(U => new TWebClientSettings { Favourites = Copy(U.Favourites) });
 		}
 
 		/// <summary>Keeps the user's favourites (a favourite may outlive the item it names).</summary>
@@ -54,8 +60,7 @@ namespace EasyIPServer
 		{
 			Read(U =>
 			{
-				TFavourite[] Favourites = (WebClientSettings == null ? null : WebClientSettings.Favourites) ?? new TFavourite[0];
-				U.Favourites = Favourites.Select(F => new TFavourite { AutonomousNetworkId = F.AutonomousNetworkId, SubnetId = F.SubnetId, Description = F.Description }).ToArray();
+				U.Favourites = Copy((WebClientSettings == null ? null : WebClientSettings.Favourites) ?? new TFavourite[0]);
 				return 0;
 			});
 		}
@@ -252,10 +257,10 @@ namespace EasyIPServer
 		{
 			return Read(U =>
 			{
-				List<TItem> Path = ItemId == 0 ? new List<TItem>() : Store.Tree.Path(Store.Tree.Item(ItemId));
-				if (Path.Any(I => I.AutonomousNetworkId != AutonomousNetworkId))
+				TItem Item = ItemId == 0 ? null : Store.Tree.Item(ItemId);
+				if (Item != null && Item.AutonomousNetworkId != AutonomousNetworkId)
 					throw new Exception(string.Format("Item {0} is not in autonomous network {1}", ItemId, AutonomousNetworkId));
-				return string.Join("\\", new[] { Store.Tree.Network(AutonomousNetworkId).Name }.Concat(Path.Select(I => I.Text).Reverse()));
+				return Store.Tree.LongPath(AutonomousNetworkId, Item);
 			});
 		}
 

@@ -249,6 +249,13 @@ namespace EasyIPServer
 			Result.RefreshSubnetIds = new long[] { Subnet.Id };
 		}
 
+		/// <summary>Adds one address to a subnet as AddAddresses does and returns it (the stored one when it was there already).</summary>
+		public TAddress AddAddress(TUser User, TOperation Operation, TItem Subnet, IPAddr IP, TEditResult Result)
+		{
+			AddAddresses(User, Operation, Subnet, new[] { IP }, false, Result);
+			return Tree.FindAddress(Subnet.Id, IP);
+		}
+
 		public static List<IPAddr> Range(IPAddr Low, IPAddr High)
 		{
 			if (Low.V6 != High.V6)
@@ -278,10 +285,19 @@ namespace EasyIPServer
 			return Result;
 		}
 
+		/// <summary>Logs the removal of the group or subnet and removes it with everything below it, counting what goes.</summary>
+		private void RemoveItem(TUser User, TItem Item, TEditResult Result)
+		{
+			long DeletedSubnets = 0, DeletedAddresses = 0;
+			Log("SUBNETS", Item.Id, User, Item.IsGroup ? "GROUP" : "SUBNET", Item.Text, null);
+			Tree.Remove(Item, ref DeletedSubnets, ref DeletedAddresses);
+			Result.DeletedSubnetCount += DeletedSubnets;
+			Result.DeletedIPAddressCount += DeletedAddresses;
+		}
+
 		public TEditResult DeleteItems(TUser User, TOperation Operation, IList<TItem> Items)
 		{
 			TEditResult Result = NewResult(0);
-			long DeletedSubnets = 0, DeletedAddresses = 0;
 			List<long> Parents = new List<long>();
 			for (int i = 0; i < Items.Count; i++)
 			{
@@ -290,12 +306,9 @@ namespace EasyIPServer
 					continue;
 				Result.AutonomousNetworkId = Items[i].AutonomousNetworkId;
 				Parents.Add(Items[i].ParentId);
-				Log("SUBNETS", Items[i].Id, User, Items[i].IsGroup ? "GROUP" : "SUBNET", Items[i].Text, null);
-				Tree.Remove(Items[i], ref DeletedSubnets, ref DeletedAddresses);
+				RemoveItem(User, Items[i], Result);
 			}
 			Operation.Progress(Items.Count, Items.Count);
-			Result.DeletedSubnetCount = DeletedSubnets;
-			Result.DeletedIPAddressCount = DeletedAddresses;
 			Result.RefreshSubnetIds = Parents.Distinct().ToArray();
 			return Result;
 		}
@@ -331,10 +344,7 @@ namespace EasyIPServer
 					Tree.Move(Child, Parent.AutonomousNetworkId, Parent.ParentId);
 					Log("SUBNETS", Child.Id, User, "PARENT", Parent.Text, ParentText(Child));
 				}
-				long DeletedSubnets = 0, DeletedAddresses = 0;
-				Log("SUBNETS", Parent.Id, User, "SUBNET", Parent.Text, null);
-				Tree.Remove(Parent, ref DeletedSubnets, ref DeletedAddresses);
-				Result.DeletedSubnetCount += DeletedSubnets;
+				RemoveItem(User, Parent, Result);
 				Result.AutonomousNetworkId = Parent.AutonomousNetworkId;
 				Result.RefreshSubnetIds = new long[] { Parent.ParentId };
 			}
@@ -374,7 +384,7 @@ namespace EasyIPServer
 				TItem Item = Tree.Item(IdsToMove[i]);
 				if (DestinationId != 0 && Tree.Path(Tree.Item(DestinationId)).Any(P => P.Id == Item.Id))
 					throw new Exception(string.Format("\"{0}\" cannot be moved into itself", Item.Text));
-				HashSet<long> Moving = new HashSet<long>(Tree.Descendants(Item.AutonomousNetworkId, Item.Id).Select(I => I.Id)) { Item.Id };
+				HashSet<long> Moving = Tree.SubtreeIds(new[] { Item });
 				if (Item.IsGroup)
 					CheckGroupPlace(DestinationAutonomousNetworkId, DestinationId, Item.Name);
 				// Subnets inside a moved group keep that group (and its restriction) above them.
@@ -485,8 +495,8 @@ namespace EasyIPServer
 					throw new Exception(string.Format("Subnet {0} does not lie within the new parent {1}", Child.Text, Describe(Net, NewParentCidr)));
 			}
 			// Any other sibling inside the new subnet goes into it as well, so no overlap is left.
-			List<TItem> Inside = Tree.Children(Parent).Where(S => !S.IsGroup && IPMath.Within(S.Net, S.Cidr, Net, NewParentCidr) && S.Cidr > NewParentCidr).ToList();
-			TItem NewParent = AddSubnet(User, Parent.AutonomousNetworkId, Parent.Id, Net, NewParentCidr, "", Inside.SelectMany(S => Tree.Descendants(Parent.AutonomousNetworkId, S.Id)).Concat(Inside).Select(M => M.Id).ToList());
+			List<TItem> Inside = SubnetsInside(Parent.AutonomousNetworkId, Parent.Id, Net, NewParentCidr);
+			TItem NewParent = AddSubnet(User, Parent.AutonomousNetworkId, Parent.Id, Net, NewParentCidr, "", Tree.SubtreeIds(Inside));
 			TEditResult Result = NewResult(Parent.AutonomousNetworkId);
 			foreach (TItem Child in Inside)
 			{
@@ -499,10 +509,7 @@ namespace EasyIPServer
 					Tree.Move(GrandChild, Child.AutonomousNetworkId, NewParent.Id);
 				foreach (TAddress Address in Tree.AddressesOf(Child.Id).ToList())
 					Tree.MoveAddress(Address, NewParent.Id);
-				long DeletedSubnets = 0, DeletedAddresses = 0;
-				Log("SUBNETS", Child.Id, User, "SUBNET", Child.Text, null);
-				Tree.Remove(Child, ref DeletedSubnets, ref DeletedAddresses);
-				Result.DeletedSubnetCount += DeletedSubnets;
+				RemoveItem(User, Child, Result);
 			}
 			Operation.Progress(1, 1);
 			Result.AddedSubnetCount = 1;

@@ -164,6 +164,18 @@ namespace EasyIPServer
 			return Result;
 		}
 
+		/// <summary>The ids of the items and of everything below them.</summary>
+		public HashSet<long> SubtreeIds(IEnumerable<TItem> Items)
+		{
+			HashSet<long> Result = new HashSet<long>();
+			foreach (TItem Item in Items)
+			{
+				Result.Add(Item.Id);
+				Result.UnionWith(Descendants(Item.AutonomousNetworkId, Item.Id).Select(I => I.Id));
+			}
+			return Result;
+		}
+
 		public int ChildCount(long AutonomousNetworkId, long ParentId)
 		{
 			List<TItem> List;
@@ -200,13 +212,26 @@ namespace EasyIPServer
 			return Result;
 		}
 
-		public void Add(TItem Item)
+		/// <summary>The network's name and every item down to Item (none for null), e.g. Head Office\Servers\10.0.0.0/16.</summary>
+		public string LongPath(long AutonomousNetworkId, TItem Item)
 		{
-			Items.Add(Item.Id, Item);
+			List<TItem> Chain = Item == null ? new List<TItem>() : Path(Item);
+			return string.Join("\\", new[] { Network(AutonomousNetworkId).Name }.Concat(Chain.Select(I => I.Text).Reverse()));
+		}
+
+		/// <summary>Files the item among the children of its parent.</summary>
+		private void IndexChild(TItem Item)
+		{
 			long K = Key(Item.AutonomousNetworkId, Item.ParentId);
 			if (!FChildren.ContainsKey(K))
 				FChildren[K] = new List<TItem>();
 			FChildren[K].Add(Item);
+		}
+
+		public void Add(TItem Item)
+		{
+			Items.Add(Item.Id, Item);
+			IndexChild(Item);
 		}
 
 		public void Move(TItem Item, long AutonomousNetworkId, long ParentId)
@@ -215,10 +240,7 @@ namespace EasyIPServer
 			long OldNetwork = Item.AutonomousNetworkId;
 			Item.AutonomousNetworkId = AutonomousNetworkId;
 			Item.ParentId = ParentId;
-			long K = Key(AutonomousNetworkId, ParentId);
-			if (!FChildren.ContainsKey(K))
-				FChildren[K] = new List<TItem>();
-			FChildren[K].Add(Item);
+			IndexChild(Item);
 			if (OldNetwork != AutonomousNetworkId)
 				foreach (TItem Child in Children(OldNetwork, Item.Id))
 					Move(Child, AutonomousNetworkId, Item.Id);
@@ -241,12 +263,18 @@ namespace EasyIPServer
 			Items.Remove(Item.Id);
 		}
 
-		public void Add(TAddress Address)
+		/// <summary>Files the address among those of its subnet.</summary>
+		private void IndexAddress(TAddress Address)
 		{
-			Addresses.Add(Address.Id, Address);
 			if (!FSubnetAddresses.ContainsKey(Address.SubnetId))
 				FSubnetAddresses[Address.SubnetId] = new SortedDictionary<BigInteger, TAddress>();
 			FSubnetAddresses[Address.SubnetId].Add(Address.IP.Value, Address);
+		}
+
+		public void Add(TAddress Address)
+		{
+			Addresses.Add(Address.Id, Address);
+			IndexAddress(Address);
 		}
 
 		public void Remove(TAddress Address)
@@ -260,9 +288,7 @@ namespace EasyIPServer
 		{
 			FSubnetAddresses[Address.SubnetId].Remove(Address.IP.Value);
 			Address.SubnetId = SubnetId;
-			if (!FSubnetAddresses.ContainsKey(SubnetId))
-				FSubnetAddresses[SubnetId] = new SortedDictionary<BigInteger, TAddress>();
-			FSubnetAddresses[SubnetId].Add(Address.IP.Value, Address);
+			IndexAddress(Address);
 		}
 
 		public long SubnetCount { get { return Items.Values.Count(I => !I.IsGroup); } }
