@@ -67,14 +67,6 @@ namespace EasyIP.Tests.Pages
             return Regex.Match(page.Body, "menuItem\\(event,&#39;" + menu + "&#39;,&#39;([0-9_]+)&#39;,&#39;" + value + "&#39;").Groups[1].Value;
         }
 
-        /// <summary>Clicks the tree node with this text (expanding the nodes named before it).</summary>
-        PageResponse Click(PageResponse main, params string[] path)
-        {
-            for (int i = 0; i < path.Length - 1; i++)
-                main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath(path[i]));
-            return site.PostBack(main, "RadTreeView1", null, "c:" + main.NodePath(path[path.Length - 1]));
-        }
-
         /// <summary>Opens the dialog that Main's answer names with radopen, as the browser would.</summary>
         PageResponse Open(PageResponse answer, string page)
         {
@@ -82,23 +74,11 @@ namespace EasyIP.Tests.Pages
             return site.Get(page);
         }
 
-        /// <summary>Ticks Progress.aspx until it closes; returns its last answer.</summary>
-        PageResponse RunProgress()
-        {
-            PageResponse progress = site.Get("Progress.aspx");
-            for (int i = 0; i < 100 && !progress.Body.Contains("add_load(Close"); i++)
-            {
-                System.Threading.Thread.Sleep(50);
-                progress = site.PostBack(progress, "Timer1");
-            }
-            return progress;
-        }
-
         /// <summary>The dialog hands its operation on to Progress.aspx, which runs it and closes.</summary>
         PageResponse Progress(PageResponse dialog)
         {
             Assert.Contains("add_load(OpenProgressWindow)", dialog.Body);
-            return RunProgress();
+            return site.RunProgress();
         }
 
         /// <summary>The dialog closed with CloseAndAjax: Main picks up the edit result.</summary>
@@ -118,7 +98,7 @@ namespace EasyIP.Tests.Pages
             TNetwork network = Store.Tree.Networks.Values.Single(n => n.Name == "W5 net");
             Assert.Equal("W5 notes", network.Notes);
 
-            main = Click(main, "W5 net");
+            main = site.Click(main, "W5 net");
             dialog = Open(site.PostBack(main, "rbtnEdit"), "AddAutonomousNetwork.aspx");
             Assert.Contains("W5 notes", dialog.Body);
             dialog = site.PostBack(dialog, "", Fields("AutonomousNetworkNameEdit", "W5 renamed", "AutonomousNetworkNotesEdit", "W5 new notes", "ButtonAddGroup", "OK"));
@@ -127,7 +107,7 @@ namespace EasyIP.Tests.Pages
             Assert.Equal("W5 new notes", network.Notes);
             Assert.NotEqual("", main.NodePath("W5 renamed"));
 
-            main = Click(main, "W5 renamed");
+            main = site.Click(main, "W5 renamed");
             dialog = Open(site.PostBack(main, "rbtnDelete"), "Prompt.aspx");
             dialog = site.PostBack(dialog, "", Fields("Button2", "Yes"));
             main = Refresh(main, dialog);
@@ -139,13 +119,13 @@ namespace EasyIP.Tests.Pages
         public void GroupsAreAddedEditedAddedManyAndDeleted()
         {
             long an = server.Connect().AddAutonomousNetwork("W6 net", "");
-            PageResponse main = Click(site.Get("Main.aspx"), "W6 net");
+            PageResponse main = site.Click(site.Get("Main.aspx"), "W6 net");
             PageResponse dialog = Open(site.PostBack(main, "rbtnAddGroup"), "EditGroup.aspx");
             dialog = site.PostBack(dialog, "", Fields("GroupName", "W6 group", "Restriction", "0", "ButtonAddGroup", "OK"));
             main = Refresh(main, dialog);
             TItem group = Store.Tree.Items.Values.Single(i => i.AutonomousNetworkId == an && i.Name == "W6 group");
 
-            main = Click(main, "W6 net", "W6 group");
+            main = site.Click(main, "W6 net", "W6 group");
             dialog = Open(site.PostBack(main, "rbtnEdit"), "EditGroup.aspx");
             Assert.Contains("value=\"W6 group\"", dialog.Body);
             dialog = site.PostBack(dialog, "", Fields("GroupName", "W6 edited", "Restriction", "1", "CheckLowIPv4", "on", "LowIPv4", "10.6.0.0",
@@ -155,7 +135,7 @@ namespace EasyIP.Tests.Pages
             Assert.Equal(4, group.IPVersion);
             Assert.Equal("10.6.255.255", IPMath.Short(group.High.Value));
 
-            main = Click(main, "W6 edited");
+            main = site.Click(main, "W6 edited");
             dialog = Open(site.PostBack(main, "AddGroupMenu", null, MenuPath(main, "AddGroupMenu", "AddMultipleGroups")), "AddMultipleGroups.aspx");
             dialog = site.PostBack(dialog, "", Fields("GroupNameEdit", "W6-#INDEX#", "StartIndexEdit", "1", "EndIndexEdit", "3", "PadWithZerosCheck", "on", "ButtonAddGroups", "OK"));
             main = Refresh(main, Progress(dialog));
@@ -163,14 +143,14 @@ namespace EasyIP.Tests.Pages
             Assert.NotEqual("", main.NodePath("W6-2"));
 
             // A typed list as the browser posts it (CRLF, a blank line), after a refused one: the refusal is not shown again.
-            main = Click(main, "W6 edited");
+            main = site.Click(main, "W6 edited");
             dialog = Open(site.PostBack(main, "AddGroupMenu", null, MenuPath(main, "AddGroupMenu", "AddMultipleGroups")), "AddMultipleGroups.aspx");
             dialog = site.PostBack(dialog, "RadTabStrip1", null, "1");
             Assert.Contains("alert('A group needs a name')", Progress(site.PostBack(dialog, "", Fields("FreeEdit", " ", "ButtonAddGroups", "OK"))).Body);
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("FreeEdit", "W6-a\r\n\r\nW6-b\r\n", "ButtonAddGroups", "OK"))));
             Assert.Equal(new[] { "W6-1", "W6-2", "W6-3", "W6-a", "W6-b" }, Store.Tree.Items.Values.Where(i => i.ParentId == group.Id).Select(i => i.Name).OrderBy(n => n));
 
-            main = Click(main, "W6 edited");
+            main = site.Click(main, "W6 edited");
             dialog = Open(site.PostBack(main, "rbtnDelete"), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button2", "Yes"))));
             Assert.False(Store.Tree.Items.ContainsKey(group.Id));
@@ -181,7 +161,7 @@ namespace EasyIP.Tests.Pages
         public void SubnetIsAddedWithChildrenWhichAreDeleted()
         {
             long an = server.Connect().AddAutonomousNetwork("W7 net", "");
-            PageResponse main = Click(site.Get("Main.aspx"), "W7 net");
+            PageResponse main = site.Click(site.Get("Main.aspx"), "W7 net");
             PageResponse dialog = Open(site.PostBack(main, "rbtnAddSubnets"), "AddSubnets.aspx");
             dialog = site.PostBack(dialog, "IPv4SubnetEdit", Fields("VersionDropDown", "IPv4", "IPv4SubnetEdit", "172.20.300.0"));
             Assert.Contains("alert('172.20.300.0 is not a valid IPv4 subnet.", dialog.Body);
@@ -196,7 +176,7 @@ namespace EasyIP.Tests.Pages
             Assert.Equal(new[] { "10.7.64.0/18" }, Store.Tree.Children(subnet).Select(c => c.Text));
             Assert.NotEqual("", main.NodePath("10.7.64.0"));
 
-            main = Click(main, "10.7.0.0");
+            main = site.Click(main, "10.7.0.0");
             dialog = Open(site.PostBack(main, "rbtnDeleteChildren"), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button2", "Yes"))));
             Assert.Empty(Store.Tree.Children(subnet));
@@ -210,10 +190,10 @@ namespace EasyIP.Tests.Pages
         public void UnallocatedSubnetsAreFoundAndAdded()
         {
             long an = Network("W7u net", "10.17.0.0/16", "10.17.0.0/18");
-            PageResponse main = Click(site.Get("Main.aspx"), "W7u net", "10.17.0.0");
+            PageResponse main = site.Click(site.Get("Main.aspx"), "W7u net", "10.17.0.0");
             PageResponse dialog = Open(site.PostBack(main, "AddSubnetMenu", null, MenuPath(main, "AddSubnetMenu", "AddUnallocatedSubnets")), "AddUnallocatedSubnets.aspx");
             Assert.Contains("radopen(\"Progress.aspx\"", site.PostBack(dialog, "Timer1").Body);
-            Assert.Contains("add_load(CloseWindow)", RunProgress().Body);
+            Assert.Contains("add_load(CloseWindow)", site.RunProgress().Body);
             dialog = site.PostBack(dialog, "", Fields("btnHidden", ""));
             Assert.Contains("10.17.128.0", dialog.Body);
             // The second row, the free 10.17.64.0/18, is drawn as the other free rows: no (empty) image beside its tick box.
@@ -229,7 +209,7 @@ namespace EasyIP.Tests.Pages
         public void AllChildrenAreAddedMergedUnderANewParentAndTheParentRemoved()
         {
             long an = Network("W7m net", "10.27.0.0/16");
-            PageResponse main = Click(site.Get("Main.aspx"), "W7m net", "10.27.0.0");
+            PageResponse main = site.Click(site.Get("Main.aspx"), "W7m net", "10.27.0.0");
             PageResponse dialog = Open(site.PostBack(main, "rbtnAddSubnets"), "AddSubnets.aspx");
             dialog = site.PostBack(dialog, "", Fields("IPv4SupernetCheck", "on", "IPv4SecondaryMaskEdit", Option(dialog, "IPv4SecondaryMaskEdit", "18 "), "ButtonAddSubnets", "OK"));
             main = Refresh(main, Progress(dialog));
@@ -237,7 +217,7 @@ namespace EasyIP.Tests.Pages
             Assert.Equal(4, Store.Tree.Children(parent).Count);
             Subnet(server.Connect(), an, Store.Tree.Children(parent).Single(c => c.Text == "10.27.64.0/18").Id, "10.27.64.0/20");
 
-            main = Click(main, "10.27.0.0");
+            main = site.Click(main, "10.27.0.0");
             dialog = Open(site.PostBack(main, "rbtnMergeChildSubnets"), "MergeChildSubnets.aspx");
             dialog = site.PostBack(dialog, "", Fields("SubnetMaskDropDown", "17", "PreserveChildSubnetsCheckBox", "on", "btnOk", "OK"));
             main = Refresh(main, dialog);
@@ -257,13 +237,13 @@ namespace EasyIP.Tests.Pages
             long an = connection.AddAutonomousNetwork("W8 net", "");
             long a = connection.AddGroup(an, 0, "W8 A", global::NordaNex.TIPVers.ivGroup, null, null).SelectedSubnetIds[0];
             long b = connection.AddGroup(an, 0, "W8 B", global::NordaNex.TIPVers.ivGroup, null, null).SelectedSubnetIds[0];
-            PageResponse main = Click(site.Get("Main.aspx"), "W8 net", "W8 A");
-            main = Click(site.PostBack(main, "rbtnCut"), "W8 B");
+            PageResponse main = site.Click(site.Get("Main.aspx"), "W8 net", "W8 A");
+            main = site.Click(site.PostBack(main, "rbtnCut"), "W8 B");
             PageResponse dialog = Open(site.PostBack(main, "rbtnPaste"), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button2", "Yes"))));
             Assert.Equal(b, Store.Tree.Items[a].ParentId);
 
-            main = Click(main, "W8 B");
+            main = site.Click(main, "W8 B");
             dialog = Open(site.PostBack(main, "RadTreeView1", null, "d:" + main.NodePath("W8 A") + ":" + main.NodePath("W8 net")), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button2", "Yes"))));
             Assert.Equal(0, Store.Tree.Items[a].ParentId);
@@ -280,8 +260,8 @@ namespace EasyIP.Tests.Pages
             Subnet(connection, an, Subnet(connection, an, 0, "10.18.0.0/16"), "10.18.1.0/24");
             long target = Subnet(connection, an, 0, "10.19.0.0/16");
 
-            PageResponse main = Click(site.Get("Main.aspx"), "W8c net", "W8 src");
-            main = Click(site.PostBack(main, "rbtnCopy"), "W8 dst");
+            PageResponse main = site.Click(site.Get("Main.aspx"), "W8c net", "W8 src");
+            main = site.Click(site.PostBack(main, "rbtnCopy"), "W8 dst");
             PageResponse dialog = Open(site.PostBack(main, "rbtnPaste"), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button2", "Yes"))));
             TItem copy = Store.Tree.Children(Store.Tree.Items[dst]).Single();
@@ -289,8 +269,8 @@ namespace EasyIP.Tests.Pages
             Assert.Equal("W8 sub", Store.Tree.Children(copy).Single().Name);
 
             // The subnet copied after the group is what is pasted.
-            main = Click(main, "10.18.0.0");
-            main = Click(site.PostBack(main, "rbtnCopy"), "10.19.0.0");
+            main = site.Click(main, "10.18.0.0");
+            main = site.Click(site.PostBack(main, "rbtnCopy"), "10.19.0.0");
             dialog = Open(site.PostBack(main, "rbtnPaste"), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button4", "No"))));
             Assert.Equal("10.19.1.0/24", Store.Tree.Children(Store.Tree.Items[target]).Single().Text);
@@ -300,7 +280,7 @@ namespace EasyIP.Tests.Pages
         public void AddressesAreAddedEditedAndDeleted()
         {
             long an = Network("W9 net", "10.9.0.0/24");
-            PageResponse main = Click(site.Get("Main.aspx"), "W9 net", "10.9.0.0");
+            PageResponse main = site.Click(site.Get("Main.aspx"), "W9 net", "10.9.0.0");
             PageResponse dialog = Open(site.PostBack(main, "rbtnAddIPs"), "AddIPAddresses.aspx");
             dialog = site.PostBack(dialog, "", Fields("1", "RadioAddRange", "EditLowIP", "10.9.0.1", "EditHighIP", "10.9.0.4", "ButtonAddGroup", "OK"));
             main = Refresh(main, Progress(dialog));
@@ -332,7 +312,7 @@ namespace EasyIP.Tests.Pages
             connection.AddAddressRangeToSubnet(subnet, "10.10.0.1", "10.10.0.3", false);
             while (connection.Working)
                 System.Threading.Thread.Sleep(20);
-            PageResponse main = Click(site.Get("Main.aspx"), "W10 net", "10.10.0.0");
+            PageResponse main = site.Click(site.Get("Main.aspx"), "W10 net", "10.10.0.0");
             main = site.PostBack(main, "RadMenu1", Fields("RadGrid1", "0", "radGridClickedRowIndex", "0"), MenuPath(main, "RadMenu1", "MarkIPAddresses"));
             PageResponse dialog = Open(site.PostBack(main, "RadMenu1", Fields("RadGrid1", "1,2", "radGridClickedRowIndex", "1"), MenuPath(main, "RadMenu1", "LinkIPAddresses")), "LinkIPAddresses.aspx");
             dialog = site.PostBack(dialog, "", Fields("UseDescriptionCheckBox", "on", "DescriptionDropDown", "W10 link", "AddLinksButton", "OK"));

@@ -38,11 +38,12 @@ namespace EasyIP.Tests.Pages
                 host.SetAppSetting(key, ConfigurationManager.AppSettings[key]);
         }
 
-        /// <summary>Logs on through Login.aspx as the server's user; returns the answer to the postback.</summary>
-        public PageResponse LogOn()
+        /// <summary>Logs on through Login.aspx as the server's user (with the given password, ticking Remember me if asked); returns the answer to the postback.</summary>
+        public PageResponse LogOn(string password = ServerFixture.Password, bool rememberMe = false)
         {
-            return PostBack(Get("Login.aspx"), "", new Dictionary<string, string> {
-                { "Username", ServerFixture.Username }, { "Password", ServerFixture.Password }, { "LogonButton", "Connect" } });
+            var fields = new Dictionary<string, string> { { "Username", ServerFixture.Username }, { "Password", password }, { "LogonButton", "Connect" } };
+            if (rememberMe) fields["RememberMe"] = "on";
+            return PostBack(Get("Login.aspx"), "", fields);
         }
 
         static string FindSiteRoot()
@@ -91,6 +92,26 @@ namespace EasyIP.Tests.Pages
 
         /// <summary>Calls a script service method (Callback.asmx/Method) as the page's client script does, with a JSON body.</summary>
         public PageResponse PostJson(string pathAndQuery, string json) { return Send("POST", pathAndQuery, json); }
+
+        /// <summary>Clicks the node of the page's tree (RadTreeView1) with this text, expanding the nodes named before it.</summary>
+        public PageResponse Click(PageResponse page, params string[] path)
+        {
+            for (int i = 0; i < path.Length - 1; i++)
+                page = PostBack(page, "RadTreeView1", null, "e:" + page.NodePath(path[i]));
+            return PostBack(page, "RadTreeView1", null, "c:" + page.NodePath(path[path.Length - 1]));
+        }
+
+        /// <summary>Opens Progress.aspx and ticks its timer until it closes; returns its last answer.</summary>
+        public PageResponse RunProgress()
+        {
+            PageResponse progress = Get("Progress.aspx");
+            for (int i = 0; i < 100 && !progress.Body.Contains("add_load(Close"); i++)
+            {
+                System.Threading.Thread.Sleep(50);
+                progress = PostBack(progress, "Timer1");
+            }
+            return progress;
+        }
     }
 
     /// <summary>Lives in the hosted application domain and runs one request at a time through HttpRuntime.</summary>

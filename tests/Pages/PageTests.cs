@@ -25,10 +25,7 @@ namespace EasyIP.Tests.Pages
         {
             var site = new PageSite(server);
             site.LogOn();
-            PageResponse main = site.Get("Main.aspx");
-            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Head Office"));
-            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Servers"));
-            main = site.PostBack(main, "RadTreeView1", null, "c:" + main.NodePath("10.0.0.0"));
+            PageResponse main = site.Click(site.Get("Main.aspx"), "Head Office", "Servers", "10.0.0.0");
             Assert.Contains("MergeChildSubnets.aspx", site.PostBack(main, "rbtnMergeChildSubnets").Body);
             PageResponse response = site.Get("MergeChildSubnets.aspx");
             Assert.Equal(200, response.Status);

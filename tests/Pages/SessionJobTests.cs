@@ -12,19 +12,12 @@ namespace EasyIP.Tests.Pages
 
         public SessionJobTests(ServerFixture server) { this.server = server; }
 
-        static Dictionary<string, string> Logon(string password, bool rememberMe)
-        {
-            var fields = new Dictionary<string, string> { { "Username", ServerFixture.Username }, { "Password", password }, { "LogonButton", "Connect" } };
-            if (rememberMe) fields["RememberMe"] = "on";
-            return fields;
-        }
-
         [Fact]
         public void LogOnRemembersTheUserAndLogOffForgetsThePassword()
         {
             var site = new PageSite(server);
-            Assert.Contains("alert('Invalid username or password')", site.PostBack(site.Get("Login.aspx"), "", Logon("wrong", true)).Body);
-            Assert.Contains("add_load(CloseAndRedirect)", site.PostBack(site.Get("Login.aspx"), "", Logon(ServerFixture.Password, true)).Body);
+            Assert.Contains("alert('Invalid username or password')", site.LogOn("wrong", true).Body);
+            Assert.Contains("add_load(CloseAndRedirect)", site.LogOn(ServerFixture.Password, true).Body);
             // Remembered: the start page logs on again from the cookies and goes to Main.aspx.
             Assert.Equal("/Main.aspx", site.Get("Default.aspx").Location);
             Assert.Contains(">" + ServerFixture.Username + "<", site.Get("Main.aspx").Body);
@@ -39,7 +32,7 @@ namespace EasyIP.Tests.Pages
         public void ATimedOutSessionReturnsToLogOn()
         {
             var site = new PageSite(server);
-            site.PostBack(site.Get("Login.aspx"), "", Logon(ServerFixture.Password, false));
+            site.LogOn();
             int timeout = server.Server.Store.InactivityTimeoutMinutes;
             server.Server.Store.InactivityTimeoutMinutes = -1;
             try

@@ -31,20 +31,7 @@ namespace EasyIP.Tests.Pages
             connection.AddGroup(id, 0, network + " group", TIPVers.ivGroup, "", "");
             site = new PageSite(server);
             site.LogOn();
-            PageResponse main = site.Get("Main.aspx");
-            return site.PostBack(main, "RadTreeView1", null, "c:" + main.NodePath(network));
-        }
-
-        /// <summary>Opens Progress.aspx and ticks its timer until it closes; returns its last answer.</summary>
-        static PageResponse RunProgress(PageSite site)
-        {
-            PageResponse progress = site.Get("Progress.aspx");
-            for (int i = 0; i < 50 && !progress.Body.Contains("add_load(Close"); i++)
-            {
-                System.Threading.Thread.Sleep(100);
-                progress = site.PostBack(progress, "Timer1");
-            }
-            return progress;
+            return site.Click(site.Get("Main.aspx"), network);
         }
 
         /// <summary>The index of the first grid row whose markup holds the text.</summary>
@@ -62,7 +49,7 @@ namespace EasyIP.Tests.Pages
             PageResponse prompt = site.Get("Prompt.aspx");
             Assert.Contains("undo " + description + "?", prompt.Body);
             Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(prompt, "", Button("Button2")).Body);
-            Assert.Contains("add_load(CloseAndAjax)", RunProgress(site).Body);
+            Assert.Contains("add_load(CloseAndAjax)", site.RunProgress().Body);
             return site.PostBack(main, "RadAjaxManager1", null, "Operation");
         }
 
@@ -107,12 +94,10 @@ namespace EasyIP.Tests.Pages
             connection.AddSubnets(an, 0, new[] { new TSubnet { Subnet = "10.12.0.0", CidrMask = 24, Comment = "" } });
             while (connection.Working)
                 System.Threading.Thread.Sleep(20);
-            main = site.Get("Main.aspx");
-            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Undo network"));
-            main = site.PostBack(main, "RadTreeView1", null, "c:" + main.NodePath("10.12.0.0"));
+            main = site.Click(site.Get("Main.aspx"), "Undo network", "10.12.0.0");
             Assert.Contains("AddIPAddresses.aspx", site.PostBack(main, "rbtnAddIPs").Body);
             site.PostBack(site.Get("AddIPAddresses.aspx"), "", new Dictionary<string, string> { { "1", "RadioAddRange" }, { "EditLowIP", "10.12.0.1" }, { "EditHighIP", "10.12.0.2" }, { "ButtonAddGroup", "OK" } });
-            Assert.Contains("add_load(CloseAndAjax)", RunProgress(site).Body);
+            Assert.Contains("add_load(CloseAndAjax)", site.RunProgress().Body);
             main = Undo(site, site.PostBack(main, "RadAjaxManager1", null, "Operation"), "Add IP addresses 10.12.0.1 - 10.12.0.2");
             Assert.Matches("rtSelected\"[^>]*><span[^>]*>Undo network<", main.Body);
         }
@@ -132,7 +117,7 @@ namespace EasyIP.Tests.Pages
             if (field != null)
                 fields[field] = value;
             Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(site.Get(dialog), "", fields).Body);
-            Assert.Contains("add_load(CloseAndDownloadFile)", RunProgress(site).Body);
+            Assert.Contains("add_load(CloseAndDownloadFile)", site.RunProgress().Body);
             Assert.Equal("/DownloadFile.aspx", site.PostBack(main, "RadAjaxManager1", null, "DownloadFile").Location);
             PageResponse download = site.Get("DownloadFile.aspx");
             Assert.Equal("attachment; filename=" + file, download.Headers["Content-Disposition"]);
@@ -146,10 +131,10 @@ namespace EasyIP.Tests.Pages
             long an;
             PageResponse main = OpenMain("Report network", out site, out an);
             PageResponse report = site.Get("Report.aspx");
-            report = site.PostBack(report, "RadTreeView1", null, "c:" + report.NodePath("Subnet summary"));
+            report = site.Click(report, "Subnet summary");
             Assert.Contains("Subnets with their comments", report.Body);
             Assert.Contains("add_load(OpenProgressWindow)", site.PostBack(report, "", Button("btnSave")).Body);
-            Assert.Contains("add_load(CloseAndDownloadFile)", RunProgress(site).Body);
+            Assert.Contains("add_load(CloseAndDownloadFile)", site.RunProgress().Body);
             Assert.Equal("/DownloadFile.aspx", site.PostBack(main, "RadAjaxManager1", null, "DownloadFile").Location);
             PageResponse download = site.Get("DownloadFile.aspx");
             Assert.Equal("attachment; filename=Subnets-Subnet summary.pdf", download.Headers["Content-Disposition"]);
@@ -163,8 +148,7 @@ namespace EasyIP.Tests.Pages
             PageSite site;
             long an;
             PageResponse main = OpenMain("Favourite network", out site, out an);
-            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Favourite network"));
-            main = site.PostBack(main, "RadTreeView1", null, "c:" + main.NodePath("Favourite network group"));
+            main = site.Click(main, "Favourite network", "Favourite network group");
             Assert.Contains("AddFavourites.aspx", site.PostBack(main, "FavouritesMenu", null, "0").Body);
             PageResponse add = site.Get("AddFavourites.aspx");
             site.PostBack(add, "", new Dictionary<string, string> { { "txtObject", "Favourite network group" }, { "txtDescription", "My favourite" }, { "btnOk", "OK" } });
@@ -188,10 +172,8 @@ namespace EasyIP.Tests.Pages
             PageSite site;
             long an;
             PageResponse main = OpenMain("Discovery network", out site, out an);
-            main = site.PostBack(main, "RadTreeView1", null, "e:" + main.NodePath("Discovery network"));
-            string node = main.NodePath("Discovery network group");
-            main = site.PostBack(main, "RadTreeView1", null, "c:" + node);
-            Assert.Contains("UserFiles.aspx", site.PostBack(main, "RadTreeView1", null, "m:" + node + ":20").Body);
+            main = site.Click(main, "Discovery network", "Discovery network group");
+            Assert.Contains("UserFiles.aspx", site.PostBack(main, "RadTreeView1", null, "m:" + main.NodePath("Discovery network group") + ":20").Body);
             Assert.Contains("data-k-filename=\"Ping sweep\"", site.Get("UserFiles.aspx").Body);
             PageResponse bots = site.Get("HostDiscovery.aspx?Filename=Ping%20sweep");
             string bot = Regex.Match(bots.Body, "data-k-discoverybotid=\"(\\d+)\"").Groups[1].Value;
