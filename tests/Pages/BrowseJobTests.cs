@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using EasyIP.Tests.Server;
 using EasyIP.Web.Client.Connection;
 using NordaNex;
@@ -22,20 +21,15 @@ namespace EasyIP.Tests.Pages
             TClientConnection c = server.Connect();
             long an = c.AddAutonomousNetwork(name, "");
             c.AddSubnets(an, 0, new[] { new TSubnet { Subnet = prefix + ".0.0", CidrMask = 16, Comment = "" } });
-            Wait(c);
+            ServerFixture.Wait(c);
             long parent = (long)c.GetRootNodes(an).Rows[0]["ID"];
             c.AddAllChildSubnets(new[] { parent }, 22);
-            Wait(c);
+            ServerFixture.Wait(c);
             long first = (long)c.GetChildNodes(parent).Rows[0]["ID"];
             c.AddAddressRangeToSubnet(first, prefix + ".0.1", prefix + ".0.5", false);
-            Wait(c);
+            ServerFixture.Wait(c);
             c.Logout();
             return first;
-        }
-
-        static void Wait(TClientConnection c)
-        {
-            for (int i = 0; c.Working && i < 400; i++) Thread.Sleep(25);
         }
 
         /// <summary>Clicks a tree node as the browser does: the tree's selection field holds the node.</summary>
@@ -67,7 +61,7 @@ namespace EasyIP.Tests.Pages
             Assert.Contains(">10.60.0.5<", main.Body);
             TClientConnection other = server.Connect();
             other.AddAddressRangeToSubnet(first, "10.60.0.6", "10.60.0.6", false);
-            Wait(other);
+            ServerFixture.Wait(other);
             Assert.Contains(">10.60.0.6<", site.PostBack(main, "rbtnRefresh").Body);
         }
 
@@ -171,7 +165,7 @@ namespace EasyIP.Tests.Pages
             TClientConnection c = server.Connect();
             long an = c.AddAutonomousNetwork("Progress job", "");
             c.AddSubnets(an, 0, new[] { new TSubnet { Subnet = "10.64.0.0", CidrMask = 16, Comment = "" } });
-            Wait(c);
+            ServerFixture.Wait(c);
             long subnet = (long)c.GetRootNodes(an).Rows[0]["ID"];
             var site = new PageSite(server);
             site.LogOn();

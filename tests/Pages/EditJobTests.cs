@@ -49,8 +49,7 @@ namespace EasyIP.Tests.Pages
         static long Subnet(EasyIP.Web.Client.Connection.TClientConnection connection, long an, long parent, string subnet)
         {
             connection.AddSubnets(an, parent, new[] { new global::NordaNex.TSubnet { Subnet = subnet.Split('/')[0], CidrMask = int.Parse(subnet.Split('/')[1]), Comment = "" } });
-            while (connection.Working)
-                System.Threading.Thread.Sleep(20);
+            ServerFixture.Wait(connection);
             return connection.GetAndClearEditResult().SelectedSubnetIds[0];
         }
 
@@ -310,8 +309,7 @@ namespace EasyIP.Tests.Pages
             long an = connection.AddAutonomousNetwork("W10 net", "");
             long subnet = Subnet(connection, an, 0, "10.10.0.0/29");
             connection.AddAddressRangeToSubnet(subnet, "10.10.0.1", "10.10.0.3", false);
-            while (connection.Working)
-                System.Threading.Thread.Sleep(20);
+            ServerFixture.Wait(connection);
             PageResponse main = site.Click(site.Get("Main.aspx"), "W10 net", "10.10.0.0");
             main = site.PostBack(main, "RadMenu1", Fields("RadGrid1", "0", "radGridClickedRowIndex", "0"), MenuPath(main, "RadMenu1", "MarkIPAddresses"));
             PageResponse dialog = Open(site.PostBack(main, "RadMenu1", Fields("RadGrid1", "1,2", "radGridClickedRowIndex", "1"), MenuPath(main, "RadMenu1", "LinkIPAddresses")), "LinkIPAddresses.aspx");

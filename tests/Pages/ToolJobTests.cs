@@ -92,8 +92,7 @@ namespace EasyIP.Tests.Pages
             // An address add undone: Main reloads with the subnet's network selected.
             connection = server.Connect();
             connection.AddSubnets(an, 0, new[] { new TSubnet { Subnet = "10.12.0.0", CidrMask = 24, Comment = "" } });
-            while (connection.Working)
-                System.Threading.Thread.Sleep(20);
+            ServerFixture.Wait(connection);
             main = site.Click(site.Get("Main.aspx"), "Undo network", "10.12.0.0");
             Assert.Contains("AddIPAddresses.aspx", site.PostBack(main, "rbtnAddIPs").Body);
             site.PostBack(site.Get("AddIPAddresses.aspx"), "", new Dictionary<string, string> { { "1", "RadioAddRange" }, { "EditLowIP", "10.12.0.1" }, { "EditHighIP", "10.12.0.2" }, { "ButtonAddGroup", "OK" } });

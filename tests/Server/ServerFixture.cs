@@ -49,6 +49,13 @@ namespace EasyIP.Tests.Server
 			return Connection;
 		}
 
+		/// <summary>Waits (up to 10 seconds) for the connection's background operation to finish.</summary>
+		public static void Wait(TClientConnection Connection)
+		{
+			for (int I = 0; Connection.Working && I < 400; I++)
+				System.Threading.Thread.Sleep(25);
+		}
+
 		public void Dispose() { Server.Dispose(); }
 	}
 }
