@@ -93,21 +93,9 @@ namespace Telerik.Web.UI
 
         public void Clear() { List.Clear(); }
 
-        public RadComboBoxItem FindItemByValue(string value)
-        {
-            foreach (ListItem li in List)
-                if (li.Value == value)
-                    return owner.Wrap(li);
-            return null;
-        }
+        public RadComboBoxItem FindItemByValue(string value) { return owner.Wrap(List.FindByValue(value)); }
 
-        public RadComboBoxItem FindItemByText(string text)
-        {
-            foreach (ListItem li in List)
-                if (li.Text == text)
-                    return owner.Wrap(li);
-            return null;
-        }
+        public RadComboBoxItem FindItemByText(string text) { return owner.Wrap(List.FindByText(text)); }
 
         public IEnumerator<RadComboBoxItem> GetEnumerator()
         {
@@ -143,8 +131,11 @@ namespace Telerik.Web.UI
 
         string CustomText { get { return (string)ViewState["CustomText"]; } set { ViewState["CustomText"] = value; } }
 
+        /// <summary>The item wrapping this list item (null for none).</summary>
         internal RadComboBoxItem Wrap(ListItem li)
         {
+            if (li == null)
+                return null;
             foreach (RadComboBoxItem w in wrappers)
                 if (ReferenceEquals(w.Item, li))
                     return w;
