@@ -1,5 +1,6 @@
 // Stand-in for Telerik.Web.UI's client side: the small script that the stand-in controls emit
-// (radopen, GetRadWindow, $find, $telerik.$) and the server helpers that write postback calls.
+// (radopen, GetRadWindow, $find, $telerik.$) and the server helpers that write postback calls and
+// selection fields.
 using System;
 using System.Text;
 using System.Web;
@@ -184,6 +185,13 @@ window.GetRadWindow = window.GetRadWindow || function () {
         internal static string PostBack(Control c, string argument)
         {
             return "__doPostBack(" + Str(c.UniqueID) + "," + Str(argument) + ")";
+        }
+
+        /// <summary>The hidden field a control's selection posts back in: named like the control, so
+        /// it reaches the control's LoadPostData, with the id "ClientID_sel" the client script updates.</summary>
+        internal static string SelectionField(Control c, string value)
+        {
+            return "<input type=\"hidden\" name=\"" + c.UniqueID + "\" id=\"" + c.ClientID + "_sel\" value=\"" + value + "\" />";
         }
     }
 }

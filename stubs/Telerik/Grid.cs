@@ -733,7 +733,7 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            writer.Write("<input type=\"hidden\" name=\"" + UniqueID + "\" id=\"" + ClientID + "_sel\" value=\"" + string.Join(",", new List<string>(selectedIndexes).ToArray()) + "\" />");
+            writer.Write(RadScript.SelectionField(this, string.Join(",", new List<string>(selectedIndexes).ToArray())));
             writer.Write("<div id=\"" + ClientID + "_GridData\" style=\"overflow:auto\">");
             master.RenderControl(writer);
             writer.Write("</div>");

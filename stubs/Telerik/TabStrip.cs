@@ -112,7 +112,7 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            writer.Write("<input type=\"hidden\" name=\"" + UniqueID + "\" id=\"" + ClientID + "_sel\" value=\"" + SelectedIndex + "\" />");
+            writer.Write(RadScript.SelectionField(this, SelectedIndex.ToString()));
             writer.Write("<ul style=\"list-style:none;margin:0;padding:0\">");
             for (int i = 0; i < Tabs.Count; i++)
             {
@@ -171,7 +171,7 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            writer.Write("<input type=\"hidden\" name=\"" + UniqueID + "\" id=\"" + ClientID + "_sel\" value=\"" + SelectedIndex + "\" />");
+            writer.Write(RadScript.SelectionField(this, SelectedIndex.ToString()));
             base.RenderContents(writer);
         }
     }

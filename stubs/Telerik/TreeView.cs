@@ -357,7 +357,7 @@ namespace Telerik.Web.UI
             List<string> selected = new List<string>();
             foreach (RadTreeNode node in SelectedNodes)
                 selected.Add(node.Path);
-            writer.Write("<input type=\"hidden\" name=\"" + UniqueID + "\" id=\"" + ClientID + "_sel\" value=\"" + string.Join(",", selected.ToArray()) + "\" />");
+            writer.Write(RadScript.SelectionField(this, string.Join(",", selected.ToArray())));
             RenderNodes(writer, Nodes, true);
             base.RenderContents(writer);
         }
