@@ -2,6 +2,7 @@
 // layout controls (RadSplitter, RadPane, RadSplitBar, RadScriptManager, skin/decorator managers).
 // Layout and skin settings are kept as values; panes render as plain boxes.
 using System;
+using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -26,6 +27,25 @@ namespace Telerik.Web.UI
     public class AnimationSettings
     {
         public AnimationType Type { get; set; }
+    }
+
+    /// <summary>What the nested item lists of RadMenu and RadTreeView share.</summary>
+    internal static class ItemLists
+    {
+        /// <summary>The item at an index path ("2_0" = first child of the third item), or null.</summary>
+        internal static T FindByPath<T>(IList<T> items, string path, Func<T, IList<T>> children) where T : class
+        {
+            T item = null;
+            foreach (string part in path.Split('_'))
+            {
+                int i;
+                if (!int.TryParse(part, out i) || i < 0 || i >= items.Count)
+                    return null;
+                item = items[i];
+                items = children(item);
+            }
+            return item;
+        }
     }
 
     /// <summary>Base of the stand-in's visible controls: a WebControl with a skin name, whose markup

@@ -54,20 +54,7 @@ namespace Telerik.Web.UI
             }
         }
 
-        internal RadMenuItem FindByPath(string path)
-        {
-            RadMenuItemCollection items = this;
-            RadMenuItem item = null;
-            foreach (string part in path.Split('_'))
-            {
-                int i;
-                if (!int.TryParse(part, out i) || i < 0 || i >= items.Count)
-                    return null;
-                item = items[i];
-                items = item.Items;
-            }
-            return item;
-        }
+        internal RadMenuItem FindByPath(string path) { return ItemLists.FindByPath(this, path, m => m.Items); }
 
         internal object[] Save()
         {

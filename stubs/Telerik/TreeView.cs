@@ -155,20 +155,7 @@ namespace Telerik.Web.UI
             }
         }
 
-        internal RadTreeNode FindByPath(string path)
-        {
-            RadTreeNodeCollection nodes = this;
-            RadTreeNode node = null;
-            foreach (string part in path.Split('_'))
-            {
-                int i;
-                if (!int.TryParse(part, out i) || i < 0 || i >= nodes.Count)
-                    return null;
-                node = nodes[i];
-                nodes = node.Nodes;
-            }
-            return node;
-        }
+        internal RadTreeNode FindByPath(string path) { return ItemLists.FindByPath(this, path, n => n.Nodes); }
     }
 
     public class RadTreeNodeEventArgs : EventArgs
