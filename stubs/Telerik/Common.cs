@@ -29,9 +29,19 @@ namespace Telerik.Web.UI
         public AnimationType Type { get; set; }
     }
 
-    /// <summary>What the nested item lists of RadMenu and RadTreeView share.</summary>
+    /// <summary>What the item lists kept in view state (RadMenu, RadTreeView, RadListBox) share.</summary>
     internal static class ItemLists
     {
+        /// <summary>Makes the list count items long, dropping items from the end or adding new ones,
+        /// so that the items kept keep their identity when view state is applied onto them.</summary>
+        internal static void Resize<T>(IList<T> items, int count) where T : new()
+        {
+            while (items.Count > count)
+                items.RemoveAt(items.Count - 1);
+            while (items.Count < count)
+                items.Add(new T());
+        }
+
         /// <summary>The item at an index path ("2_0" = first child of the third item), or null.</summary>
         internal static T FindByPath<T>(IList<T> items, string path, Func<T, IList<T>> children) where T : class
         {

@@ -48,12 +48,9 @@ namespace Telerik.Web.UI
             object[] state = (object[])savedState;
             base.LoadViewState(state[0]);
             object[] saved = (object[])state[1];
-            while (Items.Count > saved.Length)
-                Items.RemoveAt(Items.Count - 1);
+            ItemLists.Resize(Items, saved.Length);
             for (int i = 0; i < saved.Length; i++)
             {
-                if (i == Items.Count)
-                    Items.Add(new RadListBoxItem());
                 object[] s = (object[])saved[i];
                 RadListBoxItem item = Items[i];
                 item.Text = (string)s[0]; item.Value = (string)s[1]; item.ImageUrl = (string)s[2];

@@ -71,12 +71,9 @@ namespace Telerik.Web.UI
         /// removing items where the saved list differs.</summary>
         internal void Load(object[] saved)
         {
-            while (Count > saved.Length)
-                RemoveAt(Count - 1);
+            ItemLists.Resize(this, saved.Length);
             for (int i = 0; i < saved.Length; i++)
             {
-                if (i == Count)
-                    Add(new RadMenuItem());
                 object[] s = (object[])saved[i];
                 RadMenuItem m = this[i];
                 m.Text = (string)s[0]; m.Value = (string)s[1]; m.ImageUrl = (string)s[2]; m.DisabledImageUrl = (string)s[3];

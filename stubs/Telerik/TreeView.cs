@@ -135,14 +135,9 @@ namespace Telerik.Web.UI
 
         internal void Load(object[] saved)
         {
-            while (Count > saved.Length)
-                RemoveAt(Count - 1);
+            ItemLists.Resize(this, saved.Length);
             for (int i = 0; i < saved.Length; i++)
-            {
-                if (i == Count)
-                    Add(new RadTreeNode());
                 this[i].Load((object[])saved[i]);
-            }
         }
 
         internal void Collect(List<RadTreeNode> list, Func<RadTreeNode, bool> take)
