@@ -2,6 +2,7 @@
 // layout controls (RadSplitter, RadPane, RadSplitBar, RadScriptManager, skin/decorator managers).
 // Layout and skin settings are kept as values; panes render as plain boxes.
 using System;
+using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -26,6 +27,35 @@ namespace Telerik.Web.UI
     public class AnimationSettings
     {
         public AnimationType Type { get; set; }
+    }
+
+    /// <summary>What the item lists kept in view state (RadMenu, RadTreeView, RadListBox) share.</summary>
+    internal static class ItemLists
+    {
+        /// <summary>Makes the list count items long, dropping items from the end or adding new ones,
+        /// so that the items kept keep their identity when view state is applied onto them.</summary>
+        internal static void Resize<T>(IList<T> items, int count) where T : new()
+        {
+            while (items.Count > count)
+                items.RemoveAt(items.Count - 1);
+            while (items.Count < count)
+                items.Add(new T());
+        }
+
+        /// <summary>The item at an index path ("2_0" = first child of the third item), or null.</summary>
+        internal static T FindByPath<T>(IList<T> items, string path, Func<T, IList<T>> children) where T : class
+        {
+            T item = null;
+            foreach (string part in path.Split('_'))
+            {
+                int i;
+                if (!int.TryParse(part, out i) || i < 0 || i >= items.Count)
+                    return null;
+                item = items[i];
+                items = children(item);
+            }
+            return item;
+        }
     }
 
     /// <summary>Base of the stand-in's visible controls: a WebControl with a skin name, whose markup

@@ -54,20 +54,7 @@ namespace Telerik.Web.UI
             }
         }
 
-        internal RadMenuItem FindByPath(string path)
-        {
-            RadMenuItemCollection items = this;
-            RadMenuItem item = null;
-            foreach (string part in path.Split('_'))
-            {
-                int i;
-                if (!int.TryParse(part, out i) || i < 0 || i >= items.Count)
-                    return null;
-                item = items[i];
-                items = item.Items;
-            }
-            return item;
-        }
+        internal RadMenuItem FindByPath(string path) { return ItemLists.FindByPath(this, path, m => m.Items); }
 
         internal object[] Save()
         {
@@ -84,12 +71,9 @@ namespace Telerik.Web.UI
         /// removing items where the saved list differs.</summary>
         internal void Load(object[] saved)
         {
-            while (Count > saved.Length)
-                RemoveAt(Count - 1);
+            ItemLists.Resize(this, saved.Length);
             for (int i = 0; i < saved.Length; i++)
             {
-                if (i == Count)
-                    Add(new RadMenuItem());
                 object[] s = (object[])saved[i];
                 RadMenuItem m = this[i];
                 m.Text = (string)s[0]; m.Value = (string)s[1]; m.ImageUrl = (string)s[2]; m.DisabledImageUrl = (string)s[3];

@@ -135,14 +135,9 @@ namespace Telerik.Web.UI
 
         internal void Load(object[] saved)
         {
-            while (Count > saved.Length)
-                RemoveAt(Count - 1);
+            ItemLists.Resize(this, saved.Length);
             for (int i = 0; i < saved.Length; i++)
-            {
-                if (i == Count)
-                    Add(new RadTreeNode());
                 this[i].Load((object[])saved[i]);
-            }
         }
 
         internal void Collect(List<RadTreeNode> list, Func<RadTreeNode, bool> take)
@@ -155,20 +150,7 @@ namespace Telerik.Web.UI
             }
         }
 
-        internal RadTreeNode FindByPath(string path)
-        {
-            RadTreeNodeCollection nodes = this;
-            RadTreeNode node = null;
-            foreach (string part in path.Split('_'))
-            {
-                int i;
-                if (!int.TryParse(part, out i) || i < 0 || i >= nodes.Count)
-                    return null;
-                node = nodes[i];
-                nodes = node.Nodes;
-            }
-            return node;
-        }
+        internal RadTreeNode FindByPath(string path) { return ItemLists.FindByPath(this, path, n => n.Nodes); }
     }
 
     public class RadTreeNodeEventArgs : EventArgs
@@ -357,7 +339,7 @@ namespace Telerik.Web.UI
             List<string> selected = new List<string>();
             foreach (RadTreeNode node in SelectedNodes)
                 selected.Add(node.Path);
-            writer.Write("<input type=\"hidden\" name=\"" + UniqueID + "\" id=\"" + ClientID + "_sel\" value=\"" + string.Join(",", selected.ToArray()) + "\" />");
+            writer.Write(RadScript.SelectionField(this, string.Join(",", selected.ToArray())));
             RenderNodes(writer, Nodes, true);
             base.RenderContents(writer);
         }
