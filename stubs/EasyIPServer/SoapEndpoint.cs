@@ -2,8 +2,9 @@
 // HTTP on 127.0.0.1, calling the same service classes as the RemObjects protocol over the same
 // store. Each operation's wire names come from the library's own message contracts (action
 // urn:EasyIPLibrary-<Service>#<Op>, wrapped body <Service>___<Op> in http://tempuri.org/); its
-// arguments and results go by name to and from NordaNex.I<Service>.<Op>. The session is the
-// client id the ROClientIDHeader of each call carries (a GUID, as a RemObjects client's is).
+// arguments and results go by name to and from NordaNex.I<Service>.<Op> (or the service class's
+// own <Op> where NordaNex has none). The session is the client id the ROClientIDHeader of each
+// call carries (a GUID, as a RemObjects client's is).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -176,7 +177,7 @@ namespace EasyIPServer
 			object Service;
 			MethodInfo Method = null;
 			if (FServices.TryGetValue("I" + Operation.Service, out Service))
-				Method = Service.GetType().GetInterface("NordaNex.I" + Operation.Service).GetMethod(Operation.Name);
+				Method = Service.GetType().GetInterface("NordaNex.I" + Operation.Service).GetMethod(Operation.Name) ?? Service.GetType().GetMethod(Operation.Name);
 			if (Method == null)
 				throw new NotSupportedException(string.Format("{0}.{1} is not served by the Easy-IP server stand-in", Operation.Service, Operation.Name));
 			ParameterInfo[] Parameters = Method.GetParameters();

@@ -1,8 +1,9 @@
 // Stand-in for the Easy-IP server: IEasyIPAdmin for the SOAP library's job L4 (users, groups,
-// sessions, server settings and discovery bots) over the store, for administrators only. The
-// members L4 calls are written here; the rest are those of TEasyIPAdmin, which throw
-// NotSupportedException.
+// sessions, server settings and discovery bots), queued discoveries and copying files to users,
+// over the store, for administrators only. The members served are written here; the rest are
+// those of TEasyIPAdmin, which throw NotSupportedException.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using NordaNex;
 
@@ -17,10 +18,15 @@ namespace EasyIPServer
 		{
 			return Read(U =>
 			{
-				if (U.UserType < TUserType.utAdministrator)
-					throw new Exception(string.Format("{0} is not an administrator", U.Username));
+				CheckAdministrator(U);
 				return Work(U);
 			});
+		}
+
+		private static void CheckAdministrator(TUser U)
+		{
+			if (U.UserType < TUserType.utAdministrator)
+				throw new Exception(string.Format("{0} is not an administrator", U.Username));
 		}
 
 		private void Administer(Action<TUser> Work)
@@ -118,7 +124,7 @@ namespace EasyIPServer
 		{
 			return Administer(U =>
 			{
-				TUserGroup Group = new TUserGroup { Id = (int)Store.NewId(), Name = GroupName };
+				TUserGroup Group = new TUserGroup { Id = (int)Store.NewId(), Name = GroupNameFor(0, GroupName) };
 				Store.UserGroups.Add(Group);
 				return Group.Id;
 			});
@@ -126,12 +132,15 @@ namespace EasyIPServer
 
 		void IEasyIPAdmin.RenameUserGroup(int GroupId, string GroupName)
 		{
-			Administer(U =>
-			{
-				if (string.IsNullOrWhiteSpace(GroupName) || Store.UserGroups.Any(G => G.Id != GroupId && string.Equals(G.Name, GroupName.Trim(), StringComparison.OrdinalIgnoreCase)))
-					throw new Exception(string.Format("The group name \"{0}\" is empty or taken", GroupName));
-				Store.UserGroup(GroupId).Name = GroupName.Trim();
-			});
+			Administer(U => Store.UserGroup(GroupId).Name = GroupNameFor(GroupId, GroupName));
+		}
+
+		/// <summary>The trimmed name for the group GroupId (0: a new group); refused when empty or another group's.</summary>
+		private string GroupNameFor(int GroupId, string GroupName)
+		{
+			if (string.IsNullOrWhiteSpace(GroupName) || Store.UserGroups.Any(G => G.Id != GroupId && string.Equals(G.Name, GroupName.Trim(), StringComparison.OrdinalIgnoreCase)))
+				throw new Exception(string.Format("The group name \"{0}\" is empty or taken", GroupName));
+			return GroupName.Trim();
 		}
 
 		/// <summary>The group's users stay, in no group.</summary>
@@ -177,6 +186,39 @@ namespace EasyIPServer
 				FullName = G.Name,
 				ZaltaRiaUsers = Store.Users.Where(X => WithUsers && (IncludeDeletedUsers || !X.Deleted) && Store.UserGroupOf.ContainsKey(X.Id) && Store.UserGroupOf[X.Id] == G.Id).Select(Store.EasyIPUser).ToArray(),
 			}).ToArray();
+		}
+
+		// ---- Files for users ----
+
+		/// <summary>
+		/// Copies the virtual files into DestinationUserDirectory of each user ({UserDir}, or a path
+		/// below it); cancelable through OperationID. Returns a line of counts, then a line for each
+		/// copy refused.
+		/// </summary>
+		string IEasyIPAdmin.CopyFilesToUsers(string OperationID, long[] SourceVirtualFileIDs, string DestinationUserDirectory, long[] UserIDs, bool OverwriteFiles, bool CreateDirectories, bool CopyAsShortcut)
+		{
+			return Run(OperationID, "Copying files to users", (U, Op) =>
+			{
+				CheckAdministrator(U);
+				List<TVirtualFileRec> Sources = (SourceVirtualFileIDs ?? new long[0]).Select(Store.FileById).ToList();
+				List<TUser> Users = (UserIDs ?? new long[0]).Select(Store.UserById).ToList();
+				List<string> Refused = new List<string>();
+				int Copied = 0;
+				for (int I = 0; I < Users.Count; I++)
+				{
+					Op.Progress(I, Users.Count);
+					foreach (TVirtualFileRec Source in Sources)
+					{
+						string Reason = Store.CopyFileToUser(Source, DestinationUserDirectory, Users[I], OverwriteFiles, CreateDirectories, CopyAsShortcut);
+						if (Reason == null)
+							Copied++;
+						else
+							Refused.Add(string.Format("{0} not copied to {1}: {2}", Source.Name, Users[I].Username, Reason));
+					}
+				}
+				Op.Progress(Users.Count, Users.Count);
+				return string.Join("\r\n", new[] { string.Format("{0} file(s) copied, {1} refused", Copied, Refused.Count) }.Concat(Refused));
+			});
 		}
 
 		// ---- A user's client settings, privileges and disabled functions ----
@@ -313,6 +355,16 @@ namespace EasyIPServer
 				Store.Bots.Remove(Found);
 				Store.Discoveries.RemoveAll(D => D.Bot == Found);
 				Store.CloseSessions(S => S.Bot == Found);
+			});
+		}
+
+		/// <summary>Removes any user's queued discovery.</summary>
+		void IEasyIPAdmin.DeleteQueuedDiscovery(long DiscoveryId)
+		{
+			Administer(U =>
+			{
+				if (Store.Discoveries.RemoveAll(D => D.Id == DiscoveryId) == 0)
+					throw new Exception(string.Format("Unknown discovery id {0}", DiscoveryId));
 			});
 		}
 

@@ -248,6 +248,23 @@ namespace EasyIPServer
 			});
 		}
 
+		/// <summary>Sets the changed editable fields of each record (by its key) of the delta's table, as one undoable edit.</summary>
+		public void ApplyDelta(TEasyIPDelta EasyIPDelta)
+		{
+			Store.Edit(null, "Edit fields", 0, (U, Op) =>
+			{
+				bool Addresses = TTables.IsAddressTable(EasyIPDelta.TableName);
+				foreach (TEasyIPDeltaChange Change in EasyIPDelta.DeltaChanges ?? new TEasyIPDeltaChange[0])
+				{
+					long KeyId = Change.PrimaryKeyValue;
+					Dictionary<string, string> Fields = Addresses ? Store.Tree.Address(KeyId).Fields : Store.Tree.Item(KeyId).Fields;
+					foreach (TEasyIPDeltaChangeValue Value in Change.ChangeValues ?? new TEasyIPDeltaChangeValue[0])
+						SetField(U, Addresses, KeyId, Fields, TTables.EditableField(EasyIPDelta.TableName, Value.FieldName), Value.NewValue);
+				}
+				return null;
+			});
+		}
+
 		/// <summary>Sets one editable field of the subnet, group or address KeyId to the checked value, and logs it when it changes.</summary>
 		private void SetField(TUser U, bool Addresses, long KeyId, Dictionary<string, string> Fields, TFieldDef Field, object NewValue)
 		{

@@ -92,9 +92,18 @@ namespace EasyIPServer
 		/// </summary>
 		public TDiscoveryBotSettings AuthenticateDiscoveryBot(string SharedKeyHash, int ClientVersion, int InterfaceVersion, bool ResetDiscoveries)
 		{
+			return AuthenticateDiscoveryBot2(null, SharedKeyHash, ClientVersion, InterfaceVersion, ResetDiscoveries);
+		}
+
+		/// <summary>
+		/// AuthenticateDiscoveryBot for the bot of that name only. It has no NordaNex twin: the SOAP
+		/// library calls it (SoapEndpoint finds it on this class).
+		/// </summary>
+		public TDiscoveryBotSettings AuthenticateDiscoveryBot2(string BotName, string SharedKeyHash, int ClientVersion, int InterfaceVersion, bool ResetDiscoveries)
+		{
 			lock (Store.Lock)
 			{
-				TDiscovery Next = Store.BotDiscovery(Store.BotLogin(SharedKeyHash, ResetDiscoveries));
+				TDiscovery Next = Store.BotDiscovery(Store.BotLogin(SharedKeyHash, ResetDiscoveries, BotName));
 				int Frequency = Store.ServerSettings.DiscoveryBots_QueueCheckFrequency;
 				return new TDiscoveryBotSettings { DiscoveryScript = Next == null ? "" : Store.ScriptText(Next), QueueCheckFrequency = Frequency > 0 ? Frequency : 60 };
 			}

@@ -26,11 +26,6 @@ namespace EasyIPServer
 		public void SendEmail(string Recipient, string CC, string Subject, string Body, string AttachmentText, string AttachmentFilename) { throw NotServed(); }
 	}
 
-	public partial class TEasyIPEdit
-	{
-		public void ApplyDelta(TEasyIPDelta EasyIPDelta) { throw NotServed(); }
-	}
-
 	public partial class TEasyIPUtils
 	{
 	}
@@ -60,14 +55,12 @@ namespace EasyIPServer
 
 		public void AddFieldPendingChange(string FieldName, string TableName, TFieldUpdateAction FieldUpdateAction, int FieldSize, TEIPDataType FieldType) { throw NotServed(); }
 		public void BackupDatabase(bool MetadataOnly) { throw NotServed(); }
-		public string CopyFilesToUsers(string OperationID, long[] SourceVirtualFileIDs, string DestinationUserDirectory, long[] UserIDs, bool OverwriteFiles, bool CreateDirectories, bool CopyAsShortcut) { throw NotServed(); }
 		public bool DatabaseScriptTestCompile(ref TEasyIPDeltaChangeValue[] DeltaChangeValues, string Script, out string ErrorMessage, out int ErrorX, out int ErrorY) { throw NotServed(); }
 		public bool DatabaseScriptTestRun(ref TEasyIPDeltaChangeValue[] DeltaChangeValues, string Script, out string ErrorMessage, out int ErrorX, out int ErrorY) { throw NotServed(); }
 		public void DeleteDatabaseBackup(string BackupFilename) { throw NotServed(); }
 		public void DeleteDatabaseFile(string DatabaseFilename) { throw NotServed(); }
 		public void DeleteEmailQueueItems(long[] EmailQueueItemIds) { throw NotServed(); }
 		public void DeleteFieldPendingChange(string FieldName, int TableId) { throw NotServed(); }
-		public void DeleteQueuedDiscovery(long DiscoveryId) { throw NotServed(); }
 		public void EmailUsers(long[] UserIds, string Subject, string MessageBody) { throw NotServed(); }
 		public TAuthenticationDetail[] GetAuthenticationDetails() { throw NotServed(); }
 		public TFileInfo[] GetBackupFilelist() { throw NotServed(); }

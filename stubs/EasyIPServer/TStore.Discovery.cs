@@ -28,15 +28,16 @@ namespace EasyIPServer
 		}
 
 		/// <summary>
-		/// Opens the calling client's session for the enabled bot whose key has this hash. With
-		/// ResetDiscoveries the bot starts afresh: what it was running goes back to its queue (or
-		/// ends as cancelled when a cancel was asked for).
+		/// Opens the calling client's session for the enabled bot whose key has this hash (and, when
+		/// BotName is given, whose name it is). With ResetDiscoveries the bot starts afresh: what it
+		/// was running goes back to its queue (or ends as cancelled when a cancel was asked for).
 		/// </summary>
-		public TBot BotLogin(string SharedKeyHash, bool ResetDiscoveries)
+		public TBot BotLogin(string SharedKeyHash, bool ResetDiscoveries, string BotName = null)
 		{
-			TBot Bot = Bots.FirstOrDefault(B => B.Enabled && !string.IsNullOrEmpty(B.SharedKey) && string.Equals(KeyHash(B.SharedKey), (SharedKeyHash ?? "").Trim(), StringComparison.OrdinalIgnoreCase));
+			TBot Bot = Bots.FirstOrDefault(B => B.Enabled && !string.IsNullOrEmpty(B.SharedKey) && string.Equals(KeyHash(B.SharedKey), (SharedKeyHash ?? "").Trim(), StringComparison.OrdinalIgnoreCase)
+				&& (BotName == null || string.Equals(B.Name, BotName.Trim(), StringComparison.OrdinalIgnoreCase)));
 			if (Bot == null)
-				throw new Exception("Invalid discovery bot key");
+				throw new Exception(BotName == null ? "Invalid discovery bot key" : "Invalid discovery bot name or key");
 			TUser Standing = new TUser { Id = -Bot.Id, Username = Bot.Name, FullName = "Discovery bot " + Bot.Name, UserType = TUserType.utUnknown, Created = DateTime.Now, LastLogin = DateTime.Now };
 			OpenSession(Standing, Bot);
 			Bot.LastSeen = DateTime.Now;

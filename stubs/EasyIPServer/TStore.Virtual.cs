@@ -1,5 +1,6 @@
 // Stand-in for the Easy-IP server: the directories of the virtual file store (those added and
-// those its files lie in), and deleting, renaming, moving and copying directories and files.
+// those its files lie in), and deleting, renaming, moving and copying directories and files
+// (also into users' directories).
 // Paths are normalised (TStore.NormalisePath); the root "\" is no directory of its own.
 using System;
 using System.Collections.Generic;
@@ -168,6 +169,41 @@ namespace EasyIPServer
 			if (File.ReadOnly)
 				throw new Exception(string.Format("Virtual file \"{0}\" is read only", File.Path));
 			return Files.Remove(File);
+		}
+
+		public TVirtualFileRec FileById(long Id)
+		{
+			TVirtualFileRec Result = Files.FirstOrDefault(F => F.Id == Id);
+			if (Result == null)
+				throw new Exception(string.Format("Unknown virtual file id {0}", Id));
+			return Result;
+		}
+
+		/// <summary>
+		/// Copies the file into Directory ({UserDir}, or a path below it) of the user: a missing
+		/// directory is made only with CreateDirectories, a file there is replaced only with
+		/// OverwriteFiles and when not read only. Returns why it was not copied, or null.
+		/// </summary>
+		public string CopyFileToUser(TVirtualFileRec Source, string Directory, TUser User, bool OverwriteFiles, bool CreateDirectories, bool AsShortcut)
+		{
+			string UserDirectory = NormalisePath("{UserDir}", User), Path = NormalisePath(Directory, User);
+			if (!InDirectory(Path, UserDirectory))
+				Path = NormalisePath(UserDirectory + Path, User);
+			if (!DirectoryExists(Path))
+			{
+				if (!CreateDirectories)
+					return string.Format("no directory {0}", Path);
+				AddDirectory(Path);
+			}
+			TVirtualFileRec Existing = FindFile(Combine(Path, Source.Name), User);
+			if (Existing == Source)
+				return "it is the file itself";
+			if (Existing != null && (!OverwriteFiles || Existing.ReadOnly))
+				return string.Format("{0} exists{1}", Existing.Path, Existing.ReadOnly ? " and is read only" : "");
+			if (Existing != null)
+				Existing.Link = null;
+			PutFile(Combine(Path, Source.Name), Source.Data, User).Link = AsShortcut ? (Source.Link ?? Source) : null;
+			return null;
 		}
 
 		/// <summary>
