@@ -195,15 +195,23 @@ namespace EasyIPServer
 					return string.Format("no directory {0}", Path);
 				AddDirectory(Path);
 			}
-			TVirtualFileRec Existing = FindFile(Combine(Path, Source.Name), User);
+			string Target = Combine(Path, Source.Name);
+			TVirtualFileRec Existing = FindFile(Target, User);
 			if (Existing == Source)
 				return "it is the file itself";
 			if (Existing != null && (!OverwriteFiles || Existing.ReadOnly))
 				return string.Format("{0} exists{1}", Existing.Path, Existing.ReadOnly ? " and is read only" : "");
-			if (Existing != null)
-				Existing.Link = null;
-			PutFile(Combine(Path, Source.Name), Source.Data, User).Link = AsShortcut ? (Source.Link ?? Source) : null;
+			CopyFile(Source, Target, AsShortcut, User);
 			return null;
+		}
+
+		/// <summary>Puts a copy of File at Path, replacing a file there; a shortcut copy reads and writes File's source.</summary>
+		private void CopyFile(TVirtualFileRec File, string Path, bool AsShortcut, TUser User)
+		{
+			TVirtualFileRec Existing = FindFile(Path, User);
+			if (Existing != null && !Existing.ReadOnly)
+				Existing.Link = null;
+			PutFile(Path, File.Data, User).Link = AsShortcut ? (File.Link ?? File) : null;
 		}
 
 		/// <summary>
@@ -220,13 +228,7 @@ namespace EasyIPServer
 				AddDirectory(Destination.TrimEnd('\\') + Below.Substring(Source.Length));
 			List<TVirtualFileRec> Copied = Files.Where(F => InDirectory(F.Directory, Source)).ToList();
 			foreach (TVirtualFileRec File in Copied)
-			{
-				string Path = Destination.TrimEnd('\\') + File.Path.Substring(Source.Length);
-				TVirtualFileRec Existing = FindFile(Path, User);
-				if (Existing != null && !Existing.ReadOnly)
-					Existing.Link = null;
-				PutFile(Path, File.Data, User).Link = AsShortcuts ? (File.Link ?? File) : null;
-			}
+				CopyFile(File, Destination.TrimEnd('\\') + File.Path.Substring(Source.Length), AsShortcuts, User);
 			return Copied.Count;
 		}
 	}
