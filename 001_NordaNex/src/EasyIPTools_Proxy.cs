@@ -54,7 +54,7 @@ namespace NordaNex {
       __ClientChannel.Dispatch(request);
       // The read order of Result, ErrorX, ErrorY and Log follows the server's reply layout. Keep
       // it unless the server changes.
-      bool __result__ = __Message.ReadBoolean("Result");
+      bool __result__ = request.ReadBoolean("Result");
       ErrorX = request.ReadInt32("ErrorX");
       ErrorY = request.ReadInt32("ErrorY");
       Log = request.ReadWideString("Log");
@@ -90,7 +90,7 @@ namespace NordaNex {
       request.Write("IPAddressIds", IPAddressIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Native);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      string __result__ = __Message.ReadWideString("Result");
+      string __result__ = request.ReadWideString("Result");
       // Log is read after Result, following the same order as CompileScript.
       Log = request.ReadWideString("Log");
       request.Clear();
@@ -180,7 +180,7 @@ namespace NordaNex {
       request.WriteInt64("IPAddressId", IPAddressId);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      bool __result__ = __Message.ReadBoolean("Result");
+      bool __result__ = request.ReadBoolean("Result");
       UpdatedParameters = (TTemplateParameter[])request.Read("UpdatedParameters", typeof(TTemplateParameter[]), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
