@@ -67,7 +67,7 @@ namespace NordaNex {
       __ClientChannel.Dispatch(request);
       // The result is read with the Native streaming format as a typed array. Casting to any type
       // other than TUserTable[] would fail at run time.
-      TUserTable[] __result__ = (TUserTable[])__Message.Read("Result", typeof(TUserTable[]), RemObjects.SDK.StreamingFormat.Native);
+      TUserTable[] __result__ = (TUserTable[])request.Read("Result", typeof(TUserTable[]), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
@@ -82,7 +82,7 @@ namespace NordaNex {
       request.WriteWideString("TableName", TableName);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TUserField[] __result__ = (TUserField[])__Message.Read("Result", typeof(TUserField[]), RemObjects.SDK.StreamingFormat.Native);
+      TUserField[] __result__ = (TUserField[])request.Read("Result", typeof(TUserField[]), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
