@@ -209,8 +209,8 @@ namespace EasyIP.Web.Helpers.TreeView
 		{
 			// Walks from the current history position in steps of Indx (-1 back, +1 forward) until
 			// an entry whose node still exists is found. Entries whose node is gone are removed,
-			// and HistoryIndex moves onto each index tried, so the stored index can end up past a
-			// removed slot. The loop stops at either end of the list.
+			// and HistoryIndex is kept on the current entry as the list shrinks. The loop stops
+			// at either end of the list.
 			Int32 vIndex = this.HistoryIndex + Indx;
 			RadTreeNode vNode = null;
 			while ((vIndex >= 0) && (vIndex <= this.HistoryList.Count-1) && (vNode == null))
@@ -226,6 +226,10 @@ namespace EasyIP.Web.Helpers.TreeView
 				else
 				{
 					this.HistoryList.Remove(this.HistoryList[vIndex]);
+					if (Indx > 0)
+					{
+						vIndex = vIndex - Indx;
+					}
 				}
 				this.HistoryIndex = vIndex;
 				vIndex = this.HistoryIndex + Indx;
