@@ -230,11 +230,12 @@ namespace EasyIP.Web.Helpers.GridView
         }
 
         /// <summary>
-        /// Swaps every '.' for ','. "1.234.5" becomes "1,234,5".
+        /// Swaps every '.' for the current culture's decimal separator. With ',' as the separator,
+        /// "1.234.5" becomes "1,234,5".
         /// </summary>
         private String CorrectCurrencySymbol(String Value)
         {
-            return (Value.Replace('.', ','));
+            return (Value.Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
         }
 
         /// <summary>
