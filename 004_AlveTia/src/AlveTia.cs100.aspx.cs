@@ -63,7 +63,7 @@ namespace AlveTia
                             HtmlInputHidden hdn = new HtmlInputHidden();
                             ch = (CheckBox)RadGrid1.Items[i].FindControl("chkFieldName");
                             hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
-                            ch.Checked = FieldId.Contains(hdn.Value.ToString());
+                            ch.Checked = Array.IndexOf(FieldId.Split(','), hdn.Value.ToString()) != -1;
                         }
                     }
                     else
@@ -74,7 +74,7 @@ namespace AlveTia
                             HtmlInputHidden hdn = new HtmlInputHidden();
                             rdo = (RadioButton)RadGrid1.Items[i].FindControl("rbtFieldName");
                             hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
-                            if (FieldId.Contains(hdn.Value.ToString()))
+                            if (Array.IndexOf(FieldId.Split(','), hdn.Value.ToString()) != -1)
                             {
                                 rdo.Checked = true;
                                 break;
