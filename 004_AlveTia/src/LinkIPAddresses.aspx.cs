@@ -43,7 +43,7 @@ namespace AlveTia
 				if (UseDescriptionCheckBox.Checked && (DescriptionDropDown.Text != string.Empty) && !EasyIPConnection.IPMultiStackDescriptionExists(DescriptionDropDown.Text))
 					EasyIPConnection.AddIPMultiStackDescription(DescriptionDropDown.Text);
 
-				EasyIPConnection.AddIPAddressLinks(EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.GetInt64Array("IPAddressIDs1"), EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.GetInt64Array("IPAddressIDs2"), DescriptionDropDown.Text);
+				EasyIPConnection.AddIPAddressLinks(EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.GetInt64Array("IPAddressIDs1"), EasyIP.Web.StateData.__Global.EasyIPStateData().OperationInfo.GetInt64Array("IPAddressIDs2"), UseDescriptionCheckBox.Checked ? DescriptionDropDown.Text : string.Empty);
 
 				ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close1", "<script language='javascript' type='text/javascript'>Sys.Application.add_load(CloseWindow);</script>", false);
 			}
