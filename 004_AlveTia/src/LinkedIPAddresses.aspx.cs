@@ -73,7 +73,8 @@ namespace AlveTia
 				grdLinkedIPAddresses.DataSource = EasyIPConnection.GetLinkedIPAddresses(NetworkID);
 
 				GridGroupByExpression GE = GridGroupByExpression.Parse("LinkDescription [Group] Group By LinkDescription");
-				grdLinkedIPAddresses.MasterTableView.GroupByExpressions.Add(GE);
+				if (!grdLinkedIPAddresses.MasterTableView.GroupByExpressions.Cast<GridGroupByExpression>().Any(x => x.ToString() == GE.ToString()))
+					grdLinkedIPAddresses.MasterTableView.GroupByExpressions.Add(GE);
 			}
 		}
 	}

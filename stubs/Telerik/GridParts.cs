@@ -431,6 +431,8 @@ namespace Telerik.Web.UI
         }
 
         internal string HeaderText(object dataItem) { return alias + ": " + Convert.ToString(RadGrid.Eval(dataItem, field)); }
+
+        public override string ToString() { return Expression; }
     }
 
     public class GridClientEvents
