@@ -131,7 +131,7 @@ namespace AlveTia
         {
 
             // The export needs both a selected report and a view name from the first grid row.
-            if (!String.IsNullOrEmpty(RadTreeView1.SelectedNode.Value) && (!String.IsNullOrEmpty((((GridEditableItem)(RGReportView.MasterTableView.Items[0])).GetDataKeyValue("Name").ToString()))))
+            if (!String.IsNullOrEmpty(RadTreeView1.SelectedNode.Value) && (RGReportView.MasterTableView.Items.Count > 0) && (!String.IsNullOrEmpty((((GridEditableItem)(RGReportView.MasterTableView.Items[0])).GetDataKeyValue("Name").ToString()))))
             {
 
                 __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.GenerateReport;
