@@ -59,7 +59,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // The result is read before Clear because the reply values are taken from the message
             // after Dispatch. Reading it after Clear would lose them.
-            long result = (long) (this.__Message.ReadInt64("Result"));
+            long result = (long) (requestMessage.ReadInt64("Result"));
             requestMessage.Clear();
             return result;
         }
@@ -101,7 +101,7 @@ namespace NordaNex {
             requestMessage.WriteBoolean("AccountDisabled", AccountDisabled);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            int result = (int) (this.__Message.ReadInt32("Result"));
+            int result = (int) (requestMessage.ReadInt32("Result"));
             requestMessage.Clear();
             return result;
         }
@@ -112,7 +112,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("GroupName", GroupName);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            int result = (int) (this.__Message.ReadInt32("Result"));
+            int result = (int) (requestMessage.ReadInt32("Result"));
             requestMessage.Clear();
             return result;
         }
@@ -142,7 +142,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // OperationID is sent by the caller, and the string the server returns here is passed
             // back unchanged.
-            string result = (string) (this.__Message.ReadWideString("Result"));
+            string result = (string) (requestMessage.ReadWideString("Result"));
             requestMessage.Clear();
             return result;
         }
@@ -159,9 +159,9 @@ namespace NordaNex {
             requestMessage.WriteWideString("Script", Script);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            // The result is taken from __Message, while the ref and out values below are read from
-            // requestMessage. All of them are read after Dispatch and before Clear.
-            bool result = (bool) (this.__Message.ReadBoolean("Result"));
+            // The result and the ref and out values below are all read from requestMessage, after
+            // Dispatch and before Clear.
+            bool result = (bool) (requestMessage.ReadBoolean("Result"));
             DeltaChangeValues = ((TEasyIPDeltaChangeValue[]) (requestMessage.Read("DeltaChangeValues", typeof(TEasyIPDeltaChangeValue[]), StreamingFormat.Default)));
             // ErrorMessage, ErrorX and ErrorY are out parameters. They are assigned on every path
             // that returns normally, whatever the Boolean result is.
@@ -184,7 +184,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("Script", Script);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            bool result = (bool) (this.__Message.ReadBoolean("Result"));
+            bool result = (bool) (requestMessage.ReadBoolean("Result"));
             DeltaChangeValues = ((TEasyIPDeltaChangeValue[]) (requestMessage.Read("DeltaChangeValues", typeof(TEasyIPDeltaChangeValue[]), StreamingFormat.Default)));
             ErrorMessage = requestMessage.ReadWideString("ErrorMessage");
             ErrorX = requestMessage.ReadInt32("ErrorX");
@@ -312,7 +312,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // The returned array is whatever the server streamed. It may be empty, and callers
             // should not assume it is non-null without checking.
-            TAuthenticationDetail[] result = ((TAuthenticationDetail[]) (this.__Message.Read("Result", typeof(TAuthenticationDetail[]), StreamingFormat.Default)));
+            TAuthenticationDetail[] result = ((TAuthenticationDetail[]) (requestMessage.Read("Result", typeof(TAuthenticationDetail[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -322,7 +322,7 @@ namespace NordaNex {
             requestMessage.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetBackupFilelist");
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TFileInfo[] result = ((TFileInfo[]) (this.__Message.Read("Result", typeof(TFileInfo[]), StreamingFormat.Default)));
+            TFileInfo[] result = ((TFileInfo[]) (requestMessage.Read("Result", typeof(TFileInfo[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -333,7 +333,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("Username", Username);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TClientSettings result = ((TClientSettings) (this.__Message.Read("Result", typeof(TClientSettings), StreamingFormat.Default)));
+            TClientSettings result = ((TClientSettings) (requestMessage.Read("Result", typeof(TClientSettings), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -344,7 +344,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("BackupFilename", BackupFilename);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            string result = (string) (this.__Message.ReadWideString("Result"));
+            string result = (string) (requestMessage.ReadWideString("Result"));
             requestMessage.Clear();
             return result;
         }
@@ -355,7 +355,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("DatabaseFilename", DatabaseFilename);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            string result = (string) (this.__Message.ReadWideString("Result"));
+            string result = (string) (requestMessage.ReadWideString("Result"));
             requestMessage.Clear();
             return result;
         }
@@ -366,7 +366,7 @@ namespace NordaNex {
             requestMessage.WriteInt32("UserID", UserID);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TEasyIPUser result = ((TEasyIPUser) (this.__Message.Read("Result", typeof(TEasyIPUser), StreamingFormat.Default)));
+            TEasyIPUser result = ((TEasyIPUser) (requestMessage.Read("Result", typeof(TEasyIPUser), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -376,7 +376,7 @@ namespace NordaNex {
             requestMessage.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetEasyIPUserGroups");
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TEasyIPUserGroup[] result = ((TEasyIPUserGroup[]) (this.__Message.Read("Result", typeof(TEasyIPUserGroup[]), StreamingFormat.Default)));
+            TEasyIPUserGroup[] result = ((TEasyIPUserGroup[]) (requestMessage.Read("Result", typeof(TEasyIPUserGroup[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -387,7 +387,7 @@ namespace NordaNex {
             requestMessage.WriteBoolean("IncludeDeletedUsers", IncludeDeletedUsers);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TEasyIPUserGroup[] result = ((TEasyIPUserGroup[]) (this.__Message.Read("Result", typeof(TEasyIPUserGroup[]), StreamingFormat.Default)));
+            TEasyIPUserGroup[] result = ((TEasyIPUserGroup[]) (requestMessage.Read("Result", typeof(TEasyIPUserGroup[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -398,7 +398,7 @@ namespace NordaNex {
             requestMessage.WriteBoolean("IncludeDeletedUsers", IncludeDeletedUsers);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TEasyIPUser[] result = ((TEasyIPUser[]) (this.__Message.Read("Result", typeof(TEasyIPUser[]), StreamingFormat.Default)));
+            TEasyIPUser[] result = ((TEasyIPUser[]) (requestMessage.Read("Result", typeof(TEasyIPUser[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -408,7 +408,7 @@ namespace NordaNex {
             requestMessage.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetEmailQueueItems");
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TEmailQueueItem[] result = ((TEmailQueueItem[]) (this.__Message.Read("Result", typeof(TEmailQueueItem[]), StreamingFormat.Default)));
+            TEmailQueueItem[] result = ((TEmailQueueItem[]) (requestMessage.Read("Result", typeof(TEmailQueueItem[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -418,7 +418,7 @@ namespace NordaNex {
             requestMessage.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetFieldPendingUpdates");
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TFieldPendingUpdate[] result = ((TFieldPendingUpdate[]) (this.__Message.Read("Result", typeof(TFieldPendingUpdate[]), StreamingFormat.Default)));
+            TFieldPendingUpdate[] result = ((TFieldPendingUpdate[]) (requestMessage.Read("Result", typeof(TFieldPendingUpdate[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -428,7 +428,7 @@ namespace NordaNex {
             requestMessage.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetRestoredDatabaseFilelist");
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TFileInfo[] result = ((TFileInfo[]) (this.__Message.Read("Result", typeof(TFileInfo[]), StreamingFormat.Default)));
+            TFileInfo[] result = ((TFileInfo[]) (requestMessage.Read("Result", typeof(TFileInfo[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -440,7 +440,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // ReadDateTime returns the restart moment as the server streamed it. No time zone
             // conversion is applied here.
-            DateTime result = (DateTime) (this.__Message.ReadDateTime("Result"));
+            DateTime result = (DateTime) (requestMessage.ReadDateTime("Result"));
             requestMessage.Clear();
             return result;
         }
@@ -450,7 +450,7 @@ namespace NordaNex {
             requestMessage.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetServerSettings");
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TServerSettings result = ((TServerSettings) (this.__Message.Read("Result", typeof(TServerSettings), StreamingFormat.Default)));
+            TServerSettings result = ((TServerSettings) (requestMessage.Read("Result", typeof(TServerSettings), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -461,7 +461,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("TableName", TableName);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TTableScript result = ((TTableScript) (this.__Message.Read("Result", typeof(TTableScript), StreamingFormat.Default)));
+            TTableScript result = ((TTableScript) (requestMessage.Read("Result", typeof(TTableScript), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -474,7 +474,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // The reply is read with AnsiString, which must match the format used by
             // SetUserDisabledFunctions when it writes the same kind of list.
-            string[] result = ((string[]) (this.__Message.Read("Result", typeof(string[]), StreamingFormat.AnsiString)));
+            string[] result = ((string[]) (requestMessage.Read("Result", typeof(string[]), StreamingFormat.AnsiString)));
             requestMessage.Clear();
             return result;
         }
@@ -485,7 +485,7 @@ namespace NordaNex {
             requestMessage.WriteInt64("UserId", UserId);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TUserPrivilege[] result = ((TUserPrivilege[]) (this.__Message.Read("Result", typeof(TUserPrivilege[]), StreamingFormat.Default)));
+            TUserPrivilege[] result = ((TUserPrivilege[]) (requestMessage.Read("Result", typeof(TUserPrivilege[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -495,7 +495,7 @@ namespace NordaNex {
             requestMessage.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetUserSessions");
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TUserSession[] result = ((TUserSession[]) (this.__Message.Read("Result", typeof(TUserSession[]), StreamingFormat.Default)));
+            TUserSession[] result = ((TUserSession[]) (requestMessage.Read("Result", typeof(TUserSession[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -505,7 +505,7 @@ namespace NordaNex {
             requestMessage.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetValidFieldDataTypes");
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            TFieldDataTypeInfo[] result = ((TFieldDataTypeInfo[]) (this.__Message.Read("Result", typeof(TFieldDataTypeInfo[]), StreamingFormat.Default)));
+            TFieldDataTypeInfo[] result = ((TFieldDataTypeInfo[]) (requestMessage.Read("Result", typeof(TFieldDataTypeInfo[]), StreamingFormat.Default)));
             requestMessage.Clear();
             return result;
         }
@@ -525,7 +525,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // On normal return, Errors is always assigned from the reply, alongside the Boolean
             // result.
-            bool result = (bool) (this.__Message.ReadBoolean("Result"));
+            bool result = (bool) (requestMessage.ReadBoolean("Result"));
             Errors = requestMessage.ReadWideString("Errors");
             requestMessage.Clear();
             return result;
@@ -757,7 +757,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // The Boolean result is read before Clear, as in every other method that returns a
             // value.
-            bool result = (bool) (this.__Message.ReadBoolean("Result"));
+            bool result = (bool) (requestMessage.ReadBoolean("Result"));
             requestMessage.Clear();
             return result;
         }

@@ -90,7 +90,7 @@ namespace NordaNex
       // The result has to be read before Clear, because Clear empties the message that holds the
       // reply.
       long __result;
-      __result = __Message.ReadInt64("Result");
+      __result = __msg.ReadInt64("Result");
       __msg.Clear();
       return __result;
     }
@@ -118,7 +118,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       bool __result;
-      __result = __Message.ReadBoolean("Result");
+      __result = __msg.ReadBoolean("Result");
       __msg.Clear();
       return __result;
     }
@@ -185,7 +185,7 @@ namespace NordaNex
       Binary __result;
       // Result is read first and the out parameter Information after it. Both come from the same
       // reply, so Clear must follow both reads.
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       Information = __msg.ReadWideString("Information");
       __msg.Clear();
       return __result;
@@ -205,7 +205,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       Information = __msg.ReadWideString("Information");
       __msg.Clear();
       return __result;
@@ -219,7 +219,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       string __result;
-      __result = __Message.ReadWideString("Result");
+      __result = __msg.ReadWideString("Result");
       __msg.Clear();
       return __result;
     }
@@ -232,7 +232,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       string __result;
-      __result = __Message.ReadWideString("Result");
+      __result = __msg.ReadWideString("Result");
       __msg.Clear();
       return __result;
     }
@@ -249,7 +249,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -262,7 +262,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -280,7 +280,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TChangeLogItem[] __result;
-      __result = ((TChangeLogItem[])(__Message.Read("Result", typeof(TChangeLogItem[]), StreamingFormat.Default)));
+      __result = ((TChangeLogItem[])(__msg.Read("Result", typeof(TChangeLogItem[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -297,7 +297,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TChangeLogEntry[] __result;
-      __result = ((TChangeLogEntry[])(__Message.Read("Result", typeof(TChangeLogEntry[]), StreamingFormat.Default)));
+      __result = ((TChangeLogEntry[])(__msg.Read("Result", typeof(TChangeLogEntry[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -310,7 +310,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -323,7 +323,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -339,7 +339,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TClientSettings __result;
-      __result = ((TClientSettings)(__Message.Read("Result", typeof(TClientSettings), StreamingFormat.Default)));
+      __result = ((TClientSettings)(__msg.Read("Result", typeof(TClientSettings), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -360,7 +360,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -377,7 +377,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       long __result;
-      __result = __Message.ReadInt64("Result");
+      __result = __msg.ReadInt64("Result");
       __msg.Clear();
       return __result;
     }
@@ -389,7 +389,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TEasyIPUser __result;
-      __result = ((TEasyIPUser)(__Message.Read("Result", typeof(TEasyIPUser), StreamingFormat.Default)));
+      __result = ((TEasyIPUser)(__msg.Read("Result", typeof(TEasyIPUser), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -421,7 +421,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -434,7 +434,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -452,7 +452,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       bool __result;
-      __result = __Message.ReadBoolean("Result");
+      __result = __msg.ReadBoolean("Result");
       SubnetId = __msg.ReadInt64("SubnetId");
       IPAddressId = __msg.ReadInt64("IPAddressId");
       __msg.Clear();
@@ -474,7 +474,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       Information = __msg.ReadWideString("Information");
       __msg.Clear();
       return __result;
@@ -491,7 +491,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       Information = __msg.ReadWideString("Information");
       __msg.Clear();
       return __result;
@@ -521,7 +521,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TUndoItem __result;
-      __result = ((TUndoItem)(__Message.Read("Result", typeof(TUndoItem), StreamingFormat.Default)));
+      __result = ((TUndoItem)(__msg.Read("Result", typeof(TUndoItem), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -539,7 +539,7 @@ namespace NordaNex
       string[] __result;
       // The streaming format must match how the server writes this array, or the reply cannot be
       // read.
-      __result = ((string[])(__Message.Read("Result", typeof(string[]), StreamingFormat.AnsiString)));
+      __result = ((string[])(__msg.Read("Result", typeof(string[]), StreamingFormat.AnsiString)));
       __msg.Clear();
       return __result;
     }
@@ -551,7 +551,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TLinkedIPAddressDescription[] __result;
-      __result = ((TLinkedIPAddressDescription[])(__Message.Read("Result", typeof(TLinkedIPAddressDescription[]), StreamingFormat.Default)));
+      __result = ((TLinkedIPAddressDescription[])(__msg.Read("Result", typeof(TLinkedIPAddressDescription[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -564,7 +564,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TLinkedIPAddress[] __result;
-      __result = ((TLinkedIPAddress[])(__Message.Read("Result", typeof(TLinkedIPAddress[]), StreamingFormat.Default)));
+      __result = ((TLinkedIPAddress[])(__msg.Read("Result", typeof(TLinkedIPAddress[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -581,7 +581,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       string __result;
-      __result = __Message.ReadWideString("Result");
+      __result = __msg.ReadWideString("Result");
       __msg.Clear();
       return __result;
     }
@@ -594,7 +594,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TPingHistoryResult __result;
-      __result = ((TPingHistoryResult)(__Message.Read("Result", typeof(TPingHistoryResult), StreamingFormat.Default)));
+      __result = ((TPingHistoryResult)(__msg.Read("Result", typeof(TPingHistoryResult), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -613,7 +613,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       Information = __msg.ReadWideString("Information");
       __msg.Clear();
       return __result;
@@ -629,7 +629,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       Information = __msg.ReadWideString("Information");
       __msg.Clear();
       return __result;
@@ -648,7 +648,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -662,7 +662,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -675,7 +675,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -688,7 +688,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -707,7 +707,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -726,7 +726,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -743,7 +743,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       long[] __result;
-      __result = ((long[])(__Message.Read("Result", typeof(long[]), StreamingFormat.Default)));
+      __result = ((long[])(__msg.Read("Result", typeof(long[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -755,7 +755,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSystemSettings __result;
-      __result = ((TSystemSettings)(__Message.Read("Result", typeof(TSystemSettings), StreamingFormat.Default)));
+      __result = ((TSystemSettings)(__msg.Read("Result", typeof(TSystemSettings), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -768,7 +768,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TUserField[] __result;
-      __result = ((TUserField[])(__Message.Read("Result", typeof(TUserField[]), StreamingFormat.Default)));
+      __result = ((TUserField[])(__msg.Read("Result", typeof(TUserField[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -797,7 +797,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       string[] __result;
-      __result = ((string[])(__Message.Read("Result", typeof(string[]), StreamingFormat.AnsiString)));
+      __result = ((string[])(__msg.Read("Result", typeof(string[]), StreamingFormat.AnsiString)));
       __msg.Clear();
       return __result;
     }
@@ -809,7 +809,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TUserInformation __result;
-      __result = ((TUserInformation)(__Message.Read("Result", typeof(TUserInformation), StreamingFormat.Default)));
+      __result = ((TUserInformation)(__msg.Read("Result", typeof(TUserInformation), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -821,7 +821,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TUserInfoMessage[] __result;
-      __result = ((TUserInfoMessage[])(__Message.Read("Result", typeof(TUserInfoMessage[]), StreamingFormat.Default)));
+      __result = ((TUserInfoMessage[])(__msg.Read("Result", typeof(TUserInfoMessage[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -833,7 +833,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TUserPrivilege[] __result;
-      __result = ((TUserPrivilege[])(__Message.Read("Result", typeof(TUserPrivilege[]), StreamingFormat.Default)));
+      __result = ((TUserPrivilege[])(__msg.Read("Result", typeof(TUserPrivilege[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -847,7 +847,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TUserTable[] __result;
-      __result = ((TUserTable[])(__Message.Read("Result", typeof(TUserTable[]), StreamingFormat.Default)));
+      __result = ((TUserTable[])(__msg.Read("Result", typeof(TUserTable[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -860,7 +860,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TVirtualDirectory[] __result;
-      __result = ((TVirtualDirectory[])(__Message.Read("Result", typeof(TVirtualDirectory[]), StreamingFormat.Default)));
+      __result = ((TVirtualDirectory[])(__msg.Read("Result", typeof(TVirtualDirectory[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -878,7 +878,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       // The date is read after Result, and both reads come before Clear.
       VirtualFileDate = __msg.ReadDateTime("VirtualFileDate");
       __msg.Clear();
@@ -897,7 +897,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TVirtualFile[] __result;
-      __result = ((TVirtualFile[])(__Message.Read("Result", typeof(TVirtualFile[]), StreamingFormat.Default)));
+      __result = ((TVirtualFile[])(__msg.Read("Result", typeof(TVirtualFile[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -909,7 +909,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TWebClientSettings __result;
-      __result = ((TWebClientSettings)(__Message.Read("Result", typeof(TWebClientSettings), StreamingFormat.Default)));
+      __result = ((TWebClientSettings)(__msg.Read("Result", typeof(TWebClientSettings), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -922,7 +922,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       bool __result;
-      __result = __Message.ReadBoolean("Result");
+      __result = __msg.ReadBoolean("Result");
       __msg.Clear();
       return __result;
     }
@@ -979,7 +979,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -992,7 +992,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -1012,7 +1012,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       Information = __msg.ReadWideString("Information");
       __msg.Clear();
       return __result;
@@ -1029,7 +1029,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       Information = __msg.ReadWideString("Information");
       __msg.Clear();
       return __result;
@@ -1050,7 +1050,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       Binary __result;
-      __result = ((Binary)(__Message.Read("Result", typeof(Binary), StreamingFormat.Default)));
+      __result = ((Binary)(__msg.Read("Result", typeof(Binary), StreamingFormat.Default)));
       Indexing = __msg.ReadBoolean("Indexing");
       __msg.Clear();
       return __result;
@@ -1071,7 +1071,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSimpleData __result;
-      __result = ((TSimpleData)(__Message.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
+      __result = ((TSimpleData)(__msg.Read("Result", typeof(TSimpleData), StreamingFormat.Default)));
       Indexing = __msg.ReadBoolean("Indexing");
       __msg.Clear();
       return __result;
@@ -1090,7 +1090,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       TSubnet[] __result;
-      __result = ((TSubnet[])(__Message.Read("Result", typeof(TSubnet[]), StreamingFormat.Default)));
+      __result = ((TSubnet[])(__msg.Read("Result", typeof(TSubnet[]), StreamingFormat.Default)));
       __msg.Clear();
       return __result;
     }
@@ -1164,7 +1164,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       bool __result;
-      __result = __Message.ReadBoolean("Result");
+      __result = __msg.ReadBoolean("Result");
       __msg.Clear();
       return __result;
     }
@@ -1177,7 +1177,7 @@ namespace NordaNex
       __msg.FinalizeMessage();
       __ClientChannel.Dispatch(__msg);
       bool __result;
-      __result = __Message.ReadBoolean("Result");
+      __result = __msg.ReadBoolean("Result");
       __msg.Clear();
       return __result;
     }

@@ -46,7 +46,7 @@ namespace NordaNex {
       request.WriteBoolean("IPAddressesOnly", IPAddressesOnly);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TDiscoverableSubnet[] __result__ = (TDiscoverableSubnet[])__Message.Read("Result", typeof(TDiscoverableSubnet[]), RemObjects.SDK.StreamingFormat.Native);
+      TDiscoverableSubnet[] __result__ = (TDiscoverableSubnet[])request.Read("Result", typeof(TDiscoverableSubnet[]), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
@@ -65,7 +65,7 @@ namespace NordaNex {
       request.WriteBoolean("OnlyExistingIPAddresses", OnlyExistingIPAddresses);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TDiscoveryData __result__ = (TDiscoveryData)__Message.Read("Result", typeof(TDiscoveryData), RemObjects.SDK.StreamingFormat.Native);
+      TDiscoveryData __result__ = (TDiscoveryData)request.Read("Result", typeof(TDiscoveryData), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
@@ -82,7 +82,7 @@ namespace NordaNex {
       request.Write("IPAddressIds", IPAddressIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Native);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TDiscoveryData __result__ = (TDiscoveryData)__Message.Read("Result", typeof(TDiscoveryData), RemObjects.SDK.StreamingFormat.Native);
+      TDiscoveryData __result__ = (TDiscoveryData)request.Read("Result", typeof(TDiscoveryData), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
@@ -98,7 +98,7 @@ namespace NordaNex {
       request.WriteInt64("UndoId", UndoId);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TDiscoveryUpdateResult __result__ = (TDiscoveryUpdateResult)__Message.Read("Result", typeof(TDiscoveryUpdateResult), RemObjects.SDK.StreamingFormat.Native);
+      TDiscoveryUpdateResult __result__ = (TDiscoveryUpdateResult)request.Read("Result", typeof(TDiscoveryUpdateResult), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
@@ -112,7 +112,7 @@ namespace NordaNex {
       request.WriteBoolean("IPAddressesOnly", IPAddressesOnly);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TDiscoverableSubnet[] __result__ = (TDiscoverableSubnet[])__Message.Read("Result", typeof(TDiscoverableSubnet[]), RemObjects.SDK.StreamingFormat.Native);
+      TDiscoverableSubnet[] __result__ = (TDiscoverableSubnet[])request.Read("Result", typeof(TDiscoverableSubnet[]), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
@@ -129,7 +129,7 @@ namespace NordaNex {
       request.WriteWideString("LogText", LogText);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      bool __result__ = __Message.ReadBoolean("Result");
+      bool __result__ = request.ReadBoolean("Result");
       request.Clear();
       return __result__;
     }
@@ -174,7 +174,7 @@ namespace NordaNex {
       request.Write("ScheduledRunFrequency", ScheduledRunFrequency, typeof(TScheduleEventFrequencyType), RemObjects.SDK.StreamingFormat.Native);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      long __result__ = __Message.ReadInt64("Result");
+      long __result__ = request.ReadInt64("Result");
       request.Clear();
       return __result__;
     }
@@ -187,7 +187,7 @@ namespace NordaNex {
       request.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", __GetActiveInterfaceName(), "GetDiscoveryBots");
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TDiscoveryBot[] __result__ = (TDiscoveryBot[])__Message.Read("Result", typeof(TDiscoveryBot[]), RemObjects.SDK.StreamingFormat.Native);
+      TDiscoveryBot[] __result__ = (TDiscoveryBot[])request.Read("Result", typeof(TDiscoveryBot[]), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
@@ -201,7 +201,7 @@ namespace NordaNex {
       request.WriteInt64("DiscoveryBotId", DiscoveryBotId);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TQueuedDiscovery[] __result__ = (TQueuedDiscovery[])__Message.Read("Result", typeof(TQueuedDiscovery[]), RemObjects.SDK.StreamingFormat.Native);
+      TQueuedDiscovery[] __result__ = (TQueuedDiscovery[])request.Read("Result", typeof(TQueuedDiscovery[]), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
@@ -224,7 +224,7 @@ namespace NordaNex {
       request.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", __GetActiveInterfaceName(), "GetUserQueuedDiscoveries");
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TQueuedDiscovery[] __result__ = (TQueuedDiscovery[])__Message.Read("Result", typeof(TQueuedDiscovery[]), RemObjects.SDK.StreamingFormat.Native);
+      TQueuedDiscovery[] __result__ = (TQueuedDiscovery[])request.Read("Result", typeof(TQueuedDiscovery[]), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }
@@ -238,7 +238,7 @@ namespace NordaNex {
       request.WriteInt64("DiscoveryId", DiscoveryId);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      string __result__ = __Message.ReadWideString("Result");
+      string __result__ = request.ReadWideString("Result");
       request.Clear();
       return __result__;
     }

@@ -73,7 +73,7 @@ namespace NordaNex {
       request.Write("ItemIDs", ItemIDs, typeof(TSubnetId[]), RemObjects.SDK.StreamingFormat.Native);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      string __result__ = __Message.ReadWideString("Result");
+      string __result__ = request.ReadWideString("Result");
       request.Clear();
       return __result__;
     }
@@ -118,7 +118,7 @@ namespace NordaNex {
       request.WriteBoolean("IncludeColumnHeaders", IncludeColumnHeaders);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      string __result__ = __Message.ReadWideString("Result");
+      string __result__ = request.ReadWideString("Result");
       request.Clear();
       return __result__;
     }
@@ -140,7 +140,7 @@ namespace NordaNex {
       request.WriteBoolean("AddTableBorders", AddTableBorders);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      string __result__ = __Message.ReadWideString("Result");
+      string __result__ = request.ReadWideString("Result");
       request.Clear();
       return __result__;
     }
@@ -162,7 +162,7 @@ namespace NordaNex {
       request.WriteBoolean("Compress", Compress);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      string __result__ = __Message.ReadWideString("Result");
+      string __result__ = request.ReadWideString("Result");
       request.Clear();
       return __result__;
     }
@@ -202,7 +202,7 @@ namespace NordaNex {
       request.WriteInt64("ParentId", ParentId);
       request.FinalizeMessage();
       __ClientChannel.Dispatch(request);
-      TMissingSubnet[] __result__ = (TMissingSubnet[])__Message.Read("Result", typeof(TMissingSubnet[]), RemObjects.SDK.StreamingFormat.Native);
+      TMissingSubnet[] __result__ = (TMissingSubnet[])request.Read("Result", typeof(TMissingSubnet[]), RemObjects.SDK.StreamingFormat.Native);
       request.Clear();
       return __result__;
     }

@@ -128,7 +128,7 @@ namespace NordaNex
       this.__ClientChannel.Dispatch(localMessage);
       // The reply carries a single value named "Result". Its type must match the server's return
       // type, which is TEditResult for most edit calls in this class.
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       // Clears the message after the result has been read, so a reused message starts the next
       // request empty.
       localMessage.Clear();
@@ -156,7 +156,7 @@ namespace NordaNex
       localMessage.WriteBoolean("ReturnAddedAddresses", ReturnAddedAddresses);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -181,7 +181,7 @@ namespace NordaNex
       localMessage.WriteBoolean("ReturnAddedAddresses", ReturnAddedAddresses);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -203,7 +203,7 @@ namespace NordaNex
       localMessage.WriteInt32("ChildCidr", ChildCidr);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -225,7 +225,7 @@ namespace NordaNex
       this.__ClientChannel.Dispatch(localMessage);
       // This call returns a bare Int64 instead of a TEditResult, read with ReadInt64 under the
       // name "Result".
-      long __result = this.__Message.ReadInt64("Result");
+      long __result = localMessage.ReadInt64("Result");
       localMessage.Clear();
       return __result;
     }
@@ -246,7 +246,7 @@ namespace NordaNex
       localMessage.Write("ChildSubnets", ChildSubnets, typeof(TSubnet[]), RemObjects.SDK.StreamingFormat.Default);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -276,7 +276,7 @@ namespace NordaNex
       localMessage.WriteWideString("HighAddress", HighAddress);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -299,7 +299,7 @@ namespace NordaNex
       localMessage.Write("GroupNames", GroupNames, typeof(string[]), RemObjects.SDK.StreamingFormat.AnsiString);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -316,7 +316,7 @@ namespace NordaNex
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
       // Returns an Int32 under the name "Result", not a TEditResult.
-      int __result = this.__Message.ReadInt32("Result");
+      int __result = localMessage.ReadInt32("Result");
       localMessage.Clear();
       return __result;
     }
@@ -360,7 +360,7 @@ namespace NordaNex
       localMessage.Write("Subnets", Subnets, typeof(TSubnet[]), RemObjects.SDK.StreamingFormat.Default);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -383,7 +383,7 @@ namespace NordaNex
       localMessage.Write("Subnets", Subnets, typeof(TSubnet[]), RemObjects.SDK.StreamingFormat.Default);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -416,7 +416,7 @@ namespace NordaNex
       localMessage.Write("SubnetIds", SubnetIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -449,7 +449,7 @@ namespace NordaNex
       localMessage.Write("ItemIds", ItemIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -471,7 +471,7 @@ namespace NordaNex
       localMessage.Write("IPAddressIds", IPAddressIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -507,7 +507,7 @@ namespace NordaNex
       localMessage.Write("ParentSubnetIds", ParentSubnetIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -535,7 +535,7 @@ namespace NordaNex
       localMessage.WriteBoolean("CreateChildSubnetsWithNoSpecificParent", CreateChildSubnetsWithNoSpecificParent);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -559,7 +559,7 @@ namespace NordaNex
       localMessage.Write("IdsToMove", IdsToMove, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -589,7 +589,7 @@ namespace NordaNex
       localMessage.WriteBoolean("PasteUserFields", PasteUserFields);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -612,7 +612,7 @@ namespace NordaNex
       localMessage.WriteBoolean("PasteUserFields", PasteUserFields);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -630,7 +630,7 @@ namespace NordaNex
       localMessage.Write("SubnetIds", SubnetIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -658,7 +658,7 @@ namespace NordaNex
       localMessage.WriteBoolean("PreserveChildren", PreserveChildren);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -675,7 +675,7 @@ namespace NordaNex
       localMessage.WriteWideString("OperationId", OperationId);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }
@@ -719,7 +719,7 @@ namespace NordaNex
       localMessage.WriteWideString("HighAddress", HighAddress);
       localMessage.FinalizeMessage();
       this.__ClientChannel.Dispatch(localMessage);
-      TEditResult __result = ((TEditResult)(this.__Message.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
+      TEditResult __result = ((TEditResult)(localMessage.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default)));
       localMessage.Clear();
       return __result;
     }

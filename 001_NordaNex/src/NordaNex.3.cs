@@ -66,7 +66,7 @@ namespace NordaNex {
 			this.__ClientChannel.Dispatch(__request);
 			// The result is read under the key "Result", and the cast assumes the server returns
 			// that type.
-			RemObjects.SDK.Types.Binary __result = (RemObjects.SDK.Types.Binary) this.__Message.Read("Result", typeof(RemObjects.SDK.Types.Binary), RemObjects.SDK.StreamingFormat.Binary);
+			RemObjects.SDK.Types.Binary __result = (RemObjects.SDK.Types.Binary) __request.Read("Result", typeof(RemObjects.SDK.Types.Binary), RemObjects.SDK.StreamingFormat.Binary);
 			// Clear runs only after the result has been read into a local, so the returned value
 			// does not depend on the message's later state.
 			__request.Clear();
@@ -86,7 +86,7 @@ namespace NordaNex {
 			__request.WriteBoolean("RunAsAdministrator", RunAsAdministrator);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			TSimpleData __result = (TSimpleData) this.__Message.Read("Result", typeof(TSimpleData), RemObjects.SDK.StreamingFormat.Binary);
+			TSimpleData __result = (TSimpleData) __request.Read("Result", typeof(TSimpleData), RemObjects.SDK.StreamingFormat.Binary);
 			__request.Clear();
 			return __result;
 		}
@@ -107,7 +107,7 @@ namespace NordaNex {
 			__request.Write("ExportParamValues", ExportParamValues, typeof(string[]), RemObjects.SDK.StreamingFormat.XML);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string __result = this.__Message.ReadWideString("Result");
+			string __result = __request.ReadWideString("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -132,7 +132,7 @@ namespace NordaNex {
 			__request.Write("ExportParamValues", ExportParamValues, typeof(string[]), RemObjects.SDK.StreamingFormat.XML);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			bool __result = this.__Message.ReadBoolean("Result");
+			bool __result = __request.ReadBoolean("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -151,7 +151,7 @@ namespace NordaNex {
 			__request.WriteWideString("ExportFormat", ExportFormat);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string __result = this.__Message.ReadWideString("Result");
+			string __result = __request.ReadWideString("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -173,7 +173,7 @@ namespace NordaNex {
 			__request.WriteWideString("EmailFilename", EmailFilename);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			bool __result = this.__Message.ReadBoolean("Result");
+			bool __result = __request.ReadBoolean("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -187,7 +187,7 @@ namespace NordaNex {
 			__request.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetAllReportObjectNames");
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			TReportObjects __result = (TReportObjects) this.__Message.Read("Result", typeof(TReportObjects), RemObjects.SDK.StreamingFormat.Binary);
+			TReportObjects __result = (TReportObjects) __request.Read("Result", typeof(TReportObjects), RemObjects.SDK.StreamingFormat.Binary);
 			__request.Clear();
 			return __result;
 		}
@@ -201,7 +201,7 @@ namespace NordaNex {
 			__request.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GetAvailableReportObjectNames");
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			TReportObjects __result = (TReportObjects) this.__Message.Read("Result", typeof(TReportObjects), RemObjects.SDK.StreamingFormat.Binary);
+			TReportObjects __result = (TReportObjects) __request.Read("Result", typeof(TReportObjects), RemObjects.SDK.StreamingFormat.Binary);
 			__request.Clear();
 			return __result;
 		}
@@ -218,7 +218,7 @@ namespace NordaNex {
 			__request.WriteInt64("SubnetId", SubnetId);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			TParamItem[] __result = (TParamItem[]) this.__Message.Read("Result", typeof(TParamItem[]), RemObjects.SDK.StreamingFormat.Binary);
+			TParamItem[] __result = (TParamItem[]) __request.Read("Result", typeof(TParamItem[]), RemObjects.SDK.StreamingFormat.Binary);
 			__request.Clear();
 			return __result;
 		}
@@ -229,7 +229,7 @@ namespace NordaNex {
 			__request.WriteWideString("ReportFilename", ReportFilename);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			TEasyIPQueryReport __result = (TEasyIPQueryReport) this.__Message.Read("Result", typeof(TEasyIPQueryReport), RemObjects.SDK.StreamingFormat.Binary);
+			TEasyIPQueryReport __result = (TEasyIPQueryReport) __request.Read("Result", typeof(TEasyIPQueryReport), RemObjects.SDK.StreamingFormat.Binary);
 			__request.Clear();
 			return __result;
 		}
@@ -243,7 +243,7 @@ namespace NordaNex {
 			__request.WriteWideString("StoredProcedureName", StoredProcedureName);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			TFieldInfo[] __result = (TFieldInfo[]) this.__Message.Read("Result", typeof(TFieldInfo[]), RemObjects.SDK.StreamingFormat.Binary);
+			TFieldInfo[] __result = (TFieldInfo[]) __request.Read("Result", typeof(TFieldInfo[]), RemObjects.SDK.StreamingFormat.Binary);
 			__request.Clear();
 			return __result;
 		}
@@ -254,7 +254,7 @@ namespace NordaNex {
 			__request.WriteWideString("Tablename", Tablename);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			TFieldInfo[] __result = (TFieldInfo[]) this.__Message.Read("Result", typeof(TFieldInfo[]), RemObjects.SDK.StreamingFormat.Binary);
+			TFieldInfo[] __result = (TFieldInfo[]) __request.Read("Result", typeof(TFieldInfo[]), RemObjects.SDK.StreamingFormat.Binary);
 			__request.Clear();
 			return __result;
 		}
@@ -265,7 +265,7 @@ namespace NordaNex {
 			__request.WriteWideString("Viewname", Viewname);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			TFieldInfo[] __result = (TFieldInfo[]) this.__Message.Read("Result", typeof(TFieldInfo[]), RemObjects.SDK.StreamingFormat.Binary);
+			TFieldInfo[] __result = (TFieldInfo[]) __request.Read("Result", typeof(TFieldInfo[]), RemObjects.SDK.StreamingFormat.Binary);
 			__request.Clear();
 			return __result;
 		}
@@ -338,7 +338,7 @@ namespace NordaNex {
 			__request.WriteInt32("CidrMask", CidrMask);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string __result = this.__Message.ReadWideString("Result");
+			string __result = __request.ReadWideString("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -350,7 +350,7 @@ namespace NordaNex {
 			__request.WriteInt32("CidrMask", CidrMask);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string __result = this.__Message.ReadWideString("Result");
+			string __result = __request.ReadWideString("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -366,7 +366,7 @@ namespace NordaNex {
 			__request.WriteInt32("CidrMask", CidrMask);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string[] __result = (string[]) this.__Message.Read("Result", typeof(string[]), RemObjects.SDK.StreamingFormat.XML);
+			string[] __result = (string[]) __request.Read("Result", typeof(string[]), RemObjects.SDK.StreamingFormat.XML);
 			__request.Clear();
 			return __result;
 		}
@@ -381,7 +381,7 @@ namespace NordaNex {
 			__request.WriteWideString("IP", IP);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			TIPVers __result = (TIPVers) this.__Message.Read("Result", typeof(TIPVers), RemObjects.SDK.StreamingFormat.Binary);
+			TIPVers __result = (TIPVers) __request.Read("Result", typeof(TIPVers), RemObjects.SDK.StreamingFormat.Binary);
 			__request.Clear();
 			return __result;
 		}
@@ -393,7 +393,7 @@ namespace NordaNex {
 			__request.WriteInt32("CidrMask", CidrMask);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string __result = this.__Message.ReadWideString("Result");
+			string __result = __request.ReadWideString("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -405,7 +405,7 @@ namespace NordaNex {
 			__request.WriteInt32("CidrMask", CidrMask);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string __result = this.__Message.ReadWideString("Result");
+			string __result = __request.ReadWideString("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -420,7 +420,7 @@ namespace NordaNex {
 			__request.WriteWideString("IP2", IP2);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			bool __result = this.__Message.ReadBoolean("Result");
+			bool __result = __request.ReadBoolean("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -435,7 +435,7 @@ namespace NordaNex {
 			__request.WriteWideString("IP", IP);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string __result = this.__Message.ReadWideString("Result");
+			string __result = __request.ReadWideString("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -446,7 +446,7 @@ namespace NordaNex {
 			__request.WriteWideString("IP", IP);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string __result = this.__Message.ReadWideString("Result");
+			string __result = __request.ReadWideString("Result");
 			__request.Clear();
 			return __result;
 		}
@@ -463,7 +463,7 @@ namespace NordaNex {
 			__request.Write("IPVers", IPVers, typeof(TIPVers), RemObjects.SDK.StreamingFormat.Binary);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string[] __result = (string[]) this.__Message.Read("Result", typeof(string[]), RemObjects.SDK.StreamingFormat.XML);
+			string[] __result = (string[]) __request.Read("Result", typeof(string[]), RemObjects.SDK.StreamingFormat.XML);
 			__request.Clear();
 			return __result;
 		}
@@ -480,7 +480,7 @@ namespace NordaNex {
 			__request.WriteInt32("CidrMask", CidrMask);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string[] __result = (string[]) this.__Message.Read("Result", typeof(string[]), RemObjects.SDK.StreamingFormat.XML);
+			string[] __result = (string[]) __request.Read("Result", typeof(string[]), RemObjects.SDK.StreamingFormat.XML);
 			__request.Clear();
 			return __result;
 		}
@@ -496,7 +496,7 @@ namespace NordaNex {
 			__request.WriteInt32("ChildMask", ChildMask);
 			__request.FinalizeMessage();
 			this.__ClientChannel.Dispatch(__request);
-			string __result = this.__Message.ReadWideString("Result");
+			string __result = __request.ReadWideString("Result");
 			__request.Clear();
 			return __result;
 		}

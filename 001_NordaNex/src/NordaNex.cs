@@ -57,10 +57,9 @@ namespace NordaNex {
 			// Dispatch sends the finalized request and fills the same message with the server's
 			// reply; nothing written after FinalizeMessage reaches the server.
 			__ClientChannel.Dispatch(invokeMessage);
-			// The reply is read from __Message, not from invokeMessage; this relies on the two
-			// referring to the same message object, so the result must be read before Clear()
-			// resets it.
-			TDiscoveryBotSettings __result = (TDiscoveryBotSettings)__Message.Read("Result", typeof(TDiscoveryBotSettings), StreamingFormat.Default);
+			// The reply is read from invokeMessage, the message that was dispatched, so the result
+			// must be read before Clear() resets it.
+			TDiscoveryBotSettings __result = (TDiscoveryBotSettings)invokeMessage.Read("Result", typeof(TDiscoveryBotSettings), StreamingFormat.Default);
 			// Clear runs only after the result has been read; if Dispatch or Read throws, it is
 			// skipped and the message keeps its request contents.
 			invokeMessage.Clear();
@@ -132,7 +131,7 @@ namespace NordaNex {
 			invokeMessage.WriteInt64("PartSize", PartSize);
 			invokeMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(invokeMessage);
-			Binary __result = (Binary)__Message.Read("Result", typeof(Binary), StreamingFormat.Default);
+			Binary __result = (Binary)invokeMessage.Read("Result", typeof(Binary), StreamingFormat.Default);
 			invokeMessage.Clear();
 			return __result;
 		}
@@ -151,7 +150,7 @@ namespace NordaNex {
 			invokeMessage.WriteInt64("PartSize", PartSize);
 			invokeMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(invokeMessage);
-			Binary __result = (Binary)__Message.Read("Result", typeof(Binary), StreamingFormat.Default);
+			Binary __result = (Binary)invokeMessage.Read("Result", typeof(Binary), StreamingFormat.Default);
 			invokeMessage.Clear();
 			return __result;
 		}
@@ -165,7 +164,7 @@ namespace NordaNex {
 			invokeMessage.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", __GetActiveInterfaceName(), "GetDownloadClientSize");
 			invokeMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(invokeMessage);
-			Int64 __result = __Message.ReadInt64("Result");
+			Int64 __result = invokeMessage.ReadInt64("Result");
 			invokeMessage.Clear();
 			return __result;
 		}
@@ -176,7 +175,7 @@ namespace NordaNex {
 			invokeMessage.Write("ClientType", ClientType, typeof(TClientType), StreamingFormat.Default);
 			invokeMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(invokeMessage);
-			Int64 __result = __Message.ReadInt64("Result");
+			Int64 __result = invokeMessage.ReadInt64("Result");
 			invokeMessage.Clear();
 			return __result;
 		}
@@ -186,7 +185,7 @@ namespace NordaNex {
 			invokeMessage.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", __GetActiveInterfaceName(), "LoggedIn");
 			invokeMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(invokeMessage);
-			Boolean __result = __Message.ReadBoolean("Result");
+			Boolean __result = invokeMessage.ReadBoolean("Result");
 			invokeMessage.Clear();
 			return __result;
 		}
@@ -205,7 +204,7 @@ namespace NordaNex {
 			invokeMessage.Write("ClientType", ClientType, typeof(TClientType), StreamingFormat.Default);
 			invokeMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(invokeMessage);
-			TLoginInfo __result = (TLoginInfo)__Message.Read("Result", typeof(TLoginInfo), StreamingFormat.Default);
+			TLoginInfo __result = (TLoginInfo)invokeMessage.Read("Result", typeof(TLoginInfo), StreamingFormat.Default);
 			invokeMessage.Clear();
 			return __result;
 		}
@@ -220,7 +219,7 @@ namespace NordaNex {
 			invokeMessage.Write("ClientType", ClientType, typeof(TClientType), StreamingFormat.Default);
 			invokeMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(invokeMessage);
-			TLoginInfo __result = (TLoginInfo)__Message.Read("Result", typeof(TLoginInfo), StreamingFormat.Default);
+			TLoginInfo __result = (TLoginInfo)invokeMessage.Read("Result", typeof(TLoginInfo), StreamingFormat.Default);
 			invokeMessage.Clear();
 			return __result;
 		}
