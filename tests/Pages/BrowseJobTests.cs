@@ -63,6 +63,14 @@ namespace EasyIP.Tests.Pages
             other.AddAddressRangeToSubnet(first, "10.60.0.6", "10.60.0.6", false);
             ServerFixture.Wait(other);
             Assert.Contains(">10.60.0.6<", site.PostBack(main, "rbtnRefresh").Body);
+
+            long gone = other.AddAutonomousNetwork("Browse job gone", "");
+            main = site.PostBack(main, "rbtnRefresh");
+            main = Click(site, Click(site, main, main.NodePath("Browse job gone")), main.NodePath("10.60.0.0"));
+            main = site.PostBack(site.PostBack(main, "rbtnBack"), "rbtnBack");
+            Assert.Contains(">10.60.0.5<", main.Body);
+            other.DeleteAutonomousNetwork(gone);
+            Assert.Contains(">10.60.4.0<", site.PostBack(main, "rbtnForward").Body);
         }
 
         [Fact]

@@ -326,6 +326,12 @@ namespace EasyIP.Tests.Pages
             Assert.Matches(new Regex(">Group: W10 link<.*>10\\.10\\.0\\.2<.*>10\\.10\\.0\\.3<", RegexOptions.Singleline), dialog.Body);
             dialog = site.PostBack(dialog, "", Fields("btnDelete", "Delete"));
             Assert.Equal(1, Store.Tree.Links.Count(l => l.IPAddressId1 == first));
+
+            dialog = Open(site.PostBack(main, "RadMenu1", Fields("RadGrid1", "1,2", "radGridClickedRowIndex", "1"), MenuPath(main, "RadMenu1", "LinkIPAddresses")), "LinkIPAddresses.aspx");
+            dialog = site.PostBack(dialog, "UseDescriptionCheckBox", Fields("UseDescriptionCheckBox", "on"));
+            dialog = site.PostBack(dialog, "UseDescriptionCheckBox", Fields("DescriptionDropDown", "W10 unticked"));
+            site.PostBack(dialog, "", Fields("AddLinksButton", "OK"));
+            Assert.Equal(new[] { "", "W10 link" }, Store.Tree.Links.Where(l => l.IPAddressId1 == first).Select(l => l.Description).OrderBy(d => d));
         }
     }
 }

@@ -139,6 +139,15 @@ namespace EasyIP.Tests.Pages
             Assert.Equal("attachment; filename=Subnets-Subnet summary.pdf", download.Headers["Content-Disposition"]);
             Assert.StartsWith("%PDF", download.Body);
             Assert.Contains("(Report network group", download.Body);
+
+            TUser admin = server.Server.Store.Users.First(u => u.Username == ServerFixture.Username);
+            server.Server.Store.PutFile("{UserDir}\\Reports\\No views.eqc5", System.Text.Encoding.UTF8.GetBytes("<Report Comment=\"No views\"/>"), admin);
+            try
+            {
+                report = site.Click(site.Get("Report.aspx"), "No views");
+                Assert.Equal(200, site.PostBack(report, "", Button("btnSave")).Status);
+            }
+            finally { server.Server.Store.Files.RemoveAll(f => f.Name == "No views.eqc5"); }
         }
 
         [Fact]
