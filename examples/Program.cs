@@ -1,5 +1,5 @@
 // Example of the PrireFen.EasyIPLibrary SOAP clients: with the server stand-in running, logs on and makes a few
-// calls of each job of the library (L1-L8 in JOBS.md), printing what came back. Endpoints are in App.config.
+// calls of each job of the library, printing what came back. Endpoints are in App.config.
 using System;
 using System.Configuration;
 using System.Linq;
@@ -17,12 +17,12 @@ namespace EasyIPExample
     static void Main()
     {
       string run = DateTime.Now.ToString("HHmmss");  // names of this run's network, group, user and bot
-      // L1: log on with the session header and check it (log off at the end).
+      // Log on with the session header and check it (log off at the end).
       var login = new LoginServiceClient();
       TLoginInfo info = login.LoginService___Login(ref H(), ConfigurationManager.AppSettings["Username"], ConfigurationManager.AppSettings["Password"], 7, 2, TClientType.ctConsole);
       Console.WriteLine("L1 logged on as user {0}, session {1}, logged in: {2}", info.UserId, info.SessionId, login.LoginService___LoggedIn(ref H()));
 
-      // L2: user info and settings, counts, search, the tree above a subnet, the user's report files.
+      // User info and settings, counts, search, the tree above a subnet, the user's report files.
       var core = new EasyIPCoreClient();
       TUserInformation user = core.EasyIPCore___GetUserInformation(ref H());
       long addresses;
@@ -32,7 +32,7 @@ namespace EasyIPExample
         Console.WriteLine("L2 found {0}/{1} ({2}), parents {3}", found.Subnet, found.CidrMask, found.Comment, string.Join(" ", core.EasyIPCore___GetItemParentIds(ref H(), found.SubnetId, false)));
       Console.WriteLine("L2 reports: " + string.Join(", ", core.EasyIPCore___GetVirtualFiles(ref H(), @"{UserDir}\Reports", "").Select(f => f.Filename)));
 
-      // L3: add an autonomous network with a subnet and addresses, then undo the addresses.
+      // Add an autonomous network with a subnet and addresses, then undo the addresses.
       var edit = new EasyIPEditClient();
       long network = edit.EasyIPEdit___AddAutonomousNetwork(ref H(), "Example " + run, "added by the SOAP example");
       TEditResult added = edit.EasyIPEdit___AddSubnets(ref H(), "ex1", network, 0, new[] { new TSubnet { Subnet = "10.20.0.0", CidrMask = 24 } });
@@ -41,7 +41,7 @@ namespace EasyIPExample
       Console.WriteLine("L3 added {0} subnet(s) and {1} address(es): {2}", added.AddedSubnetCount, range.AddedIPAddressCount, string.Join(" ", range.AddedIPAddressList ?? new string[0]));
       Console.WriteLine("L3 undone, next undo: " + edit.EasyIPEdit___Undo(ref H(), "ex3").UndoDescription);
 
-      // L4: administer users, groups, sessions, server settings and discovery bots.
+      // Administer users, groups, sessions, server settings and discovery bots.
       var admin = new EasyIPAdminClient();
       int group = admin.EasyIPAdmin___AddUserGroup(ref H(), "Example group " + run);
       admin.EasyIPAdmin___AddUser(ref H(), "example" + run, "Example User", TUserType.utUser, "", "example@127.0.0.1", false, group, "secret", false, false);
@@ -52,7 +52,7 @@ namespace EasyIPExample
       Console.WriteLine("L4 inactivity timeout: " + admin.EasyIPAdmin___GetServerSettings(ref H()).Server_InactivityTimeout);
       long bot = admin.EasyIPAdmin___AddDiscoveryBot(ref H(), "Example bot " + run, "127.0.0.1", "shared key");
 
-      // L5: queue a discovery of the subnet on the bot, list it, remove it.
+      // Queue a discovery of the subnet on the bot, list it, remove it.
       var discovery = new EasyIPDiscoveryClient();
       long queued = discovery.EasyIPDiscovery___QueueDiscovery(ref H(), bot, "Ping sweep", new[] { new TSubnetId { AutonomousNetworkId = network, SubnetId = subnet } }, DateTime.Now, TScheduleEventFrequencyType.sfOnce);
       TQueuedDiscovery mine = discovery.EasyIPDiscovery___GetUserQueuedDiscoveries(ref H()).Single(d => d.DiscoveryId == queued);
@@ -61,7 +61,7 @@ namespace EasyIPExample
       admin.EasyIPAdmin___SetDiscoveryBotEnabled(ref H(), bot, false);
       Console.WriteLine("L5 bot enabled after disabling it: " + discovery.EasyIPDiscovery___GetDiscoveryBots(ref H()).Single(b => b.DiscoveryBotId == bot).Enabled);
 
-      // L6: a report of the user's, its parameters for the new subnet, generated as CSV and downloaded.
+      // A report of the user's, its parameters for the new subnet, generated as CSV and downloaded.
       var report = new EasyIPReportClient();
       const string reportFile = "Subnets-Subnet summary.eqc5";
       Console.WriteLine("L6 report: " + report.EasyIPReport___GetReport(ref H(), reportFile).Comment);
@@ -69,13 +69,13 @@ namespace EasyIPExample
       string reportId = report.EasyIPReport___GenerateReport(ref H(), "ex6", reportFile, parameters, "Subnets", "CSV");
       Console.WriteLine("L6 generated:\n" + System.Text.Encoding.UTF8.GetString(core.EasyIPCore___GetDownloadFilePart(ref H(), reportId, 1, 65536)));
 
-      // L7: missing subnets and an export.
+      // Missing subnets and an export.
       var tools = new EasyIPToolsClient();
       Console.WriteLine("L7 missing: " + string.Join(", ", tools.EasyIPTools___GetMissingSubnets(ref H(), "ex4", network, "10.20.0.0", "10.20.3.255", 24, 24, 0).Where(m => !m.ExistingSubnet).Select(m => m.Subnet + "/" + m.CidrMask)));
       string file = tools.EasyIPTools___ExportToCSV(ref H(), "ex5", network, new[] { subnet }, "Subnets", true, true, "\"", ",", "\r\n", true);
       Console.WriteLine("L7 export {0}: {1} bytes", file, core.EasyIPCore___GetDownloadFileSize(ref H(), file));
 
-      // L8: IP arithmetic.
+      // IP arithmetic.
       var utils = new EasyIPUtilsClient();
       string low, high, broadcast, subnetOf;
       int maxMask;

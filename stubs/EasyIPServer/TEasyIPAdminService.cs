@@ -1,4 +1,4 @@
-// Stand-in for the Easy-IP server: IEasyIPAdmin for the SOAP library's job L4 (users, groups,
+// Stand-in for the Easy-IP server: IEasyIPAdmin for the SOAP library's administration (users, groups,
 // sessions, server settings and discovery bots), queued discoveries and copying files to users,
 // over the store, for administrators only. The members served are written here; the rest are
 // those of TEasyIPAdmin, which throw NotSupportedException.

@@ -1,4 +1,4 @@
-// Stand-in for the Easy-IP server: what the administration service (IEasyIPAdmin, job L4 of the
+// Stand-in for the Easy-IP server: what the administration service (IEasyIPAdmin, used by the
 // SOAP library) keeps beside the store: user groups, each user's account flags, client settings,
 // privileges and disabled functions, server settings, and the list of open sessions.
 using System;

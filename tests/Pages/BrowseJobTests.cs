@@ -7,7 +7,7 @@ using Xunit;
 
 namespace EasyIP.Tests.Pages
 {
-    /// <summary>W3 browse, W4 search, W17 grid layout, W18 progress and cancel, on Main.aspx.</summary>
+    /// <summary>Browse, search, grid layout, progress and cancel, on Main.aspx.</summary>
     [Collection(ServerFixture.Collection)]
     public class BrowseJobTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace EasyIP.Tests.Pages
 {
     /// <summary>
-    /// Main.aspx's edit jobs W5-W10, each walked from Main.aspx's handler through its dialog,
+    /// Main.aspx's edit jobs, each walked from Main.aspx's handler through its dialog,
     /// Prompt.aspx and Progress.aspx to the server stand-in's store and back into the tree or grid.
     /// </summary>
     [Collection(ServerFixture.Collection)]

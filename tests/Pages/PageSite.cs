@@ -119,7 +119,7 @@ namespace EasyIP.Tests.Pages
     {
         public PageHost()
         {
-            // Test code only: lets the licence check pass in the hosted domain (DESIGN.md "The licence check").
+            // Test code only: lets the licence check pass in the hosted domain.
             LicenseManager.CurrentContext = new System.ComponentModel.Design.DesigntimeLicenseContext();
         }
 

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace EasyIP.Tests.Pages
 {
-    /// <summary>W1 log on and off, W2 account help, W19 about box (the client settings page opens in PageTests).</summary>
+    /// <summary>Log on and off, account help, about box (the client settings page opens in PageTests).</summary>
     [Collection(ServerFixture.Collection)]
     public class SessionJobTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 namespace EasyIP.Tests.Pages
 {
     /// <summary>
-    /// Main.aspx's tool jobs W11-W16, each walked from Main.aspx's handler through its dialogs,
+    /// Main.aspx's tool jobs, each walked from Main.aspx's handler through its dialogs,
     /// Prompt.aspx and Progress.aspx as the browser would, to the server stand-in's store or the download.
     /// </summary>
     [Collection(ServerFixture.Collection)]
@@ -54,7 +54,7 @@ namespace EasyIP.Tests.Pages
         }
 
         [Fact]
-        public void W11RevisionHistoryShowsTheChangesOfAGridRow()
+        public void RevisionHistoryShowsTheChangesOfAGridRow()
         {
             PageSite site;
             long an;
@@ -67,7 +67,7 @@ namespace EasyIP.Tests.Pages
         }
 
         [Fact]
-        public void W12UndoTakesBackTheLastChange()
+        public void UndoTakesBackTheLastChange()
         {
             PageSite site;
             long an;
@@ -105,7 +105,7 @@ namespace EasyIP.Tests.Pages
         [InlineData("0", "ExportXML.aspx", "btnExport", "xmlexport.xml", "<Group Name=\"XML network group\" />")]
         [InlineData("1", "ExportCSV.aspx", "btnOk", "csvexport.txt", "\"CSV network group\"\t", "ddlDelimiter", "\t")]
         [InlineData("2", "ExportHTML.aspx", "btnOk", "htmlexport.html", "<td>HTML network group</td>")]
-        public void W13ExportDownloadsTheSelectedNetwork(string menuItem, string dialog, string button, string file, string content, string field = null, string value = null)
+        public void ExportDownloadsTheSelectedNetwork(string menuItem, string dialog, string button, string file, string content, string field = null, string value = null)
         {
             PageSite site;
             long an;
@@ -124,7 +124,7 @@ namespace EasyIP.Tests.Pages
         }
 
         [Fact]
-        public void W14ReportIsGeneratedForTheSelectedNetworkAndDownloaded()
+        public void ReportIsGeneratedForTheSelectedNetworkAndDownloaded()
         {
             PageSite site;
             long an;
@@ -151,7 +151,7 @@ namespace EasyIP.Tests.Pages
         }
 
         [Fact]
-        public void W15FavouriteIsAddedGoneToAndRemoved()
+        public void FavouriteIsAddedGoneToAndRemoved()
         {
             PageSite site;
             long an;
@@ -175,7 +175,7 @@ namespace EasyIP.Tests.Pages
         }
 
         [Fact]
-        public void W16DiscoveryIsQueuedRunByABotLoggedAndRemoved()
+        public void DiscoveryIsQueuedRunByABotLoggedAndRemoved()
         {
             PageSite site;
             long an;

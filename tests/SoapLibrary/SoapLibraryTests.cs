@@ -9,7 +9,7 @@ using Xunit;
 
 namespace EasyIP.Tests.SoapLibrary
 {
-	/// <summary>The SOAP client library (jobs L1-L8) against the server stand-in's SOAP endpoint, in-process.</summary>
+	/// <summary>The SOAP client library's jobs against the server stand-in's SOAP endpoint, in-process.</summary>
 	[Collection(ServerFixture.Collection)]
 	public class SoapLibraryTests : IDisposable
 	{
@@ -58,7 +58,7 @@ namespace EasyIP.Tests.SoapLibrary
 		}
 
 		[Fact]
-		public void L1_LogOnWithTheSessionHeaderAndOff()
+		public void LogOnWithTheSessionHeaderAndOff()
 		{
 			LoginServiceClient Login = Client<LoginServiceClient>();
 			Assert.Throws<FaultException>(() => Login.LoginService___Login(ref H(), ServerFixture.Username, "wrong", 7, 2, TClientType.ctConsole));
@@ -77,7 +77,7 @@ namespace EasyIP.Tests.SoapLibrary
 		}
 
 		[Fact]
-		public void L2_BrowseSearchAndUserInformation()
+		public void BrowseSearchAndUserInformation()
 		{
 			LogOn();
 			EasyIPCoreClient Core = Client<EasyIPCoreClient>();
@@ -102,7 +102,7 @@ namespace EasyIP.Tests.SoapLibrary
 		}
 
 		[Fact]
-		public void L3_AddAddressesAndUndo()
+		public void AddAddressesAndUndo()
 		{
 			LogOn();
 			TSubnet Subnet = Network("SOAP L3", "172.16.0.0", 24);
@@ -125,7 +125,7 @@ namespace EasyIP.Tests.SoapLibrary
 		}
 
 		[Fact]
-		public void L4_AdministerUsersGroupsSessionsSettingsAndBots()
+		public void AdministerUsersGroupsSessionsSettingsAndBots()
 		{
 			LogOn();
 			EasyIPAdminClient Admin = Client<EasyIPAdminClient>();
@@ -166,7 +166,7 @@ namespace EasyIP.Tests.SoapLibrary
 		}
 
 		[Fact]
-		public void L5_QueueADiscoveryThatABotRunsAndTheUserCancels()
+		public void QueueADiscoveryThatABotRunsAndTheUserCancels()
 		{
 			LogOn();
 			TSubnet Subnet = Network("SOAP L5", "172.17.0.0", 24);
@@ -195,7 +195,7 @@ namespace EasyIP.Tests.SoapLibrary
 		}
 
 		[Fact]
-		public void L6_GenerateAReportAndDownloadIt()
+		public void GenerateAReportAndDownloadIt()
 		{
 			LogOn();
 			TSubnet Subnet = Network("SOAP L6", "172.18.0.0", 24);
@@ -212,7 +212,7 @@ namespace EasyIP.Tests.SoapLibrary
 		}
 
 		[Fact]
-		public void L7_MissingSubnetsAndExport()
+		public void MissingSubnetsAndExport()
 		{
 			LogOn();
 			TSubnet Subnet = Network("SOAP L7", "172.19.0.0", 24);
@@ -230,7 +230,7 @@ namespace EasyIP.Tests.SoapLibrary
 		}
 
 		[Fact]
-		public void L8_IPArithmetic()
+		public void IPArithmetic()
 		{
 			LogOn();
 			string Subnet, Low, High, Broadcast;
