@@ -756,8 +756,7 @@ namespace PrireFen.EasyIPLibrary {
         private System.Xml.XmlElement[] nodesField;
         
         public TEventSchedule() {
-            this.nodesField = ((System.Xml.XmlElement[])(new System.Xml.XmlElement[] {
-                        ((System.Xml.XmlElement)(null))}));
+            this.nodesField = new System.Xml.XmlElement[] { null };
         }
         
         public System.Xml.XmlElement[] Nodes {

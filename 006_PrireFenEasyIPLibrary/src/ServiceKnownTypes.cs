@@ -95,8 +95,7 @@ namespace PrireFen.EasyIPLibrary {
         private System.Xml.XmlElement[] nodesField;
         
         public TRefreshAction() {
-            this.nodesField = ((System.Xml.XmlElement[])(new System.Xml.XmlElement[] {
-                        ((System.Xml.XmlElement)(null))}));
+            this.nodesField = new System.Xml.XmlElement[] { null };
         }
         
         public System.Xml.XmlElement[] Nodes {
@@ -118,8 +117,7 @@ namespace PrireFen.EasyIPLibrary {
         private System.Xml.XmlElement[] nodesField;
         
         public TUserFunction() {
-            this.nodesField = ((System.Xml.XmlElement[])(new System.Xml.XmlElement[] {
-                        ((System.Xml.XmlElement)(null))}));
+            this.nodesField = new System.Xml.XmlElement[] { null };
         }
         
         public System.Xml.XmlElement[] Nodes {
@@ -141,8 +139,7 @@ namespace PrireFen.EasyIPLibrary {
         private System.Xml.XmlElement[] nodesField;
         
         public TTableScript() {
-            this.nodesField = ((System.Xml.XmlElement[])(new System.Xml.XmlElement[] {
-                        ((System.Xml.XmlElement)(null))}));
+            this.nodesField = new System.Xml.XmlElement[] { null };
         }
         
         public System.Xml.XmlElement[] Nodes {
@@ -164,8 +161,7 @@ namespace PrireFen.EasyIPLibrary {
         private System.Xml.XmlElement[] nodesField;
         
         public TParameterValue() {
-            this.nodesField = ((System.Xml.XmlElement[])(new System.Xml.XmlElement[] {
-                        ((System.Xml.XmlElement)(null))}));
+            this.nodesField = new System.Xml.XmlElement[] { null };
         }
         
         public System.Xml.XmlElement[] Nodes {
