@@ -45,16 +45,16 @@ namespace EasyIP.Web.Helpers.GridView
             GridEditCommandColumn CommandColumn;
             GridButtonColumn EmptyColumn;
             GridBoundColumn NewColumn;
-            String[] PrevNextFieldsArr = null, WantedColumnsArr, TempArr, WorkArr, HiddenColumnsArr;
+            String[] KeyFieldsArr = null, WantedColumnsArr, TempArr, WorkArr, HiddenColumnsArr;
             String PrevWantedColumns;
             if (FGridView.AutoGenerateColumns == false)
             {
                 // ID is the data key. DeleteCommand and UpdateCommand read DataKeyValues["ID"] to
                 // find the row, so a data table without an ID column cannot be edited or deleted.
-                ShineOn.Rtl.__Global.SetLength(ref PrevNextFieldsArr, 1);
-                PrevNextFieldsArr[0] = "ID";
-                FGridView.MasterTableView.DataKeyNames = PrevNextFieldsArr;
-                FGridView.MasterTableView.ClientDataKeyNames = PrevNextFieldsArr;
+                ShineOn.Rtl.__Global.SetLength(ref KeyFieldsArr, 1);
+                KeyFieldsArr[0] = "ID";
+                FGridView.MasterTableView.DataKeyNames = KeyFieldsArr;
+                FGridView.MasterTableView.ClientDataKeyNames = KeyFieldsArr;
 
                 switch(EasyIP.Web.StateData.__Global.EasyIPStateData().CurrentlyDisplayedTable)
                 {
@@ -233,7 +233,7 @@ namespace EasyIP.Web.Helpers.GridView
         /// Swaps every '.' for the current culture's decimal separator. With ',' as the separator,
         /// "1.234.5" becomes "1,234,5".
         /// </summary>
-        private String CorrectCurrencySymbol(String Value)
+        private String LocaliseDecimalSeparator(String Value)
         {
             return (Value.Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
         }
@@ -358,10 +358,10 @@ namespace EasyIP.Web.Helpers.GridView
                         case TEIPDataType.edatDecimal:
                         case TEIPDataType.edatCurrency:
                         case TEIPDataType.edatSingleFloat:
-                            FieldValues.Add((entry.Value == null) ? entry.Value : Convert.ToDouble(CorrectCurrencySymbol(entry.Value.ToString())));
+                            FieldValues.Add((entry.Value == null) ? entry.Value : Convert.ToDouble(LocaliseDecimalSeparator(entry.Value.ToString())));
                             break;
                         case TEIPDataType.edatFloat:
-                            FieldValues.Add((entry.Value == null) ? entry.Value : Convert.ToSingle(CorrectCurrencySymbol(entry.Value.ToString())));
+                            FieldValues.Add((entry.Value == null) ? entry.Value : Convert.ToSingle(LocaliseDecimalSeparator(entry.Value.ToString())));
                             break;
                         case TEIPDataType.edatDateTime:
                             FieldValues.Add((entry.Value == null) ? entry.Value : Convert.ToDateTime(entry.Value.ToString()));
@@ -414,7 +414,7 @@ namespace EasyIP.Web.Helpers.GridView
         public void ItemDataBound(object sender, GridItemEventArgs e)
         {
             GridDataItem Item;
-            String TempImage1 = null, TempImage2 = null;
+            String ImageUrl = null, SelectedImageUrl = null;
 
             if (e.Item is GridPagerItem)
             {
@@ -455,10 +455,10 @@ namespace EasyIP.Web.Helpers.GridView
                     if (TempList.Count == 5)
                     {
                         if (TempList.get_Strings(3) == "G")
-                            EasyIP.Web.Graphics.__Global.GetNodeImages(ref TempImage1, ref TempImage2, TNodeType.ntGroup, 0, false, false);
+                            EasyIP.Web.Graphics.__Global.GetNodeImages(ref ImageUrl, ref SelectedImageUrl, TNodeType.ntGroup, 0, false, false);
                         else
-                            EasyIP.Web.Graphics.__Global.GetNodeImages(ref TempImage1, ref TempImage2, TNodeType.ntSubnet, int.Parse(TempList.get_Strings(0)), TempList.get_Strings(1) != "0", TempList.get_Strings(2) != "0");
-                        Item["_IMAGE_INFO_FIELD_"].Text = String.Format(@"<img src=""{0}"" alt="""" style=""border-width:0px;vertical-align:middle""/>", TempImage1);
+                            EasyIP.Web.Graphics.__Global.GetNodeImages(ref ImageUrl, ref SelectedImageUrl, TNodeType.ntSubnet, int.Parse(TempList.get_Strings(0)), TempList.get_Strings(1) != "0", TempList.get_Strings(2) != "0");
+                        Item["_IMAGE_INFO_FIELD_"].Text = String.Format(@"<img src=""{0}"" alt="""" style=""border-width:0px;vertical-align:middle""/>", ImageUrl);
                     }
                     else
                         Item["_IMAGE_INFO_FIELD_"].Text = "";
