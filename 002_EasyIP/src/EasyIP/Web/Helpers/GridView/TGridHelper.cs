@@ -302,7 +302,7 @@ namespace EasyIP.Web.Helpers.GridView
         {
             // The row is found through the ID data key declared in BuildGrid, and the key value is
             // cast to long.
-            long IPID = (long)((Hashtable)e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex])["ID"];
+            long IPID = (long)e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex]["ID"];
             FZaltaRiaConnection.DeleteIPAddressesById(0, new long[] { IPID });
         }
 
@@ -314,7 +314,7 @@ namespace EasyIP.Web.Helpers.GridView
         public void UpdateCommand(object sender, GridCommandEventArgs e)
         {
             GridEditableItem TempItem = (GridEditableItem)e.Item;
-            long IPID = (long)((Hashtable)e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex])["ID"];
+            long IPID = (long)e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex]["ID"];
             Hashtable Values = new Hashtable();
             List<String> FieldNames = new List<String>();
             List<Object> FieldValues = new List<Object>();
@@ -449,8 +449,7 @@ namespace EasyIP.Web.Helpers.GridView
                     // blanks the cell.
                     foreach (String TempField in Item["_IMAGE_INFO_FIELD_"].Text.Split(','))
                     {
-                        String SplitString = TempField;
-                        TempList.Add(SplitString);
+                        TempList.Add(TempField);
                     }
                     if (TempList.Count == 5)
                     {
@@ -749,7 +748,7 @@ namespace EasyIP.Web.Helpers.GridView
             {
                 FGridView.DataSource = FDatatable;
                 BuildGrid();
-                (FGridView as WebControl).Visible = true;
+                FGridView.Visible = true;
                 FLabel.Visible = false;
             }
             else
@@ -762,13 +761,12 @@ namespace EasyIP.Web.Helpers.GridView
         private bool InHiddenColumns(String FieldName, String[] HiddenColumnsArr)
         {
             int ColIndex;
-            Boolean Result = false;
             // The hidden column names are compared exactly and case-sensitively. A null array
             // counts as having no hidden columns.
             for (ColIndex = 0; ColIndex <= ((HiddenColumnsArr == null) ? 0 : HiddenColumnsArr.Length) - 1; ColIndex++)
                 if (HiddenColumnsArr[ColIndex] == FieldName)
                     return true;
-            return Result;
+            return false;
         }
 
         public String ItemInformation { get { return FItemInformation; } }
