@@ -688,12 +688,12 @@ namespace EasyIP.Web.Helpers.TreeView
 						for (Int32 vNodeI = 0; vNodeI <= Result.Nodes.Count-1;vNodeI++)
 						{
 							TTreeNodeData vNodeData = GetNodeData(Result.Nodes[vNodeI]);
-							if (vNodeData.SubnetId == Int64.Parse(SubnetParentIDs.GetValue(vArrI).ToString()))
+							if (vNodeData.SubnetId == SubnetParentIDs[vArrI])
 							{
 								Result = Result.Nodes[vNodeI];
 								// Only the last element, the requested subnet, is selected and
 								// recorded in history. Ancestors are just expanded.
-								if ((vArrI == Int64.Parse(SubnetParentIDs.GetLowerBound(0).ToString())) && SelectNode)
+								if ((vArrI == SubnetParentIDs.GetLowerBound(0)) && SelectNode)
 								{
 									Result.Selected = true;
 									AddNodeToHistory(Result);
@@ -750,18 +750,14 @@ namespace EasyIP.Web.Helpers.TreeView
 		
 		public Boolean CanMoveBackward()
 		{
-			Boolean Result = false;
 			// Back is possible only when there is an entry before the current one. An empty
 			// history (index -1) gives false.
-			Result = this.HistoryIndex > 0;
-			return Result;
+			return this.HistoryIndex > 0;
 		}
 		
 		public Boolean CanMoveForward()
 		{
-			Boolean Result = false;
-			Result = this.HistoryIndex < this.HistoryList.Count-1;
-			return Result;
+			return this.HistoryIndex < this.HistoryList.Count-1;
 		}
 		
 		public void AddNodeToHistory(RadTreeNode Node)
