@@ -65,12 +65,12 @@ namespace EasyIP.Web.UI.GridColumnEditors
                         // The small-integer lower bound is -32767 rather than -32768, so the range
                         // is symmetric.
                         case TEditorType.etSmallInteger:
-                            ((RadNumericTextBox)FEditControl).MinValue = -32767;
-                            ((RadNumericTextBox)FEditControl).MaxValue = 32767;
+                            ((RadNumericTextBox)FEditControl).MinValue = -short.MaxValue;
+                            ((RadNumericTextBox)FEditControl).MaxValue = short.MaxValue;
                             break;
                         case TEditorType.etInteger:
-                            ((RadNumericTextBox)FEditControl).MinValue = -2147483648;
-                            ((RadNumericTextBox)FEditControl).MaxValue = 2147483647;
+                            ((RadNumericTextBox)FEditControl).MinValue = int.MinValue;
+                            ((RadNumericTextBox)FEditControl).MaxValue = int.MaxValue;
                             break;
                         // These limits stay just inside the 64-bit range, which the numeric box's
                         // double-based limits cannot hold exactly.
