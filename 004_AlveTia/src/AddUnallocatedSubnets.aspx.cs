@@ -75,18 +75,12 @@ namespace AlveTia
         {
             if ((e.Item.ItemType == GridItemType.EditItem) || (e.Item.ItemType == GridItemType.Item) || (e.Item.ItemType == GridItemType.AlternatingItem))
             {
-                HtmlInputHidden hdnSubnet = new HtmlInputHidden();
-                HtmlInputHidden hdnAddressCount = new HtmlInputHidden();
-                HtmlInputHidden hdnCidrMask = new HtmlInputHidden();
-                HtmlImage imgSubnet = new HtmlImage();
-                HtmlInputCheckBox chkSubnet = new HtmlInputCheckBox();
+                HtmlInputHidden hdnSubnet = (HtmlInputHidden)e.Item.FindControl("hdnSubnet");
+                HtmlInputHidden hdnCidrMask = (HtmlInputHidden)e.Item.FindControl("hdnCidrMask");
+                HtmlInputHidden hdnAddressCount = (HtmlInputHidden)e.Item.FindControl("hdnAddressCount");
 
-                hdnSubnet = (HtmlInputHidden)e.Item.FindControl("hdnSubnet");
-                hdnCidrMask = (HtmlInputHidden)e.Item.FindControl("hdnCidrMask");
-                hdnAddressCount = (HtmlInputHidden)e.Item.FindControl("hdnAddressCount");
-
-                imgSubnet = (HtmlImage)e.Item.FindControl("imgSubnet");
-                chkSubnet = (HtmlInputCheckBox)e.Item.FindControl("chkSubnet");
+                HtmlImage imgSubnet = (HtmlImage)e.Item.FindControl("imgSubnet");
+                HtmlInputCheckBox chkSubnet = (HtmlInputCheckBox)e.Item.FindControl("chkSubnet");
 
                 // An address count of "0" picks the "ls" image instead of "sa"; the CIDR mask is
                 // part of the file name, so a /24 row uses sa24.png or ls24.png.

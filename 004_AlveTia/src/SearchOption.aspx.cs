@@ -59,10 +59,8 @@ namespace AlveTia
                     {
                         for (int i = 0; i != RadGrid1.Items.Count; i++)
                         {
-                            CheckBox ch = new CheckBox();
-                            HtmlInputHidden hdn = new HtmlInputHidden();
-                            ch = (CheckBox)RadGrid1.Items[i].FindControl("chkFieldName");
-                            hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
+                            CheckBox ch = (CheckBox)RadGrid1.Items[i].FindControl("chkFieldName");
+                            HtmlInputHidden hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
                             ch.Checked = Array.IndexOf(FieldId.Split(','), hdn.Value.ToString()) != -1;
                         }
                     }
@@ -70,10 +68,8 @@ namespace AlveTia
                     {
                         for (int i = 0; i != RadGrid1.Items.Count; i++)
                         {
-                            RadioButton rdo = new RadioButton();
-                            HtmlInputHidden hdn = new HtmlInputHidden();
-                            rdo = (RadioButton)RadGrid1.Items[i].FindControl("rbtFieldName");
-                            hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
+                            RadioButton rdo = (RadioButton)RadGrid1.Items[i].FindControl("rbtFieldName");
+                            HtmlInputHidden hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
                             if (Array.IndexOf(FieldId.Split(','), hdn.Value.ToString()) != -1)
                             {
                                 rdo.Checked = true;
@@ -132,8 +128,6 @@ namespace AlveTia
                 EasyIP.Web.StateData.__Global.EasyIPStateData().SearchFieldID = 0;
                 for (i = 0; i != RadGrid1.MasterTableView.Items.Count; i++)
                 {
-                    rdbitem = new RadioButton();
-                    hdnitem = new HtmlInputHidden();
                     rdbitem = (RadioButton)RadGrid1.MasterTableView.Items[i].FindControl("rbtFieldName");
                     hdnitem = (HtmlInputHidden)RadGrid1.MasterTableView.Items[i].FindControl("hdnFieldID");
                     if (rdbitem.Checked == true)
@@ -198,12 +192,9 @@ namespace AlveTia
         {
             if ((e.Item.ItemType == GridItemType.AlternatingItem) || (e.Item.ItemType == GridItemType.Item))
             {
-                Label lbl = new Label();
-                HtmlInputHidden hdn = new HtmlInputHidden();
-                CheckBox ch = new CheckBox();
-                ch = (CheckBox)e.Item.FindControl("chkFieldName");
-                lbl = (Label)e.Item.FindControl("lblIndexed");
-                hdn = (HtmlInputHidden)e.Item.FindControl("hdnIndexed");
+                CheckBox ch = (CheckBox)e.Item.FindControl("chkFieldName");
+                Label lbl = (Label)e.Item.FindControl("lblIndexed");
+                HtmlInputHidden hdn = (HtmlInputHidden)e.Item.FindControl("hdnIndexed");
                 if (hdn.Value.ToString() == "fitBasic")
                 {
                     lbl.Text = "Yes";
