@@ -78,7 +78,7 @@ namespace AlveTia
             // Sizes are stored per column type, so the type read here must match the one written
             // back.
             String s_=__Global.EasyIPStateData().GetColumnSizes(__Global.EasyIPStateData().GetCurrentColumnType());
-            s_ = ReplaceCommaValuePair(s_, ColumnName, ((Int32)ColumnWidth).ToString());
+            s_ = ReplaceCommaValuePair(s_, ColumnName, ColumnWidth.ToString());
             __Global.EasyIPStateData().SetColumnSizes(s_, __Global.EasyIPStateData().GetCurrentColumnType());
         }
 

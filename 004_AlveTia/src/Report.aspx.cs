@@ -131,14 +131,14 @@ namespace AlveTia
         {
 
             // The export needs both a selected report and a view name from the first grid row.
-            if (!String.IsNullOrEmpty(RadTreeView1.SelectedNode.Value) && (RGReportView.MasterTableView.Items.Count > 0) && (!String.IsNullOrEmpty((((GridEditableItem)(RGReportView.MasterTableView.Items[0])).GetDataKeyValue("Name").ToString()))))
+            if (!String.IsNullOrEmpty(RadTreeView1.SelectedNode.Value) && (RGReportView.MasterTableView.Items.Count > 0) && (!String.IsNullOrEmpty(RGReportView.MasterTableView.Items[0].GetDataKeyValue("Name").ToString())))
             {
 
                 __Global.EasyIPStateData().OperationInfo.OperationType = TOperationType.GenerateReport;
 
                 __Global.EasyIPStateData().OperationInfo.SetStringParam("ReportFileName", RadTreeView1.SelectedNode.Value + ".eqc5");
 
-                __Global.EasyIPStateData().OperationInfo.SetStringParam("ReportView", (((GridEditableItem)(RGReportView.MasterTableView.Items[0])).GetDataKeyValue("Name").ToString()));
+                __Global.EasyIPStateData().OperationInfo.SetStringParam("ReportView", RGReportView.MasterTableView.Items[0].GetDataKeyValue("Name").ToString());
 
                 __Global.EasyIPStateData().OperationInfo.SetInt64Param("SubnetId", __Global.EasyIPStateData().SubnetID);
 

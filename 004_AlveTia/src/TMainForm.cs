@@ -658,7 +658,7 @@ namespace AlveTia
 			{
 				// Any failure, such as a bad index or a missing or non-long key, returns 0 rather
 				// than throwing.
-				Hashtable Keyvalue = (Hashtable)grdData.MasterTableView.DataKeyValues[RowIndex];
+				Hashtable Keyvalue = grdData.MasterTableView.DataKeyValues[RowIndex];
 				return (long)Keyvalue["ID"];
 			}
 			catch (Exception)
@@ -700,7 +700,7 @@ namespace AlveTia
 			{
 				// Each selected row's "ID" key is unboxed as long. A non-Int64 key throws
 				// InvalidCastException.
-				RecID = (long)(DataItem.OwnerTableView.DataKeyValues[DataItem.ItemIndex] as Hashtable)["ID"];;
+				RecID = (long)DataItem.OwnerTableView.DataKeyValues[DataItem.ItemIndex]["ID"];
 				Result.Add(RecID);
 			}
 			// No selection gives an empty array, not null.
@@ -1412,7 +1412,7 @@ namespace AlveTia
 				//Update Undo Buttons
 				rbtnUndo.Enabled = !string.IsNullOrEmpty(EasyIPConnection.LastUndoDescription);
 				qarUndo.Enabled = rbtnUndo.Enabled;	
-				((Telerik.Web.UI.RadMenuItem)((Telerik.Web.UI.RadMenu)RadTreeView1.ContextMenus[0]).FindItemByValue("Undo")).Enabled = !string.IsNullOrEmpty(EasyIPConnection.LastUndoDescription);	
+				RadTreeView1.ContextMenus[0].FindItemByValue("Undo").Enabled = !string.IsNullOrEmpty(EasyIPConnection.LastUndoDescription);	
 				// The handler is attached on every load because event subscriptions are not kept
 				// across postbacks.
 				RadGrid1.HeaderContextMenu.PreRender += new EventHandler(RadGrid1_HeaderContextMenu_PreRender);
@@ -1459,7 +1459,7 @@ namespace AlveTia
 			if (CheckConnected())
 			{
 				///Remove Children
-				Telerik.Web.UI.RadMenuItem navigateMenuItem = (Telerik.Web.UI.RadMenuItem)MainContextMenu.FindItemByValue("Navigate");
+				Telerik.Web.UI.RadMenuItem navigateMenuItem = MainContextMenu.FindItemByValue("Navigate");
 				if (navigateMenuItem != null)
 				{
 					while (true)
@@ -1643,7 +1643,7 @@ namespace AlveTia
 				
 				// The record ID comes from the row's data key "ID" and is unboxed as long, so the
 				// key must be an Int64.
-				long RecID = (long)(e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex] as Hashtable)["ID"];
+				long RecID = (long)e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex]["ID"];
 				// The display text is JavaScript-encoded because it is placed inside a quoted
 				// script argument.
 				System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", @"<script language='javascript' type='text/javascript'>RevisionHistoryWindow('" + HttpUtility.JavaScriptStringEncode(DisplayString) + @"','"+RecID+@"');</script>", false);
@@ -1688,7 +1688,7 @@ namespace AlveTia
 				///Check for Undo
 				rbtnUndo.Enabled = !EditResult.NoMoreUndos;
 				qarUndo.Enabled = rbtnUndo.Enabled;
-				((Telerik.Web.UI.RadMenuItem)((Telerik.Web.UI.RadMenu)RadTreeView1.ContextMenus[0]).FindItemByValue("Undo")).Enabled = !EditResult.NoMoreUndos;
+				RadTreeView1.ContextMenus[0].FindItemByValue("Undo").Enabled = !EditResult.NoMoreUndos;
 				EasyIPConnection.UpdateSubnetAndIPAddressCounts();
 				if (!EditResult.Error)
 				{

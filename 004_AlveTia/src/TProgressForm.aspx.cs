@@ -289,7 +289,7 @@ namespace AlveTia
                             TStringList GroupStringlist = new TStringList();
                             // CommaText parsing follows the TStringList rules, so quoted names can
                             // contain commas.
-                            GroupStringlist.CommaText = (String) TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("GroupNames");
+                            GroupStringlist.CommaText = TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("GroupNames");
                             String[] GroupArray = new String [GroupStringlist.Count];
 		                    for (int I = 0; I <= (GroupStringlist.Count-1); I++)
 				                GroupArray[I] = GroupStringlist[I];
@@ -300,7 +300,7 @@ namespace AlveTia
                         }
                         break;
                     case TOperationType.DeleteHostDiscovery:
-                        EasyIPConnection.DeleteQueuedDiscovery((Int64)TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("DiscoveryId"));
+                        EasyIPConnection.DeleteQueuedDiscovery(TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("DiscoveryId"));
                         break;
                     case TOperationType.DeleteGroupOrSubnet:
                         EasyIPConnection.DeleteGroupsOrSubnets(new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId") });
@@ -340,7 +340,7 @@ namespace AlveTia
                     case TOperationType.PasteSubnetStructure:
                         EasyIPConnection.PasteSubnetStructure(TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SrcSubnetId"),
                             new Int64[] { TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("DstSubnetId") },
-                            (!(Boolean)TClientStateData.EasyIPStateData().OperationInfo.GetBooleanParam("NoClicked")));
+                            (!TClientStateData.EasyIPStateData().OperationInfo.GetBooleanParam("NoClicked")));
                         break;
 		            case TOperationType.AddIPAddresses:
                         {
@@ -350,8 +350,8 @@ namespace AlveTia
 			            break;
                     case TOperationType.GenerateReport:
                         EasyIPConnection.GenerateReport(
-                            (String)TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("ReportFileName"),
-                            (String)TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("ReportView"),
+                            TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("ReportFileName"),
+                            TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("ReportView"),
                             TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("AutonomousNetworkId"),
                             TClientStateData.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"),
                             TClientStateData.EasyIPStateData().OperationInfo.GetStringParam("ExportType"));
