@@ -27,28 +27,28 @@ namespace AlveTia
                 return PairName + "~" + PairValue;
             else
             {
-                String[] arr_;
-                int i_;
-                arr_ = Value.Split(new char[] { ',' });
-                for (i_ = 0; (i_ <= (arr_.Length - 1)); i_++)
+                String[] Pairs;
+                int i;
+                Pairs = Value.Split(new char[] { ',' });
+                for (i = 0; (i <= (Pairs.Length - 1)); i++)
                 {
                     // Entries are "name~value", matched case-insensitively; the length guard stops
                     // Substring from throwing on entries no longer than the name.
-                    if ((PairName.Length < arr_[i_].Length) && (arr_[i_].Substring(0,PairName.Length+1).ToUpper() == (PairName.ToUpper() + "~")))
+                    if ((PairName.Length < Pairs[i].Length) && (Pairs[i].Substring(0,PairName.Length+1).ToUpper() == (PairName.ToUpper() + "~")))
                     {
                         // Only the first matching entry is replaced; later duplicates stay as they
                         // are.
-                        arr_[i_] = PairName + "~" + PairValue;
-                        return String.Join(",", arr_);
+                        Pairs[i] = PairName + "~" + PairValue;
+                        return String.Join(",", Pairs);
                     }
                 }
-                String s_ = String.Join(",", arr_);
+                String Result = String.Join(",", Pairs);
                 // Avoids a leading comma when every entry was empty, e.g. "" plus "Width~80" gives
                 // "Width~80".
-                if (s_ != "")
-                    s_ += ",";
-                s_ += PairName + "~" + PairValue;
-                return s_;
+                if (Result != "")
+                    Result += ",";
+                Result += PairName + "~" + PairValue;
+                return Result;
             }
         }
 
@@ -77,83 +77,83 @@ namespace AlveTia
         {
             // Sizes are stored per column type, so the type read here must match the one written
             // back.
-            String s_=__Global.EasyIPStateData().GetColumnSizes(__Global.EasyIPStateData().GetCurrentColumnType());
-            s_ = ReplaceCommaValuePair(s_, ColumnName, ColumnWidth.ToString());
-            __Global.EasyIPStateData().SetColumnSizes(s_, __Global.EasyIPStateData().GetCurrentColumnType());
+            String ColumnSizes=__Global.EasyIPStateData().GetColumnSizes(__Global.EasyIPStateData().GetCurrentColumnType());
+            ColumnSizes = ReplaceCommaValuePair(ColumnSizes, ColumnName, ColumnWidth.ToString());
+            __Global.EasyIPStateData().SetColumnSizes(ColumnSizes, __Global.EasyIPStateData().GetCurrentColumnType());
         }
 
         [WebMethod(EnableSession = true)]
         public void SetColumnOrder(String Column1Name,String Column2Name)
         {
-            String s_ = __Global.EasyIPStateData().GetColumnOrder(__Global.EasyIPStateData().GetCurrentColumnType());
+            String ColumnOrder = __Global.EasyIPStateData().GetColumnOrder(__Global.EasyIPStateData().GetCurrentColumnType());
             // An empty order is left alone, so no order is created here.
-            if (s_ != String.Empty)
+            if (ColumnOrder != String.Empty)
             {
-                String[] arr_ = s_.Split(new char[]{','});
-                Int32 i_, i1_,i2_;
-                i1_ = -1;
-                i2_ = -1;
+                String[] Columns = ColumnOrder.Split(new char[]{','});
+                Int32 i, Index1,Index2;
+                Index1 = -1;
+                Index2 = -1;
                 // Swaps the two named columns once both are found; if either is missing the order
                 // is saved unchanged.
-                for (i_ = 0; (i_ <= (arr_.Length - 1)); i_++)
+                for (i = 0; (i <= (Columns.Length - 1)); i++)
                 {
-                    if (arr_[i_] == Column1Name)
-                        i1_ = i_;
-                    else if (arr_[i_] == Column2Name)
-                        i2_ = i_;
-                    if ((i1_ != -1) && (i2_ != -1))
+                    if (Columns[i] == Column1Name)
+                        Index1 = i;
+                    else if (Columns[i] == Column2Name)
+                        Index2 = i;
+                    if ((Index1 != -1) && (Index2 != -1))
                     {
-                        String v_ = arr_[i1_];
-                        arr_[i1_] = arr_[i2_];
-                        arr_[i2_] = v_;
+                        String Column = Columns[Index1];
+                        Columns[Index1] = Columns[Index2];
+                        Columns[Index2] = Column;
                         break;
                     }
                 }
-                s_ = String.Join(",", arr_);
-                __Global.EasyIPStateData().SetColumnOrder(s_, __Global.EasyIPStateData().GetCurrentColumnType());
+                ColumnOrder = String.Join(",", Columns);
+                __Global.EasyIPStateData().SetColumnOrder(ColumnOrder, __Global.EasyIPStateData().GetCurrentColumnType());
             }
         }
 
         [WebMethod(EnableSession = true)]
         public void SetColumnVisibility(String ColumnName, Boolean Visible)
         {
-            String s_ = __Global.EasyIPStateData().GetHiddenColumns(__Global.EasyIPStateData().GetCurrentColumnType());
-            String[] arr_ = s_.Split(new char[] { ',' });
+            String HiddenColumns = __Global.EasyIPStateData().GetHiddenColumns(__Global.EasyIPStateData().GetCurrentColumnType());
+            String[] Columns = HiddenColumns.Split(new char[] { ',' });
             // Showing a column drops every copy of its name from the hidden list; the rebuild also
             // drops empty entries.
             if (Visible)
             {
-                s_ = "";
-                for (int i_ = 0; (i_ <= (arr_.Length - 1)); i_++)
+                HiddenColumns = "";
+                for (int i = 0; (i <= (Columns.Length - 1)); i++)
                 {
-                    if(arr_[i_] != ColumnName)
+                    if(Columns[i] != ColumnName)
                     {
-                        if (s_ != "")
-                            s_ += ",";
-                        s_ += arr_[i_];
+                        if (HiddenColumns != "")
+                            HiddenColumns += ",";
+                        HiddenColumns += Columns[i];
                     }
                 }
             }
             else
             {
-                Boolean b_ = false;
-                for (int i_ = 0; (i_ <= (arr_.Length - 1)); i_++)
+                Boolean Found = false;
+                for (int i = 0; (i <= (Columns.Length - 1)); i++)
                 {
-                    if (arr_[i_] == ColumnName)
+                    if (Columns[i] == ColumnName)
                     {
-                        b_ = true;
+                        Found = true;
                         break;
                     }
                 }
                 // Hiding a column already in the list adds nothing, so names stay unique.
-                if (!b_)
+                if (!Found)
                 {
-                    if (s_ != "")
-                        s_ += ",";
-                    s_ += ColumnName;
+                    if (HiddenColumns != "")
+                        HiddenColumns += ",";
+                    HiddenColumns += ColumnName;
                 }
             }
-            __Global.EasyIPStateData().SetHiddenColumns(s_, __Global.EasyIPStateData().GetCurrentColumnType());
+            __Global.EasyIPStateData().SetHiddenColumns(HiddenColumns, __Global.EasyIPStateData().GetCurrentColumnType());
         }
 
         [WebMethod(EnableSession = true)]
