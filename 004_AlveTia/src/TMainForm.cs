@@ -723,7 +723,7 @@ namespace AlveTia
 			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnSizes(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.cctAddress.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.cctAddress);
 		}
 
-		private void PerfomLeftSearch()
+		private void PerformLeftSearch()
 		{
 			
 			FTreeHelper.FindNode(Int64.Parse(hdnANID.Value), Int64.Parse(hdnSubnetID.Value), true);
@@ -963,9 +963,9 @@ namespace AlveTia
 			return RadGrid1;
 		}
 
-		private void FindFavourite(long AutonnomousNetworkID, long SubnetID)
+		private void FindFavourite(long AutonomousNetworkID, long SubnetID)
 		{
-			FTreeHelper.FindNode(AutonnomousNetworkID, SubnetID, true);
+			FTreeHelper.FindNode(AutonomousNetworkID, SubnetID, true);
 			RadGrid1.Rebind();
 			// These AJAX settings let a favourites click update the grid, menus, tree and labels
 			// in the same response.
@@ -1346,7 +1346,7 @@ namespace AlveTia
 						PerformAdvancedSearch();
 						break;
 					case "LeftSearch":
-						PerfomLeftSearch();
+						PerformLeftSearch();
 						break;	
 					case "Operation":
 						// The "Operation" argument is sent after a dialog closes. It re-runs the
