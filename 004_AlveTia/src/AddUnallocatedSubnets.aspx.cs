@@ -84,10 +84,10 @@ namespace AlveTia
 
                 // An address count of "0" picks the "ls" image instead of "sa"; the CIDR mask is
                 // part of the file name, so a /24 row uses sa24.png or ls24.png.
-                if (hdnAddressCount.Value.ToString() != "0")
-                    imgSubnet.Src = "~/Images/Treeview/sa" + hdnCidrMask.Value.ToString() + ".png";
+                if (hdnAddressCount.Value != "0")
+                    imgSubnet.Src = "~/Images/Treeview/sa" + hdnCidrMask.Value + ".png";
                 else
-                    imgSubnet.Src = "~/Images/Treeview/ls" + hdnCidrMask.Value.ToString() + ".png";
+                    imgSubnet.Src = "~/Images/Treeview/ls" + hdnCidrMask.Value + ".png";
 
                 // hdnSubnet holds a boolean string, and exactly one of the image and the checkbox
                 // is shown, so only rows where it is false can be selected for adding.

@@ -30,9 +30,9 @@ namespace AlveTia
 
 		protected void btnOk_Click(object sender, EventArgs e)
 		{
-			if (hdnDiscoveryBotId.Value.ToString() != "" && EasyIP.Web.Cookies.__Global.GetQueryString(Request, "Filename", "") != "" && EasyIP.Web.StateData.__Global.EasyIPStateData().GetSubnetID() != null)
+			if (hdnDiscoveryBotId.Value != "" && EasyIP.Web.Cookies.__Global.GetQueryString(Request, "Filename", "") != "" && EasyIP.Web.StateData.__Global.EasyIPStateData().GetSubnetID() != null)
 			{
-				EasyIPConnection.QueueDiscovery(Convert.ToInt64(hdnDiscoveryBotId.Value.ToString()), EasyIP.Web.Cookies.__Global.GetQueryString(Request, "Filename", ""), EasyIP.Web.StateData.__Global.EasyIPStateData().GetSubnetID());
+				EasyIPConnection.QueueDiscovery(Convert.ToInt64(hdnDiscoveryBotId.Value), EasyIP.Web.Cookies.__Global.GetQueryString(Request, "Filename", ""), EasyIP.Web.StateData.__Global.EasyIPStateData().GetSubnetID());
 				RadAjaxManager1.ResponseScripts.Add("CloseBothWindows();");
 			}
 		}

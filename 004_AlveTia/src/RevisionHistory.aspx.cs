@@ -72,7 +72,7 @@ namespace AlveTia
             string str = e.Argument.ToString();
             if (!string.Equals(str, "ViewLog"))
                 return;
-            BindFieldHistory(long.Parse(hdnLogId.Value.ToString()));
+            BindFieldHistory(long.Parse(hdnLogId.Value));
         }
     }
 }

@@ -61,7 +61,7 @@ namespace AlveTia
                         {
                             CheckBox ch = (CheckBox)RadGrid1.Items[i].FindControl("chkFieldName");
                             HtmlInputHidden hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
-                            ch.Checked = Array.IndexOf(FieldId.Split(','), hdn.Value.ToString()) != -1;
+                            ch.Checked = Array.IndexOf(FieldId.Split(','), hdn.Value) != -1;
                         }
                     }
                     else
@@ -70,7 +70,7 @@ namespace AlveTia
                         {
                             RadioButton rdo = (RadioButton)RadGrid1.Items[i].FindControl("rbtFieldName");
                             HtmlInputHidden hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
-                            if (Array.IndexOf(FieldId.Split(','), hdn.Value.ToString()) != -1)
+                            if (Array.IndexOf(FieldId.Split(','), hdn.Value) != -1)
                             {
                                 rdo.Checked = true;
                                 break;
@@ -114,7 +114,7 @@ namespace AlveTia
                     {
                         if (tmpSearchField != "")
                             tmpSearchField += ",";
-                        tmpSearchField += hdnitem.Value.ToString();
+                        tmpSearchField += hdnitem.Value;
                     }
                 }
 
@@ -132,7 +132,7 @@ namespace AlveTia
                     hdnitem = (HtmlInputHidden)RadGrid1.MasterTableView.Items[i].FindControl("hdnFieldID");
                     if (rdbitem.Checked == true)
                     {
-                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchFieldID = int.Parse(hdnitem.Value.ToString());
+                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchFieldID = int.Parse(hdnitem.Value);
                         break;
                     }
                 }
@@ -195,7 +195,7 @@ namespace AlveTia
                 CheckBox ch = (CheckBox)e.Item.FindControl("chkFieldName");
                 Label lbl = (Label)e.Item.FindControl("lblIndexed");
                 HtmlInputHidden hdn = (HtmlInputHidden)e.Item.FindControl("hdnIndexed");
-                if (hdn.Value.ToString() == "fitBasic")
+                if (hdn.Value == "fitBasic")
                 {
                     lbl.Text = "Yes";
                     if (FIsIndexed)

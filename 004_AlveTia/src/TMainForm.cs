@@ -195,7 +195,7 @@ namespace AlveTia
 				}
 				else
 				{
-					TreeNodeClick(Convert.ToInt64(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId), Convert.ToInt64(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId));
+					TreeNodeClick(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId, FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);
 				}
 			}
 		}
@@ -776,8 +776,8 @@ namespace AlveTia
 				}
 				else
 				{
-					TreeNodeClick(Convert.ToInt64(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId), 
-								  Convert.ToInt64(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId));				
+					TreeNodeClick(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId, 
+								  FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);				
 				}
 			}
 		}
@@ -1104,7 +1104,7 @@ namespace AlveTia
 						// Any menu value not matched above is taken to be a favourite in the form
 						// "<AutonomousNetworkId>~<SubnetId>", as built in UpdateFavouritesMenu. A
 						// value without '~' or with non-numeric parts throws here.
-						FindFavourite(Convert.ToInt64(e.MenuItem.Value.Split('~')[0].ToString()), Convert.ToInt64(e.MenuItem.Value.Split('~')[1].ToString()));
+						FindFavourite(Convert.ToInt64(e.MenuItem.Value.Split('~')[0]), Convert.ToInt64(e.MenuItem.Value.Split('~')[1]));
 						break;
 				}
 			}
@@ -1247,7 +1247,7 @@ namespace AlveTia
 					// Unmatched values are favourite entries of the form
 					// "<AutonomousNetworkId>~<SubnetId>". For example, "3~57" finds subnet 57 in
 					// network 3.
-					FindFavourite(Convert.ToInt64(e.Item.Value.Split('~')[0].ToString()), Convert.ToInt64(e.Item.Value.Split('~')[1].ToString()));
+					FindFavourite(Convert.ToInt64(e.Item.Value.Split('~')[0]), Convert.ToInt64(e.Item.Value.Split('~')[1]));
 					break;				
 			}			
 		}
@@ -1773,7 +1773,7 @@ namespace AlveTia
 						// longer fixed column name that contains it. Items that are kept get their
 						// Value copied into Text.
 						if ((EasyIP.Web.StateData.__Global.EasyIPStateData().FixedColumns != null) && 
-							(EasyIP.Web.StateData.__Global.EasyIPStateData().FixedColumns.ToString().Contains(MenuItemText.Split('|')[1].ToString()) ||
+							(EasyIP.Web.StateData.__Global.EasyIPStateData().FixedColumns.ToString().Contains(MenuItemText.Split('|')[1]) ||
 							MenuItemText.Contains("CommandColumn") ||
 							MenuItemText.Contains("column")))
 							MenuItems[i].Items.RemoveAt(j);
