@@ -791,9 +791,9 @@ namespace AlveTia
 		{
 			NordaNex.TSystemSettings SystemSettings = EasyIPConnection.SystemSettings;
 
-			rbtnHelp.NavigateUrl = "http://help.vendor.example/V6_1_0/index.html?cl_client_overview.htm";
-			rbtnGettingStarted.NavigateUrl = "http://help.vendor.example/V6_1_0/index.html?gs_installation.htm";
-			rbtnWhatsNew.NavigateUrl = "http://help.vendor.example/V6_1_0/index.html?mst_whats_new_in_this_version.htm";
+			rbtnHelp.NavigateUrl = "http://help.vendor.example/" + __Global.VersionDir + "/index.html?cl_client_overview.htm";
+			rbtnGettingStarted.NavigateUrl = "http://help.vendor.example/" + __Global.VersionDir + "/index.html?gs_installation.htm";
+			rbtnWhatsNew.NavigateUrl = "http://help.vendor.example/" + __Global.VersionDir + "/index.html?mst_whats_new_in_this_version.htm";
 			
 			rbtnAlveTiasite.NavigateUrl = "http://www.vendor.example";
 			rbtnCheckForUpdates.NavigateUrl = "http://www.vendor.example/version-check.html?version=6.2.0";
