@@ -185,7 +185,7 @@ namespace AlveTia
                 System.Web.UI.LosFormatter _formatter = new LosFormatter();
 
                 //retrieve the view state first.
-                object o = Session["ViewState_" + Request.Url.AbsolutePath.ToString()];
+                object o = Session["ViewState_" + Request.Url.AbsolutePath];
 
                 // If nothing is stored for this path, for example after the session expired, the
                 // page loads with no view state.
@@ -225,7 +225,7 @@ namespace AlveTia
                     //Save a specially named session object to serve as our save location
                     //We will use the saveStateToPersistenceMedium and loadStateFromPersistenceMedium to
                     //serialize and deserialize our viewstate of this page into our session
-                    Session["ViewState_" + Request.Url.AbsolutePath.ToString()] = _writer.ToString();
+                    Session["ViewState_" + Request.Url.AbsolutePath] = _writer.ToString();
                 }
                 finally
                 {
