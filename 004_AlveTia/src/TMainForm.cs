@@ -195,7 +195,7 @@ namespace AlveTia
 				}
 				else
 				{
-					TreeNodeClick(Convert.ToInt64(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId), Convert.ToInt64(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId));
+					TreeNodeClick(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId, FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);
 				}
 			}
 		}
@@ -658,7 +658,7 @@ namespace AlveTia
 			{
 				// Any failure, such as a bad index or a missing or non-long key, returns 0 rather
 				// than throwing.
-				Hashtable Keyvalue = (Hashtable)grdData.MasterTableView.DataKeyValues[RowIndex];
+				Hashtable Keyvalue = grdData.MasterTableView.DataKeyValues[RowIndex];
 				return (long)Keyvalue["ID"];
 			}
 			catch (Exception)
@@ -700,7 +700,7 @@ namespace AlveTia
 			{
 				// Each selected row's "ID" key is unboxed as long. A non-Int64 key throws
 				// InvalidCastException.
-				RecID = (long)(DataItem.OwnerTableView.DataKeyValues[DataItem.ItemIndex] as Hashtable)["ID"];;
+				RecID = (long)DataItem.OwnerTableView.DataKeyValues[DataItem.ItemIndex]["ID"];
 				Result.Add(RecID);
 			}
 			// No selection gives an empty array, not null.
@@ -723,7 +723,7 @@ namespace AlveTia
 			EasyIP.Web.StateData.__Global.EasyIPStateData().SetColumnSizes(EasyIP.Web.Cookies.__Global.GetCookieStr(Request, "ColumnSizes-" + EasyIP.Web.StateData.TTableColumnType.cctAddress.ToString(), ""), EasyIP.Web.StateData.TTableColumnType.cctAddress);
 		}
 
-		private void PerfomLeftSearch()
+		private void PerformLeftSearch()
 		{
 			
 			FTreeHelper.FindNode(Int64.Parse(hdnANID.Value), Int64.Parse(hdnSubnetID.Value), true);
@@ -776,8 +776,8 @@ namespace AlveTia
 				}
 				else
 				{
-					TreeNodeClick(Convert.ToInt64(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId), 
-								  Convert.ToInt64(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId));				
+					TreeNodeClick(FTreeHelper.GetNodeData(tvSubnets.SelectedNode).SubnetId, 
+								  FTreeHelper.GetNodeData(tvSubnets.SelectedNode).AutonomousNetworkId);				
 				}
 			}
 		}
@@ -791,9 +791,9 @@ namespace AlveTia
 		{
 			NordaNex.TSystemSettings SystemSettings = EasyIPConnection.SystemSettings;
 
-			rbtnHelp.NavigateUrl = "http://help.vendor.example/V6_1_0/index.html?cl_client_overview.htm";
-			rbtnGettingStarted.NavigateUrl = "http://help.vendor.example/V6_1_0/index.html?gs_installation.htm";
-			rbtnWhatsNew.NavigateUrl = "http://help.vendor.example/V6_1_0/index.html?mst_whats_new_in_this_version.htm";
+			rbtnHelp.NavigateUrl = "http://help.vendor.example/" + __Global.VersionDir + "/index.html?cl_client_overview.htm";
+			rbtnGettingStarted.NavigateUrl = "http://help.vendor.example/" + __Global.VersionDir + "/index.html?gs_installation.htm";
+			rbtnWhatsNew.NavigateUrl = "http://help.vendor.example/" + __Global.VersionDir + "/index.html?mst_whats_new_in_this_version.htm";
 			
 			rbtnAlveTiasite.NavigateUrl = "http://www.vendor.example";
 			rbtnCheckForUpdates.NavigateUrl = "http://www.vendor.example/version-check.html?version=6.2.0";
@@ -963,9 +963,9 @@ namespace AlveTia
 			return RadGrid1;
 		}
 
-		private void FindFavourite(long AutonnomousNetworkID, long SubnetID)
+		private void FindFavourite(long AutonomousNetworkID, long SubnetID)
 		{
-			FTreeHelper.FindNode(AutonnomousNetworkID, SubnetID, true);
+			FTreeHelper.FindNode(AutonomousNetworkID, SubnetID, true);
 			RadGrid1.Rebind();
 			// These AJAX settings let a favourites click update the grid, menus, tree and labels
 			// in the same response.
@@ -1104,7 +1104,7 @@ namespace AlveTia
 						// Any menu value not matched above is taken to be a favourite in the form
 						// "<AutonomousNetworkId>~<SubnetId>", as built in UpdateFavouritesMenu. A
 						// value without '~' or with non-numeric parts throws here.
-						FindFavourite(Convert.ToInt64(e.MenuItem.Value.Split('~')[0].ToString()), Convert.ToInt64(e.MenuItem.Value.Split('~')[1].ToString()));
+						FindFavourite(Convert.ToInt64(e.MenuItem.Value.Split('~')[0]), Convert.ToInt64(e.MenuItem.Value.Split('~')[1]));
 						break;
 				}
 			}
@@ -1247,7 +1247,7 @@ namespace AlveTia
 					// Unmatched values are favourite entries of the form
 					// "<AutonomousNetworkId>~<SubnetId>". For example, "3~57" finds subnet 57 in
 					// network 3.
-					FindFavourite(Convert.ToInt64(e.Item.Value.Split('~')[0].ToString()), Convert.ToInt64(e.Item.Value.Split('~')[1].ToString()));
+					FindFavourite(Convert.ToInt64(e.Item.Value.Split('~')[0]), Convert.ToInt64(e.Item.Value.Split('~')[1]));
 					break;				
 			}			
 		}
@@ -1346,7 +1346,7 @@ namespace AlveTia
 						PerformAdvancedSearch();
 						break;
 					case "LeftSearch":
-						PerfomLeftSearch();
+						PerformLeftSearch();
 						break;	
 					case "Operation":
 						// The "Operation" argument is sent after a dialog closes. It re-runs the
@@ -1412,7 +1412,7 @@ namespace AlveTia
 				//Update Undo Buttons
 				rbtnUndo.Enabled = !string.IsNullOrEmpty(EasyIPConnection.LastUndoDescription);
 				qarUndo.Enabled = rbtnUndo.Enabled;	
-				((Telerik.Web.UI.RadMenuItem)((Telerik.Web.UI.RadMenu)RadTreeView1.ContextMenus[0]).FindItemByValue("Undo")).Enabled = !string.IsNullOrEmpty(EasyIPConnection.LastUndoDescription);	
+				RadTreeView1.ContextMenus[0].FindItemByValue("Undo").Enabled = !string.IsNullOrEmpty(EasyIPConnection.LastUndoDescription);	
 				// The handler is attached on every load because event subscriptions are not kept
 				// across postbacks.
 				RadGrid1.HeaderContextMenu.PreRender += new EventHandler(RadGrid1_HeaderContextMenu_PreRender);
@@ -1459,7 +1459,7 @@ namespace AlveTia
 			if (CheckConnected())
 			{
 				///Remove Children
-				Telerik.Web.UI.RadMenuItem navigateMenuItem = (Telerik.Web.UI.RadMenuItem)MainContextMenu.FindItemByValue("Navigate");
+				Telerik.Web.UI.RadMenuItem navigateMenuItem = MainContextMenu.FindItemByValue("Navigate");
 				if (navigateMenuItem != null)
 				{
 					while (true)
@@ -1643,7 +1643,7 @@ namespace AlveTia
 				
 				// The record ID comes from the row's data key "ID" and is unboxed as long, so the
 				// key must be an Int64.
-				long RecID = (long)(e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex] as Hashtable)["ID"];
+				long RecID = (long)e.Item.OwnerTableView.DataKeyValues[e.Item.ItemIndex]["ID"];
 				// The display text is JavaScript-encoded because it is placed inside a quoted
 				// script argument.
 				System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Close", @"<script language='javascript' type='text/javascript'>RevisionHistoryWindow('" + HttpUtility.JavaScriptStringEncode(DisplayString) + @"','"+RecID+@"');</script>", false);
@@ -1688,7 +1688,7 @@ namespace AlveTia
 				///Check for Undo
 				rbtnUndo.Enabled = !EditResult.NoMoreUndos;
 				qarUndo.Enabled = rbtnUndo.Enabled;
-				((Telerik.Web.UI.RadMenuItem)((Telerik.Web.UI.RadMenu)RadTreeView1.ContextMenus[0]).FindItemByValue("Undo")).Enabled = !EditResult.NoMoreUndos;
+				RadTreeView1.ContextMenus[0].FindItemByValue("Undo").Enabled = !EditResult.NoMoreUndos;
 				EasyIPConnection.UpdateSubnetAndIPAddressCounts();
 				if (!EditResult.Error)
 				{
@@ -1773,7 +1773,7 @@ namespace AlveTia
 						// longer fixed column name that contains it. Items that are kept get their
 						// Value copied into Text.
 						if ((EasyIP.Web.StateData.__Global.EasyIPStateData().FixedColumns != null) && 
-							(EasyIP.Web.StateData.__Global.EasyIPStateData().FixedColumns.ToString().Contains(MenuItemText.Split('|')[1].ToString()) ||
+							(EasyIP.Web.StateData.__Global.EasyIPStateData().FixedColumns.ToString().Contains(MenuItemText.Split('|')[1]) ||
 							MenuItemText.Contains("CommandColumn") ||
 							MenuItemText.Contains("column")))
 							MenuItems[i].Items.RemoveAt(j);

@@ -59,22 +59,18 @@ namespace AlveTia
                     {
                         for (int i = 0; i != RadGrid1.Items.Count; i++)
                         {
-                            CheckBox ch = new CheckBox();
-                            HtmlInputHidden hdn = new HtmlInputHidden();
-                            ch = (CheckBox)RadGrid1.Items[i].FindControl("chkFieldName");
-                            hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
-                            ch.Checked = Array.IndexOf(FieldId.Split(','), hdn.Value.ToString()) != -1;
+                            CheckBox ch = (CheckBox)RadGrid1.Items[i].FindControl("chkFieldName");
+                            HtmlInputHidden hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
+                            ch.Checked = Array.IndexOf(FieldId.Split(','), hdn.Value) != -1;
                         }
                     }
                     else
                     {
                         for (int i = 0; i != RadGrid1.Items.Count; i++)
                         {
-                            RadioButton rdo = new RadioButton();
-                            HtmlInputHidden hdn = new HtmlInputHidden();
-                            rdo = (RadioButton)RadGrid1.Items[i].FindControl("rbtFieldName");
-                            hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
-                            if (Array.IndexOf(FieldId.Split(','), hdn.Value.ToString()) != -1)
+                            RadioButton rdo = (RadioButton)RadGrid1.Items[i].FindControl("rbtFieldName");
+                            HtmlInputHidden hdn = (HtmlInputHidden)RadGrid1.Items[i].FindControl("hdnFieldID");
+                            if (Array.IndexOf(FieldId.Split(','), hdn.Value) != -1)
                             {
                                 rdo.Checked = true;
                                 break;
@@ -118,7 +114,7 @@ namespace AlveTia
                     {
                         if (tmpSearchField != "")
                             tmpSearchField += ",";
-                        tmpSearchField += hdnitem.Value.ToString();
+                        tmpSearchField += hdnitem.Value;
                     }
                 }
 
@@ -132,13 +128,11 @@ namespace AlveTia
                 EasyIP.Web.StateData.__Global.EasyIPStateData().SearchFieldID = 0;
                 for (i = 0; i != RadGrid1.MasterTableView.Items.Count; i++)
                 {
-                    rdbitem = new RadioButton();
-                    hdnitem = new HtmlInputHidden();
                     rdbitem = (RadioButton)RadGrid1.MasterTableView.Items[i].FindControl("rbtFieldName");
                     hdnitem = (HtmlInputHidden)RadGrid1.MasterTableView.Items[i].FindControl("hdnFieldID");
                     if (rdbitem.Checked == true)
                     {
-                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchFieldID = int.Parse(hdnitem.Value.ToString());
+                        EasyIP.Web.StateData.__Global.EasyIPStateData().SearchFieldID = int.Parse(hdnitem.Value);
                         break;
                     }
                 }
@@ -198,13 +192,10 @@ namespace AlveTia
         {
             if ((e.Item.ItemType == GridItemType.AlternatingItem) || (e.Item.ItemType == GridItemType.Item))
             {
-                Label lbl = new Label();
-                HtmlInputHidden hdn = new HtmlInputHidden();
-                CheckBox ch = new CheckBox();
-                ch = (CheckBox)e.Item.FindControl("chkFieldName");
-                lbl = (Label)e.Item.FindControl("lblIndexed");
-                hdn = (HtmlInputHidden)e.Item.FindControl("hdnIndexed");
-                if (hdn.Value.ToString() == "fitBasic")
+                CheckBox ch = (CheckBox)e.Item.FindControl("chkFieldName");
+                Label lbl = (Label)e.Item.FindControl("lblIndexed");
+                HtmlInputHidden hdn = (HtmlInputHidden)e.Item.FindControl("hdnIndexed");
+                if (hdn.Value == "fitBasic")
                 {
                     lbl.Text = "Yes";
                     if (FIsIndexed)
