@@ -59,7 +59,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // The result is read before Clear because the reply values are taken from the message
             // after Dispatch. Reading it after Clear would lose them.
-            long result = (long) (requestMessage.ReadInt64("Result"));
+            long result = requestMessage.ReadInt64("Result");
             requestMessage.Clear();
             return result;
         }
@@ -101,7 +101,7 @@ namespace NordaNex {
             requestMessage.WriteBoolean("AccountDisabled", AccountDisabled);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            int result = (int) (requestMessage.ReadInt32("Result"));
+            int result = requestMessage.ReadInt32("Result");
             requestMessage.Clear();
             return result;
         }
@@ -112,7 +112,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("GroupName", GroupName);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            int result = (int) (requestMessage.ReadInt32("Result"));
+            int result = requestMessage.ReadInt32("Result");
             requestMessage.Clear();
             return result;
         }
@@ -142,7 +142,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // OperationID is sent by the caller, and the string the server returns here is passed
             // back unchanged.
-            string result = (string) (requestMessage.ReadWideString("Result"));
+            string result = requestMessage.ReadWideString("Result");
             requestMessage.Clear();
             return result;
         }
@@ -161,7 +161,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // The result and the ref and out values below are all read from requestMessage, after
             // Dispatch and before Clear.
-            bool result = (bool) (requestMessage.ReadBoolean("Result"));
+            bool result = requestMessage.ReadBoolean("Result");
             DeltaChangeValues = ((TEasyIPDeltaChangeValue[]) (requestMessage.Read("DeltaChangeValues", typeof(TEasyIPDeltaChangeValue[]), StreamingFormat.Default)));
             // ErrorMessage, ErrorX and ErrorY are out parameters. They are assigned on every path
             // that returns normally, whatever the Boolean result is.
@@ -184,7 +184,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("Script", Script);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            bool result = (bool) (requestMessage.ReadBoolean("Result"));
+            bool result = requestMessage.ReadBoolean("Result");
             DeltaChangeValues = ((TEasyIPDeltaChangeValue[]) (requestMessage.Read("DeltaChangeValues", typeof(TEasyIPDeltaChangeValue[]), StreamingFormat.Default)));
             ErrorMessage = requestMessage.ReadWideString("ErrorMessage");
             ErrorX = requestMessage.ReadInt32("ErrorX");
@@ -344,7 +344,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("BackupFilename", BackupFilename);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            string result = (string) (requestMessage.ReadWideString("Result"));
+            string result = requestMessage.ReadWideString("Result");
             requestMessage.Clear();
             return result;
         }
@@ -355,7 +355,7 @@ namespace NordaNex {
             requestMessage.WriteWideString("DatabaseFilename", DatabaseFilename);
             requestMessage.FinalizeMessage();
             this.__ClientChannel.Dispatch(requestMessage);
-            string result = (string) (requestMessage.ReadWideString("Result"));
+            string result = requestMessage.ReadWideString("Result");
             requestMessage.Clear();
             return result;
         }
@@ -440,7 +440,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // ReadDateTime returns the restart moment as the server streamed it. No time zone
             // conversion is applied here.
-            DateTime result = (DateTime) (requestMessage.ReadDateTime("Result"));
+            DateTime result = requestMessage.ReadDateTime("Result");
             requestMessage.Clear();
             return result;
         }
@@ -525,7 +525,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // On normal return, Errors is always assigned from the reply, alongside the Boolean
             // result.
-            bool result = (bool) (requestMessage.ReadBoolean("Result"));
+            bool result = requestMessage.ReadBoolean("Result");
             Errors = requestMessage.ReadWideString("Errors");
             requestMessage.Clear();
             return result;
@@ -757,7 +757,7 @@ namespace NordaNex {
             this.__ClientChannel.Dispatch(requestMessage);
             // The Boolean result is read before Clear, as in every other method that returns a
             // value.
-            bool result = (bool) (requestMessage.ReadBoolean("Result"));
+            bool result = requestMessage.ReadBoolean("Result");
             requestMessage.Clear();
             return result;
         }
