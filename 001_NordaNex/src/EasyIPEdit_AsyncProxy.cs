@@ -58,9 +58,9 @@ namespace NordaNex
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "AddAddressesToSubnet");
 			__Msg.WriteWideString("OperationId", OperationId);
 			__Msg.WriteInt64("SubnetId", SubnetId);
-			// The cast number selects the string encoding of the array elements; changing it
+			// The streaming format selects the string encoding of the array elements; changing it
 			// changes what the server receives, so it must match the server side.
-			__Msg.Write("IPAddresses", IPAddresses, typeof(string[]), (RemObjects.SDK.StreamingFormat)1);
+			__Msg.Write("IPAddresses", IPAddresses, typeof(string[]), RemObjects.SDK.StreamingFormat.AnsiString);
 			__Msg.WriteBoolean("ReturnAddedAddresses", ReturnAddedAddresses);
 			// The message has to be finalized after the last parameter is written and before
 			// dispatch; anything written after this point is not part of the request.
@@ -80,7 +80,7 @@ namespace NordaNex
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
 			// The reply value is always read under the name "Result". Any server-side error is
 			// expected to surface from the channel rather than from this read.
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			// Clearing the message after reading lets the message object be reused; the result has
 			// already been copied into a local, so it stays valid.
 			__Msg.Clear();
@@ -107,7 +107,7 @@ namespace NordaNex
 		public virtual TEditResult EndAddAddressRangeToSubnet(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -121,7 +121,7 @@ namespace NordaNex
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "AddAllAddressesToSubnets");
 			__Msg.WriteWideString("OperationId", OperationId);
-			__Msg.Write("SubnetIds", SubnetIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("SubnetIds", SubnetIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.WriteBoolean("ReturnAddedAddresses", ReturnAddedAddresses);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
@@ -130,7 +130,7 @@ namespace NordaNex
 		public virtual TEditResult EndAddAllAddressesToSubnets(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -145,7 +145,7 @@ namespace NordaNex
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "AddAllChildSubnets");
 			__Msg.WriteWideString("OperationId", OperationId);
-			__Msg.Write("SubnetIds", SubnetIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("SubnetIds", SubnetIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.WriteInt32("ChildCidr", ChildCidr);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
@@ -154,7 +154,7 @@ namespace NordaNex
 		public virtual TEditResult EndAddAllChildSubnets(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -191,7 +191,7 @@ namespace NordaNex
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "AddChildSubnets");
 			__Msg.WriteWideString("OperationId", OperationId);
 			__Msg.WriteInt64("SubnetId", SubnetId);
-			__Msg.Write("ChildSubnets", ChildSubnets, typeof(TSubnet[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("ChildSubnets", ChildSubnets, typeof(TSubnet[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -199,7 +199,7 @@ namespace NordaNex
 		public virtual TEditResult EndAddChildSubnets(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -218,7 +218,7 @@ namespace NordaNex
 			__Msg.WriteWideString("GroupName", GroupName);
 			// The TIPVers enum is written with the generic Write, not a typed writer, so its wire
 			// form is decided by the library's enum streaming.
-			__Msg.Write("IPVers", IPVers, typeof(TIPVers), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("IPVers", IPVers, typeof(TIPVers), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.WriteWideString("LowAddress", LowAddress);
 			__Msg.WriteWideString("HighAddress", HighAddress);
 			__Msg.FinalizeMessage();
@@ -228,7 +228,7 @@ namespace NordaNex
 		public virtual TEditResult EndAddGroup(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -244,7 +244,7 @@ namespace NordaNex
 			__Msg.WriteWideString("OperationId", OperationId);
 			__Msg.WriteInt64("AutonomousNetworkId", AutonomousNetworkId);
 			__Msg.WriteInt64("ParentId", ParentId);
-			__Msg.Write("GroupNames", GroupNames, typeof(string[]), (RemObjects.SDK.StreamingFormat)1);
+			__Msg.Write("GroupNames", GroupNames, typeof(string[]), RemObjects.SDK.StreamingFormat.AnsiString);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -252,7 +252,7 @@ namespace NordaNex
 		public virtual TEditResult EndAddGroups(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -286,8 +286,8 @@ namespace NordaNex
 		{
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "AddIPAddressLinks");
-			__Msg.Write("IPAddressIDs1", IPAddressIDs1, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
-			__Msg.Write("IPAddressIDs2", IPAddressIDs2, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("IPAddressIDs1", IPAddressIDs1, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
+			__Msg.Write("IPAddressIDs2", IPAddressIDs2, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.WriteWideString("LinkDescription", LinkDescription);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
@@ -310,7 +310,7 @@ namespace NordaNex
 			__Msg.WriteWideString("OperationId", OperationId);
 			__Msg.WriteInt64("AutonomousNetworkId", AutonomousNetworkId);
 			__Msg.WriteInt64("ParentId", ParentId);
-			__Msg.Write("Subnets", Subnets, typeof(TSubnet[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("Subnets", Subnets, typeof(TSubnet[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -318,7 +318,7 @@ namespace NordaNex
 		public virtual TEditResult EndAddSubnets(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -335,7 +335,7 @@ namespace NordaNex
 			__Msg.WriteWideString("OperationID", OperationID);
 			__Msg.WriteInt64("AutonomousNetworkID", AutonomousNetworkID);
 			__Msg.WriteInt64("DefaultParentID", DefaultParentID);
-			__Msg.Write("Subnets", Subnets, typeof(TSubnet[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("Subnets", Subnets, typeof(TSubnet[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -343,7 +343,7 @@ namespace NordaNex
 		public virtual TEditResult EndAddSubnetsToCorrectParents(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -356,7 +356,7 @@ namespace NordaNex
 		{
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "ApplyDelta");
-			__Msg.Write("EasyIPDelta", EasyIPDelta, typeof(TEasyIPDelta), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("EasyIPDelta", EasyIPDelta, typeof(TEasyIPDelta), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -372,7 +372,7 @@ namespace NordaNex
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "DeleteAddressesFromSubnets");
 			__Msg.WriteWideString("OperationId", OperationId);
-			__Msg.Write("SubnetIds", SubnetIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("SubnetIds", SubnetIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -380,7 +380,7 @@ namespace NordaNex
 		public virtual TEditResult EndDeleteAddressesFromSubnets(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -411,7 +411,7 @@ namespace NordaNex
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "DeleteGroupsOrSubnets");
 			__Msg.WriteWideString("OperationId", OperationId);
-			__Msg.Write("ItemIds", ItemIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("ItemIds", ItemIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -419,7 +419,7 @@ namespace NordaNex
 		public virtual TEditResult EndDeleteGroupsOrSubnets(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -430,7 +430,7 @@ namespace NordaNex
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "DeleteIPAddressesById");
 			__Msg.WriteWideString("OperationId", OperationId);
 			__Msg.WriteInt64("SubnetId", SubnetId);
-			__Msg.Write("IPAddressIds", IPAddressIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("IPAddressIds", IPAddressIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -438,7 +438,7 @@ namespace NordaNex
 		public virtual TEditResult EndDeleteIPAddressesById(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -451,8 +451,8 @@ namespace NordaNex
 		{
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "DeleteIPAddressLinks");
-			__Msg.Write("LinkIDs", LinkIDs, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
-			__Msg.Write("IPAddressIDs", IPAddressIDs, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("LinkIDs", LinkIDs, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
+			__Msg.Write("IPAddressIDs", IPAddressIDs, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -468,7 +468,7 @@ namespace NordaNex
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "DeleteSubnetChildren");
 			__Msg.WriteWideString("OperationId", OperationId);
-			__Msg.Write("ParentSubnetIds", ParentSubnetIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("ParentSubnetIds", ParentSubnetIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -476,7 +476,7 @@ namespace NordaNex
 		public virtual TEditResult EndDeleteSubnetChildren(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -502,7 +502,7 @@ namespace NordaNex
 		public virtual TEditResult EndImportFromXML(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -518,7 +518,7 @@ namespace NordaNex
 			__Msg.WriteWideString("OperationId", OperationId);
 			__Msg.WriteInt64("DestinationAutonomousNetworkId", DestinationAutonomousNetworkId);
 			__Msg.WriteInt64("DestinationId", DestinationId);
-			__Msg.Write("IdsToMove", IdsToMove, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("IdsToMove", IdsToMove, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -526,7 +526,7 @@ namespace NordaNex
 		public virtual TEditResult EndMoveGroupsAndSubnets(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -540,8 +540,8 @@ namespace NordaNex
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "PasteGroupStructure");
 			__Msg.WriteWideString("OperationId", OperationId);
-			__Msg.Write("SrcGroupIds", SrcGroupIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
-			__Msg.Write("DstGroupIds", DstGroupIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("SrcGroupIds", SrcGroupIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
+			__Msg.Write("DstGroupIds", DstGroupIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.WriteInt64("DstAutonomousNetwork", DstAutonomousNetwork);
 			__Msg.WriteBoolean("PreserveRestrictions", PreserveRestrictions);
 			__Msg.WriteBoolean("PasteUserFields", PasteUserFields);
@@ -552,7 +552,7 @@ namespace NordaNex
 		public virtual TEditResult EndPasteGroupStructure(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -563,7 +563,7 @@ namespace NordaNex
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "PasteSubnetStructure");
 			__Msg.WriteWideString("OperationId", OperationId);
 			__Msg.WriteInt64("SrcSubnetId", SrcSubnetId);
-			__Msg.Write("DstSubnetIds", DstSubnetIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("DstSubnetIds", DstSubnetIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.WriteBoolean("PasteUserFields", PasteUserFields);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
@@ -572,7 +572,7 @@ namespace NordaNex
 		public virtual TEditResult EndPasteSubnetStructure(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -582,7 +582,7 @@ namespace NordaNex
 			RemObjects.SDK.IMessage __Msg = this.__GetMessage();
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "RemoveParentSubnets");
 			__Msg.WriteWideString("OperationId", OperationId);
-			__Msg.Write("SubnetIds", SubnetIds, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("SubnetIds", SubnetIds, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
@@ -590,7 +590,7 @@ namespace NordaNex
 		public virtual TEditResult EndRemoveParentSubnets(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -608,7 +608,7 @@ namespace NordaNex
 			__Msg.WriteInt64("ParentSubnetId", ParentSubnetId);
 			__Msg.WriteWideString("NewParentSubnet", NewParentSubnet);
 			__Msg.WriteInt32("NewParentCidr", NewParentCidr);
-			__Msg.Write("SubnetIdsToMove", SubnetIdsToMove, typeof(long[]), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("SubnetIdsToMove", SubnetIdsToMove, typeof(long[]), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.WriteBoolean("PreserveChildren", PreserveChildren);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
@@ -617,7 +617,7 @@ namespace NordaNex
 		public virtual TEditResult EndReparentChildSubnets(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -638,7 +638,7 @@ namespace NordaNex
 		public virtual TEditResult EndUndo(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -670,7 +670,7 @@ namespace NordaNex
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "UpdateGroup");
 			__Msg.WriteInt64("GroupId", GroupId);
 			__Msg.WriteWideString("GroupName", GroupName);
-			__Msg.Write("IPVers", IPVers, typeof(TIPVers), (RemObjects.SDK.StreamingFormat)0);
+			__Msg.Write("IPVers", IPVers, typeof(TIPVers), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.WriteWideString("LowAddress", LowAddress);
 			__Msg.WriteWideString("HighAddress", HighAddress);
 			__Msg.FinalizeMessage();
@@ -680,7 +680,7 @@ namespace NordaNex
 		public virtual TEditResult EndUpdateGroup(System.IAsyncResult __AsyncResult)
 		{
 			RemObjects.SDK.IMessage __Msg = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), (RemObjects.SDK.StreamingFormat)0);
+			TEditResult ___result = (TEditResult)__Msg.Read("Result", typeof(TEditResult), RemObjects.SDK.StreamingFormat.Default);
 			__Msg.Clear();
 			return ___result;
 		}
@@ -695,10 +695,10 @@ namespace NordaNex
 			__Msg.InitializeRequestMessage(this.__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "UpdateUserFields");
 			__Msg.WriteWideString("TableName", TableName);
 			__Msg.WriteInt64("KeyId", KeyId);
-			__Msg.Write("FieldNames", FieldNames, typeof(string[]), (RemObjects.SDK.StreamingFormat)1);
-			// Format 4 streams each object element as a variant, so values of mixed types can go
+			__Msg.Write("FieldNames", FieldNames, typeof(string[]), RemObjects.SDK.StreamingFormat.AnsiString);
+			// The Variant format streams each object element as a variant, so values of mixed types can go
 			// in one array. Each element must be of a type the library can stream.
-			__Msg.Write("FieldValues", FieldValues, typeof(object[]), (RemObjects.SDK.StreamingFormat)4);
+			__Msg.Write("FieldValues", FieldValues, typeof(object[]), RemObjects.SDK.StreamingFormat.Variant);
 			__Msg.FinalizeMessage();
 			return this.__ClientChannel.AsyncDispatch(__Msg, __Callback, __UserData);
 		}
