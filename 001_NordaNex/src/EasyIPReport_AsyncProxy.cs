@@ -169,7 +169,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual string EndExportQuery(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-string lResult = ((string)(lResponseMessage.ReadWideString("Result")));
+string lResult = lResponseMessage.ReadWideString("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -218,7 +218,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual bool EndExportQueryAndEmail(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-bool lResult = ((bool)(lResponseMessage.ReadBoolean("Result")));
+bool lResult = lResponseMessage.ReadBoolean("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -251,7 +251,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual string EndGenerateReport(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-string lResult = ((string)(lResponseMessage.ReadWideString("Result")));
+string lResult = lResponseMessage.ReadWideString("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -286,7 +286,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual bool EndGenerateReportAndEmail(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-bool lResult = ((bool)(lResponseMessage.ReadBoolean("Result")));
+bool lResult = lResponseMessage.ReadBoolean("Result");
 lResponseMessage.Clear();
 return lResult;
 }

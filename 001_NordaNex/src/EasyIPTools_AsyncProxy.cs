@@ -33,7 +33,7 @@ namespace NordaNex
       __Message.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "CheckTemplateParameters");
       // The array is streamed with the default format. A null or empty array is passed as given,
       // with no check here.
-      __Message.Write("Parameters", (NordaNex.TTemplateParameter[])Parameters, typeof(NordaNex.TTemplateParameter[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Parameters", Parameters, typeof(NordaNex.TTemplateParameter[]), RemObjects.SDK.StreamingFormat.Default);
     
       __Message.FinalizeMessage();
       return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
@@ -49,7 +49,7 @@ namespace NordaNex
     {
       RemObjects.SDK.IMessage __Message = __GetMessage();
       __Message.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "CompileScript");
-      __Message.Write("TemplateScript", (NordaNex.TTemplateScript)TemplateScript, typeof(NordaNex.TTemplateScript), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("TemplateScript", TemplateScript, typeof(NordaNex.TTemplateScript), RemObjects.SDK.StreamingFormat.Default);
     
       __Message.FinalizeMessage();
       return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
@@ -60,12 +60,12 @@ namespace NordaNex
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
       // The boolean result is read before the out values, matching the reply order. It is held as
       // an object until the message has been cleared.
-      System.Object __returnValue = (System.Object)__Message.ReadBoolean("Result");
+      System.Object __returnValue = __Message.ReadBoolean("Result");
       // ErrorX and ErrorY are filled from whatever the server returns for these fields, and the
       // Log text is read after them.
-      ErrorX = (System.Int32)(System.Object)__Message.ReadInt32("ErrorX");
-      ErrorY = (System.Int32)(System.Object)__Message.ReadInt32("ErrorY");
-      Log = (System.String)(System.Object)__Message.ReadWideString("Log");
+      ErrorX = __Message.ReadInt32("ErrorX");
+      ErrorY = __Message.ReadInt32("ErrorY");
+      Log = __Message.ReadWideString("Log");
       __Message.Clear();
       return (System.Boolean)__returnValue;
     }
@@ -77,7 +77,7 @@ namespace NordaNex
       // OperationId is written first, and every later field depends on this order matching the
       // server's parameter order.
       __Message.WriteWideString("OperationId", OperationId);
-      __Message.Write("ItemIDs", (NordaNex.TSubnetId[])ItemIDs, typeof(NordaNex.TSubnetId[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("ItemIDs", ItemIDs, typeof(NordaNex.TSubnetId[]), RemObjects.SDK.StreamingFormat.Default);
     
       __Message.FinalizeMessage();
       return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
@@ -86,7 +86,7 @@ namespace NordaNex
     public virtual System.String EndCopyTrees(System.IAsyncResult __AsyncResult)
     {
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-      System.Object __returnValue = (System.Object)__Message.ReadWideString("Result");
+      System.Object __returnValue = __Message.ReadWideString("Result");
       __Message.Clear();
       return (System.String)__returnValue;
     }
@@ -96,11 +96,11 @@ namespace NordaNex
       RemObjects.SDK.IMessage __Message = __GetMessage();
       __Message.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "ExecuteTemplate");
       __Message.WriteWideString("OperationId", OperationId);
-      __Message.Write("TemplateScript", (NordaNex.TTemplateScript)TemplateScript, typeof(NordaNex.TTemplateScript), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("TemplateScript", TemplateScript, typeof(NordaNex.TTemplateScript), RemObjects.SDK.StreamingFormat.Default);
       // The item ids and the IP address ids are written as two separate Int64 arrays, in this
       // order.
-      __Message.Write("ItemIds", (System.Int64[])ItemIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
-      __Message.Write("IPAddressIds", (System.Int64[])IPAddressIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("ItemIds", ItemIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("IPAddressIds", IPAddressIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
     
       __Message.FinalizeMessage();
       return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
@@ -110,8 +110,8 @@ namespace NordaNex
     {
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
       // The string result is read first and Log second, so both match the reply layout.
-      System.Object __returnValue = (System.Object)__Message.ReadWideString("Result");
-      Log = (System.String)(System.Object)__Message.ReadWideString("Log");
+      System.Object __returnValue = __Message.ReadWideString("Result");
+      Log = __Message.ReadWideString("Log");
       __Message.Clear();
       return (System.String)__returnValue;
     }
@@ -126,7 +126,7 @@ namespace NordaNex
       __Message.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "ExportToCSV");
       __Message.WriteWideString("OperationId", OperationId);
       __Message.WriteInt64("AutonomousNetworkId", AutonomousNetworkId);
-      __Message.Write("ItemIds", (System.Int64[])ItemIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("ItemIds", ItemIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.WriteWideString("TableName", TableName);
       __Message.WriteBoolean("AllFields", AllFields);
       __Message.WriteBoolean("IncludeChildren", IncludeChildren);
@@ -144,7 +144,7 @@ namespace NordaNex
     public virtual System.String EndExportToCSV(System.IAsyncResult __AsyncResult)
     {
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-      System.Object __returnValue = (System.Object)__Message.ReadWideString("Result");
+      System.Object __returnValue = __Message.ReadWideString("Result");
       __Message.Clear();
       return (System.String)__returnValue;
     }
@@ -159,7 +159,7 @@ namespace NordaNex
       __Message.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "ExportToHTML");
       __Message.WriteWideString("OperationId", OperationId);
       __Message.WriteInt64("AutonomousNetworkId", AutonomousNetworkId);
-      __Message.Write("ItemIds", (System.Int64[])ItemIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("ItemIds", ItemIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.WriteWideString("TableName", TableName);
       __Message.WriteBoolean("AllFields", AllFields);
       __Message.WriteBoolean("IncludeChildren", IncludeChildren);
@@ -173,7 +173,7 @@ namespace NordaNex
     public virtual System.String EndExportToHTML(System.IAsyncResult __AsyncResult)
     {
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-      System.Object __returnValue = (System.Object)__Message.ReadWideString("Result");
+      System.Object __returnValue = __Message.ReadWideString("Result");
       __Message.Clear();
       return (System.String)__returnValue;
     }
@@ -188,7 +188,7 @@ namespace NordaNex
       __Message.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "ExportToXML");
       __Message.WriteWideString("OperationId", OperationId);
       __Message.WriteInt64("AutonomousNetworkId", AutonomousNetworkId);
-      __Message.Write("ItemIds", (System.Int64[])ItemIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("ItemIds", ItemIds, typeof(System.Int64[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.WriteBoolean("IncludeIPAddresses", IncludeIPAddresses);
       __Message.WriteBoolean("AllFields", AllFields);
       __Message.WriteBoolean("UseIds", UseIds);
@@ -202,7 +202,7 @@ namespace NordaNex
     public virtual System.String EndExportToXML(System.IAsyncResult __AsyncResult)
     {
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-      System.Object __returnValue = (System.Object)__Message.ReadWideString("Result");
+      System.Object __returnValue = __Message.ReadWideString("Result");
       __Message.Clear();
       return (System.String)__returnValue;
     }
@@ -213,7 +213,7 @@ namespace NordaNex
       __Message.InitializeRequestMessage(__ClientChannel, "EasyIPLibrary", this.__GetActiveInterfaceName(), "GenerateDefaultValues");
       // The template script is written before the three Int64 ids. Their order must match the
       // server's parameter order.
-      __Message.Write("TemplateScript", (NordaNex.TTemplateScript)TemplateScript, typeof(NordaNex.TTemplateScript), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("TemplateScript", TemplateScript, typeof(NordaNex.TTemplateScript), RemObjects.SDK.StreamingFormat.Default);
       __Message.WriteInt64("AutonomousNetworkId", AutonomousNetworkId);
       __Message.WriteInt64("ItemId", ItemId);
       __Message.WriteInt64("IPAddressId", IPAddressId);
@@ -226,8 +226,8 @@ namespace NordaNex
     {
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
       // UpdatedParameters is read after the boolean result, in the reply's order.
-      System.Object __returnValue = (System.Object)__Message.ReadBoolean("Result");
-      UpdatedParameters = (NordaNex.TTemplateParameter[])(System.Object)__Message.Read("UpdatedParameters", typeof(NordaNex.TTemplateParameter[]), RemObjects.SDK.StreamingFormat.Default);
+      System.Object __returnValue = __Message.ReadBoolean("Result");
+      UpdatedParameters = (NordaNex.TTemplateParameter[])__Message.Read("UpdatedParameters", typeof(NordaNex.TTemplateParameter[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.Clear();
       return (System.Boolean)__returnValue;
     }
@@ -259,7 +259,7 @@ namespace NordaNex
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
       // The result array type must match the server's return type for this method, or the read
       // fails.
-      System.Object __returnValue = (System.Object)__Message.Read("Result", typeof(NordaNex.TMissingSubnet[]), RemObjects.SDK.StreamingFormat.Default);
+      System.Object __returnValue = __Message.Read("Result", typeof(NordaNex.TMissingSubnet[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.Clear();
       return (NordaNex.TMissingSubnet[])__returnValue;
     }

@@ -96,7 +96,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual string EndGetBroadcastAddress(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-string lResult = ((string)(lResponseMessage.ReadWideString("Result")));
+string lResult = lResponseMessage.ReadWideString("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -118,7 +118,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual string EndGetHighAddress(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-string lResult = ((string)(lResponseMessage.ReadWideString("Result")));
+string lResult = lResponseMessage.ReadWideString("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -189,7 +189,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual string EndGetLowAddress(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-string lResult = ((string)(lResponseMessage.ReadWideString("Result")));
+string lResult = lResponseMessage.ReadWideString("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -211,7 +211,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual string EndGetSubnet(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-string lResult = ((string)(lResponseMessage.ReadWideString("Result")));
+string lResult = lResponseMessage.ReadWideString("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -236,7 +236,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual bool EndIsIPLowerThan(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-bool lResult = ((bool)(lResponseMessage.ReadBoolean("Result")));
+bool lResult = lResponseMessage.ReadBoolean("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -260,7 +260,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual string EndPadIPAddress(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-string lResult = ((string)(lResponseMessage.ReadWideString("Result")));
+string lResult = lResponseMessage.ReadWideString("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -280,7 +280,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual string EndUnPadIPAddress(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-string lResult = ((string)(lResponseMessage.ReadWideString("Result")));
+string lResult = lResponseMessage.ReadWideString("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -367,7 +367,7 @@ return this.__ClientChannel.AsyncDispatch(lRequestMessage
 public virtual string EndGetSubnetInfoHTML(IAsyncResult __AsyncResult)
 {
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
-string lResult = ((string)(lResponseMessage.ReadWideString("Result")));
+string lResult = lResponseMessage.ReadWideString("Result");
 lResponseMessage.Clear();
 return lResult;
 }
@@ -403,11 +403,11 @@ public virtual void EndGetIPInfo(IAsyncResult __AsyncResult
 RemObjects.SDK.IMessage lResponseMessage = ((IClientAsyncResult)(__AsyncResult)).Message;
 IPVersion = ((TIPVers)(lResponseMessage.Read("IPVersion", typeof(TIPVers)
 , StreamingFormat.Default)));
-Subnet = ((string)(lResponseMessage.ReadWideString("Subnet")));
-LowAddress = ((string)(lResponseMessage.ReadWideString("LowAddress")));
-HighAddress = ((string)(lResponseMessage.ReadWideString("HighAddress")));
-BroadcastAddress = ((string)(lResponseMessage.ReadWideString("BroadcastAddress")));
-MaxSubnetMask = ((int)(lResponseMessage.ReadInt32("MaxSubnetMask")));
+Subnet = lResponseMessage.ReadWideString("Subnet");
+LowAddress = lResponseMessage.ReadWideString("LowAddress");
+HighAddress = lResponseMessage.ReadWideString("HighAddress");
+BroadcastAddress = lResponseMessage.ReadWideString("BroadcastAddress");
+MaxSubnetMask = lResponseMessage.ReadInt32("MaxSubnetMask");
 lResponseMessage.Clear();
 }
 }

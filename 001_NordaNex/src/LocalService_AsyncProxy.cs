@@ -58,8 +58,8 @@ namespace NordaNex
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
       // Reply values are read by name in the order the server sends them. Keep this order in step
       // with the server's method signature.
-      OldDatabaseVersion = (System.Int32)(System.Object)__Message.ReadInt32("OldDatabaseVersion");
-      NewDatabaseVersion = (System.Int32)(System.Object)__Message.ReadInt32("NewDatabaseVersion");
+      OldDatabaseVersion = __Message.ReadInt32("OldDatabaseVersion");
+      NewDatabaseVersion = __Message.ReadInt32("NewDatabaseVersion");
       // The message is cleared once its values have been read, so it can be reused. After this,
       // the reply cannot be read a second time.
       __Message.Clear();
@@ -83,7 +83,7 @@ namespace NordaNex
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
       // The array is read with the default streaming format, so its type must match what the
       // server returns.
-      System.Object __returnValue = (System.Object)__Message.Read("Result", typeof(TUserTable[]), RemObjects.SDK.StreamingFormat.Default);
+      System.Object __returnValue = __Message.Read("Result", typeof(TUserTable[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.Clear();
       return (TUserTable[])__returnValue;
     }
@@ -101,7 +101,7 @@ namespace NordaNex
     public virtual TUserField[] EndGetUserFields(System.IAsyncResult __AsyncResult)
     {
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-      System.Object __returnValue = (System.Object)__Message.Read("Result", typeof(TUserField[]), RemObjects.SDK.StreamingFormat.Default);
+      System.Object __returnValue = __Message.Read("Result", typeof(TUserField[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.Clear();
       return (TUserField[])__returnValue;
     }
@@ -141,8 +141,8 @@ namespace NordaNex
     {
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
       // The error text is read before the count so that the read order matches the reply layout.
-      Error = (System.String)(System.Object)__Message.ReadWideString("Error");
-      UpdateCount = (System.Int32)(System.Object)__Message.ReadInt32("UpdateCount");
+      Error = __Message.ReadWideString("Error");
+      UpdateCount = __Message.ReadInt32("UpdateCount");
       __Message.Clear();
     }
     
@@ -176,9 +176,9 @@ namespace NordaNex
     {
       RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
       // The three version parts are read in major, minor, point order to match the reply.
-      MajorVersion = (System.Int32)(System.Object)__Message.ReadInt32("MajorVersion");
-      MinorVersion = (System.Int32)(System.Object)__Message.ReadInt32("MinorVersion");
-      PointVersion = (System.Int32)(System.Object)__Message.ReadInt32("PointVersion");
+      MajorVersion = __Message.ReadInt32("MajorVersion");
+      MinorVersion = __Message.ReadInt32("MinorVersion");
+      PointVersion = __Message.ReadInt32("PointVersion");
       __Message.Clear();
     }
   #endregion
