@@ -44,15 +44,14 @@ namespace NordaNex
             // partway through.
             if (aSerializer.RecordStrictOrder)
             {
-                // The enum is read as a boxed object, then cast through System.Object to the enum
-                // type. A direct cast from the serializer's return value would not compile.
-                this.ScheduleType = (global::NordaNex.TScheduleEventFrequencyType)(System.Object)aSerializer.Read("ScheduleType", typeof(global::NordaNex.TScheduleEventFrequencyType), RemObjects.SDK.StreamingFormat.Default);
+                // The enum is read as a boxed object, then cast to the enum type.
+                this.ScheduleType = (global::NordaNex.TScheduleEventFrequencyType)aSerializer.Read("ScheduleType", typeof(global::NordaNex.TScheduleEventFrequencyType), RemObjects.SDK.StreamingFormat.Default);
                 // UserId and Created travel as single-byte ANSI strings, unlike Command.
                 // Characters outside the active code page may not survive the round trip.
                 this.UserId = aSerializer.ReadAnsiString("UserId");
                 this.Created = aSerializer.ReadAnsiString("Created");
                 this.NextRun = aSerializer.ReadDateTime("NextRun");
-                this.EventType = (global::NordaNex.TScheduledEventType)(System.Object)aSerializer.Read("EventType", typeof(global::NordaNex.TScheduledEventType), RemObjects.SDK.StreamingFormat.Default);
+                this.EventType = (global::NordaNex.TScheduledEventType)aSerializer.Read("EventType", typeof(global::NordaNex.TScheduledEventType), RemObjects.SDK.StreamingFormat.Default);
                 this.RemoveEventAfterLastRun = aSerializer.ReadBoolean("RemoveEventAfterLastRun");
                 this.FirstExecutionDateTime = aSerializer.ReadDateTime("FirstExecutionDateTime");
                 this.LastExecutionDateTime = aSerializer.ReadDateTime("LastExecutionDateTime");
@@ -96,7 +95,7 @@ namespace NordaNex
                 this.Command = aSerializer.ReadWideString("Command");
                 this.Created = aSerializer.ReadAnsiString("Created");
                 this.DailyDaysBetween = aSerializer.ReadInt32("DailyDaysBetween");
-                this.EventType = (global::NordaNex.TScheduledEventType)(System.Object)aSerializer.Read("EventType", typeof(global::NordaNex.TScheduledEventType), RemObjects.SDK.StreamingFormat.Default);
+                this.EventType = (global::NordaNex.TScheduledEventType)aSerializer.Read("EventType", typeof(global::NordaNex.TScheduledEventType), RemObjects.SDK.StreamingFormat.Default);
                 this.FirstExecutionDateTime = aSerializer.ReadDateTime("FirstExecutionDateTime");
                 this.LastExecutionDateTime = aSerializer.ReadDateTime("LastExecutionDateTime");
                 this.MonthlyApril = aSerializer.ReadBoolean("MonthlyApril");
@@ -116,7 +115,7 @@ namespace NordaNex
                 this.MonthlySpetember = aSerializer.ReadBoolean("MonthlySpetember");
                 this.NextRun = aSerializer.ReadDateTime("NextRun");
                 this.RemoveEventAfterLastRun = aSerializer.ReadBoolean("RemoveEventAfterLastRun");
-                this.ScheduleType = (global::NordaNex.TScheduleEventFrequencyType)(System.Object)aSerializer.Read("ScheduleType", typeof(global::NordaNex.TScheduleEventFrequencyType), RemObjects.SDK.StreamingFormat.Default);
+                this.ScheduleType = (global::NordaNex.TScheduleEventFrequencyType)aSerializer.Read("ScheduleType", typeof(global::NordaNex.TScheduleEventFrequencyType), RemObjects.SDK.StreamingFormat.Default);
                 this.TimeDay = aSerializer.ReadDateTime("TimeDay");
                 this.TimeInterval = aSerializer.ReadDateTime("TimeInterval");
                 this.UserId = aSerializer.ReadAnsiString("UserId");

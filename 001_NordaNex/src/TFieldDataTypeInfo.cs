@@ -28,11 +28,11 @@ namespace NordaNex
 			if (aSerializer.RecordStrictOrder)
 			{
 				DataType = ((NordaNex.TEIPDataType)(aSerializer.Read("DataType", typeof(NordaNex.TEIPDataType), StreamingFormat.Default)));
-				Description = ((System.String)(aSerializer.ReadWideString("Description")));
+				Description = aSerializer.ReadWideString("Description");
 				return;
 			}
 			DataType = ((NordaNex.TEIPDataType)(aSerializer.Read("DataType", typeof(NordaNex.TEIPDataType), StreamingFormat.Default)));
-			Description = ((System.String)(aSerializer.ReadWideString("Description")));
+			Description = aSerializer.ReadWideString("Description");
 		}
 
 		/// <summary>
@@ -42,12 +42,12 @@ namespace NordaNex
 		{
 			if (aSerializer.RecordStrictOrder)
 			{
-				aSerializer.Write("DataType", (NordaNex.TEIPDataType)(DataType), typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
-				aSerializer.WriteWideString("Description", (System.String)(Description));
+				aSerializer.Write("DataType", DataType, typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
+				aSerializer.WriteWideString("Description", Description);
 				return;
 			}
-			aSerializer.Write("DataType", (NordaNex.TEIPDataType)(DataType), typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
-			aSerializer.WriteWideString("Description", (System.String)(Description));
+			aSerializer.Write("DataType", DataType, typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
+			aSerializer.WriteWideString("Description", Description);
 		}
 
 		public virtual TEIPDataType DataType {

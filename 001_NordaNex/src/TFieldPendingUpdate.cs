@@ -33,25 +33,25 @@ namespace NordaNex
 		{
 			if (aSerializer.RecordStrictOrder)
 			{
-				FieldName = ((System.String)(aSerializer.ReadWideString("FieldName")));
+				FieldName = aSerializer.ReadWideString("FieldName");
 				// TableId is 32-bit on this record, whereas TUserField uses a 64-bit TableId.
-				TableId = ((System.Int32)(aSerializer.ReadInt32("TableId")));
-				TableName = ((System.String)(aSerializer.ReadWideString("TableName")));
+				TableId = aSerializer.ReadInt32("TableId");
+				TableName = aSerializer.ReadWideString("TableName");
 				FieldUpdateAction = ((NordaNex.TFieldUpdateAction)(aSerializer.Read("FieldUpdateAction", typeof(NordaNex.TFieldUpdateAction), StreamingFormat.Default)));
 				FieldType = ((NordaNex.TEIPDataType)(aSerializer.Read("FieldType", typeof(NordaNex.TEIPDataType), StreamingFormat.Default)));
-				FieldSize = ((System.Int32)(aSerializer.ReadInt32("FieldSize")));
+				FieldSize = aSerializer.ReadInt32("FieldSize");
 				Status = ((NordaNex.TFieldUpdateStatus)(aSerializer.Read("Status", typeof(NordaNex.TFieldUpdateStatus), StreamingFormat.Default)));
 				return;
 			}
 			// Alphabetical layout: FieldName, FieldSize, FieldType, FieldUpdateAction, Status,
 			// TableId, TableName.
-			FieldName = ((System.String)(aSerializer.ReadWideString("FieldName")));
-			FieldSize = ((System.Int32)(aSerializer.ReadInt32("FieldSize")));
+			FieldName = aSerializer.ReadWideString("FieldName");
+			FieldSize = aSerializer.ReadInt32("FieldSize");
 			FieldType = ((NordaNex.TEIPDataType)(aSerializer.Read("FieldType", typeof(NordaNex.TEIPDataType), StreamingFormat.Default)));
 			FieldUpdateAction = ((NordaNex.TFieldUpdateAction)(aSerializer.Read("FieldUpdateAction", typeof(NordaNex.TFieldUpdateAction), StreamingFormat.Default)));
 			Status = ((NordaNex.TFieldUpdateStatus)(aSerializer.Read("Status", typeof(NordaNex.TFieldUpdateStatus), StreamingFormat.Default)));
-			TableId = ((System.Int32)(aSerializer.ReadInt32("TableId")));
-			TableName = ((System.String)(aSerializer.ReadWideString("TableName")));
+			TableId = aSerializer.ReadInt32("TableId");
+			TableName = aSerializer.ReadWideString("TableName");
 		}
 
 		/// <summary>
@@ -62,22 +62,22 @@ namespace NordaNex
 		{
 			if (aSerializer.RecordStrictOrder)
 			{
-				aSerializer.WriteWideString("FieldName", (System.String)(FieldName));
-				aSerializer.WriteInt32("TableId", (System.Int32)(TableId));
-				aSerializer.WriteWideString("TableName", (System.String)(TableName));
-				aSerializer.Write("FieldUpdateAction", (NordaNex.TFieldUpdateAction)(FieldUpdateAction), typeof(NordaNex.TFieldUpdateAction), StreamingFormat.Default);
-				aSerializer.Write("FieldType", (NordaNex.TEIPDataType)(FieldType), typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
-				aSerializer.WriteInt32("FieldSize", (System.Int32)(FieldSize));
-				aSerializer.Write("Status", (NordaNex.TFieldUpdateStatus)(Status), typeof(NordaNex.TFieldUpdateStatus), StreamingFormat.Default);
+				aSerializer.WriteWideString("FieldName", FieldName);
+				aSerializer.WriteInt32("TableId", TableId);
+				aSerializer.WriteWideString("TableName", TableName);
+				aSerializer.Write("FieldUpdateAction", FieldUpdateAction, typeof(NordaNex.TFieldUpdateAction), StreamingFormat.Default);
+				aSerializer.Write("FieldType", FieldType, typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
+				aSerializer.WriteInt32("FieldSize", FieldSize);
+				aSerializer.Write("Status", Status, typeof(NordaNex.TFieldUpdateStatus), StreamingFormat.Default);
 				return;
 			}
-			aSerializer.WriteWideString("FieldName", (System.String)(FieldName));
-			aSerializer.WriteInt32("FieldSize", (System.Int32)(FieldSize));
-			aSerializer.Write("FieldType", (NordaNex.TEIPDataType)(FieldType), typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
-			aSerializer.Write("FieldUpdateAction", (NordaNex.TFieldUpdateAction)(FieldUpdateAction), typeof(NordaNex.TFieldUpdateAction), StreamingFormat.Default);
-			aSerializer.Write("Status", (NordaNex.TFieldUpdateStatus)(Status), typeof(NordaNex.TFieldUpdateStatus), StreamingFormat.Default);
-			aSerializer.WriteInt32("TableId", (System.Int32)(TableId));
-			aSerializer.WriteWideString("TableName", (System.String)(TableName));
+			aSerializer.WriteWideString("FieldName", FieldName);
+			aSerializer.WriteInt32("FieldSize", FieldSize);
+			aSerializer.Write("FieldType", FieldType, typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
+			aSerializer.Write("FieldUpdateAction", FieldUpdateAction, typeof(NordaNex.TFieldUpdateAction), StreamingFormat.Default);
+			aSerializer.Write("Status", Status, typeof(NordaNex.TFieldUpdateStatus), StreamingFormat.Default);
+			aSerializer.WriteInt32("TableId", TableId);
+			aSerializer.WriteWideString("TableName", TableName);
 		}
 
 		[StreamAs(StreamingFormat.WideString)]

@@ -64,86 +64,86 @@ namespace NordaNex
 			{
 				// TableId and FieldId are 64-bit here, while TFieldPendingUpdate and
 				// TUserFieldDisplayOrder carry table and field ids as 32-bit values.
-				TableId = ((System.Int64)(aSerializer.ReadInt64("TableId")));
-				FieldId = ((System.Int64)(aSerializer.ReadInt64("FieldId")));
-				TableName = ((System.String)(aSerializer.ReadWideString("TableName")));
-				FieldName = ((System.String)(aSerializer.ReadWideString("FieldName")));
-				DisplayName = ((System.String)(aSerializer.ReadWideString("DisplayName")));
+				TableId = aSerializer.ReadInt64("TableId");
+				FieldId = aSerializer.ReadInt64("FieldId");
+				TableName = aSerializer.ReadWideString("TableName");
+				FieldName = aSerializer.ReadWideString("FieldName");
+				DisplayName = aSerializer.ReadWideString("DisplayName");
 				// Enums go through the generic Read with their type so the serializer can map the
 				// wire value back to the enum.
 				LookupType = ((NordaNex.TUserFieldLookupType)(aSerializer.Read("LookupType", typeof(NordaNex.TUserFieldLookupType), StreamingFormat.Default)));
 				// LookupList is read as a whole array of TUserFieldLookup records, each of which
 				// runs its own ReadComplex.
 				LookupList = (NordaNex.TUserFieldLookup[])(aSerializer.Read("LookupList", typeof(NordaNex.TUserFieldLookup[]), StreamingFormat.Default));
-				SystemField = ((System.Boolean)(aSerializer.ReadBoolean("SystemField")));
-				ReadOnly = ((System.Boolean)(aSerializer.ReadBoolean("ReadOnly")));
-				Selectable = ((System.Boolean)(aSerializer.ReadBoolean("Selectable")));
-				ReadOnlyProperties = ((System.Boolean)(aSerializer.ReadBoolean("ReadOnlyProperties")));
-				StoreRevisions = ((System.Boolean)(aSerializer.ReadBoolean("StoreRevisions")));
-				HiddenInAdmin = ((System.Boolean)(aSerializer.ReadBoolean("HiddenInAdmin")));
-				HiddenColumn = ((System.Boolean)(aSerializer.ReadBoolean("HiddenColumn")));
-				FixedColumn = ((System.Boolean)(aSerializer.ReadBoolean("FixedColumn")));
-				DoNotExport = ((System.Boolean)(aSerializer.ReadBoolean("DoNotExport")));
-				DisplayAsURL = ((System.Boolean)(aSerializer.ReadBoolean("DisplayAsURL")));
-				UnavailableForDiscoveries = ((System.Boolean)(aSerializer.ReadBoolean("UnavailableForDiscoveries")));
-				Mandatory = ((System.Boolean)(aSerializer.ReadBoolean("Mandatory")));
+				SystemField = aSerializer.ReadBoolean("SystemField");
+				ReadOnly = aSerializer.ReadBoolean("ReadOnly");
+				Selectable = aSerializer.ReadBoolean("Selectable");
+				ReadOnlyProperties = aSerializer.ReadBoolean("ReadOnlyProperties");
+				StoreRevisions = aSerializer.ReadBoolean("StoreRevisions");
+				HiddenInAdmin = aSerializer.ReadBoolean("HiddenInAdmin");
+				HiddenColumn = aSerializer.ReadBoolean("HiddenColumn");
+				FixedColumn = aSerializer.ReadBoolean("FixedColumn");
+				DoNotExport = aSerializer.ReadBoolean("DoNotExport");
+				DisplayAsURL = aSerializer.ReadBoolean("DisplayAsURL");
+				UnavailableForDiscoveries = aSerializer.ReadBoolean("UnavailableForDiscoveries");
+				Mandatory = aSerializer.ReadBoolean("Mandatory");
 				// The colours are variants, so the value can be null or any type the serializer
 				// supports; callers must check before casting.
-				BackgroundColour = ((System.Object)(aSerializer.ReadVariant("BackgroundColour")));
-				FontColour = ((System.Object)(aSerializer.ReadVariant("FontColour")));
-				FontBold = ((System.Boolean)(aSerializer.ReadBoolean("FontBold")));
-				FontItalic = ((System.Boolean)(aSerializer.ReadBoolean("FontItalic")));
-				FontUnderline = ((System.Boolean)(aSerializer.ReadBoolean("FontUnderline")));
-				ColumnIndex = ((System.Int32)(aSerializer.ReadInt32("ColumnIndex")));
-				DefaultColumnWidth = ((System.Int32)(aSerializer.ReadInt32("DefaultColumnWidth")));
-				DefaultValue = ((System.String)(aSerializer.ReadWideString("DefaultValue")));
-				EditMask = ((System.String)(aSerializer.ReadWideString("EditMask")));
-				FieldSize = ((System.Int32)(aSerializer.ReadInt32("FieldSize")));
+				BackgroundColour = aSerializer.ReadVariant("BackgroundColour");
+				FontColour = aSerializer.ReadVariant("FontColour");
+				FontBold = aSerializer.ReadBoolean("FontBold");
+				FontItalic = aSerializer.ReadBoolean("FontItalic");
+				FontUnderline = aSerializer.ReadBoolean("FontUnderline");
+				ColumnIndex = aSerializer.ReadInt32("ColumnIndex");
+				DefaultColumnWidth = aSerializer.ReadInt32("DefaultColumnWidth");
+				DefaultValue = aSerializer.ReadWideString("DefaultValue");
+				EditMask = aSerializer.ReadWideString("EditMask");
+				FieldSize = aSerializer.ReadInt32("FieldSize");
 				FieldType = ((NordaNex.TEIPDataType)(aSerializer.Read("FieldType", typeof(NordaNex.TEIPDataType), StreamingFormat.Default)));
-				FieldTypeDescription = ((System.String)(aSerializer.ReadWideString("FieldTypeDescription")));
+				FieldTypeDescription = aSerializer.ReadWideString("FieldTypeDescription");
 				Indexed = ((NordaNex.TFieldIndexType)(aSerializer.Read("Indexed", typeof(NordaNex.TFieldIndexType), StreamingFormat.Default)));
-				FieldDelimiters = ((System.String)(aSerializer.ReadWideString("FieldDelimiters")));
-				Weight = ((System.Int32)(aSerializer.ReadInt32("Weight")));
+				FieldDelimiters = aSerializer.ReadWideString("FieldDelimiters");
+				Weight = aSerializer.ReadInt32("Weight");
 				return;
 			}
 			// Non-strict order lists the fields alphabetically by name. A new field has to be
 			// slotted in at its alphabetical place here and in the matching write branch.
-			BackgroundColour = ((System.Object)(aSerializer.ReadVariant("BackgroundColour")));
-			ColumnIndex = ((System.Int32)(aSerializer.ReadInt32("ColumnIndex")));
-			DefaultColumnWidth = ((System.Int32)(aSerializer.ReadInt32("DefaultColumnWidth")));
-			DefaultValue = ((System.String)(aSerializer.ReadWideString("DefaultValue")));
-			DisplayAsURL = ((System.Boolean)(aSerializer.ReadBoolean("DisplayAsURL")));
-			DisplayName = ((System.String)(aSerializer.ReadWideString("DisplayName")));
-			DoNotExport = ((System.Boolean)(aSerializer.ReadBoolean("DoNotExport")));
-			EditMask = ((System.String)(aSerializer.ReadWideString("EditMask")));
-			FieldDelimiters = ((System.String)(aSerializer.ReadWideString("FieldDelimiters")));
-			FieldId = ((System.Int64)(aSerializer.ReadInt64("FieldId")));
-			FieldName = ((System.String)(aSerializer.ReadWideString("FieldName")));
-			FieldSize = ((System.Int32)(aSerializer.ReadInt32("FieldSize")));
+			BackgroundColour = aSerializer.ReadVariant("BackgroundColour");
+			ColumnIndex = aSerializer.ReadInt32("ColumnIndex");
+			DefaultColumnWidth = aSerializer.ReadInt32("DefaultColumnWidth");
+			DefaultValue = aSerializer.ReadWideString("DefaultValue");
+			DisplayAsURL = aSerializer.ReadBoolean("DisplayAsURL");
+			DisplayName = aSerializer.ReadWideString("DisplayName");
+			DoNotExport = aSerializer.ReadBoolean("DoNotExport");
+			EditMask = aSerializer.ReadWideString("EditMask");
+			FieldDelimiters = aSerializer.ReadWideString("FieldDelimiters");
+			FieldId = aSerializer.ReadInt64("FieldId");
+			FieldName = aSerializer.ReadWideString("FieldName");
+			FieldSize = aSerializer.ReadInt32("FieldSize");
 			FieldType = ((NordaNex.TEIPDataType)(aSerializer.Read("FieldType", typeof(NordaNex.TEIPDataType), StreamingFormat.Default)));
-			FieldTypeDescription = ((System.String)(aSerializer.ReadWideString("FieldTypeDescription")));
-			FixedColumn = ((System.Boolean)(aSerializer.ReadBoolean("FixedColumn")));
-			FontBold = ((System.Boolean)(aSerializer.ReadBoolean("FontBold")));
-			FontColour = ((System.Object)(aSerializer.ReadVariant("FontColour")));
-			FontItalic = ((System.Boolean)(aSerializer.ReadBoolean("FontItalic")));
-			FontUnderline = ((System.Boolean)(aSerializer.ReadBoolean("FontUnderline")));
-			HiddenColumn = ((System.Boolean)(aSerializer.ReadBoolean("HiddenColumn")));
-			HiddenInAdmin = ((System.Boolean)(aSerializer.ReadBoolean("HiddenInAdmin")));
+			FieldTypeDescription = aSerializer.ReadWideString("FieldTypeDescription");
+			FixedColumn = aSerializer.ReadBoolean("FixedColumn");
+			FontBold = aSerializer.ReadBoolean("FontBold");
+			FontColour = aSerializer.ReadVariant("FontColour");
+			FontItalic = aSerializer.ReadBoolean("FontItalic");
+			FontUnderline = aSerializer.ReadBoolean("FontUnderline");
+			HiddenColumn = aSerializer.ReadBoolean("HiddenColumn");
+			HiddenInAdmin = aSerializer.ReadBoolean("HiddenInAdmin");
 			Indexed = ((NordaNex.TFieldIndexType)(aSerializer.Read("Indexed", typeof(NordaNex.TFieldIndexType), StreamingFormat.Default)));
 			// In alphabetical order LookupList comes before LookupType, the reverse of the strict
 			// branch.
 			LookupList = (NordaNex.TUserFieldLookup[])(aSerializer.Read("LookupList", typeof(NordaNex.TUserFieldLookup[]), StreamingFormat.Default));
 			LookupType = ((NordaNex.TUserFieldLookupType)(aSerializer.Read("LookupType", typeof(NordaNex.TUserFieldLookupType), StreamingFormat.Default)));
-			Mandatory = ((System.Boolean)(aSerializer.ReadBoolean("Mandatory")));
-			ReadOnly = ((System.Boolean)(aSerializer.ReadBoolean("ReadOnly")));
-			ReadOnlyProperties = ((System.Boolean)(aSerializer.ReadBoolean("ReadOnlyProperties")));
-			Selectable = ((System.Boolean)(aSerializer.ReadBoolean("Selectable")));
-			StoreRevisions = ((System.Boolean)(aSerializer.ReadBoolean("StoreRevisions")));
-			SystemField = ((System.Boolean)(aSerializer.ReadBoolean("SystemField")));
-			TableId = ((System.Int64)(aSerializer.ReadInt64("TableId")));
-			TableName = ((System.String)(aSerializer.ReadWideString("TableName")));
-			UnavailableForDiscoveries = ((System.Boolean)(aSerializer.ReadBoolean("UnavailableForDiscoveries")));
-			Weight = ((System.Int32)(aSerializer.ReadInt32("Weight")));
+			Mandatory = aSerializer.ReadBoolean("Mandatory");
+			ReadOnly = aSerializer.ReadBoolean("ReadOnly");
+			ReadOnlyProperties = aSerializer.ReadBoolean("ReadOnlyProperties");
+			Selectable = aSerializer.ReadBoolean("Selectable");
+			StoreRevisions = aSerializer.ReadBoolean("StoreRevisions");
+			SystemField = aSerializer.ReadBoolean("SystemField");
+			TableId = aSerializer.ReadInt64("TableId");
+			TableName = aSerializer.ReadWideString("TableName");
+			UnavailableForDiscoveries = aSerializer.ReadBoolean("UnavailableForDiscoveries");
+			Weight = aSerializer.ReadInt32("Weight");
 		}
 
 		/// <summary>
@@ -154,81 +154,81 @@ namespace NordaNex
 		{
 			if (aSerializer.RecordStrictOrder)
 			{
-				aSerializer.WriteInt64("TableId", (System.Int64)(TableId));
-				aSerializer.WriteInt64("FieldId", (System.Int64)(FieldId));
-				aSerializer.WriteWideString("TableName", (System.String)(TableName));
-				aSerializer.WriteWideString("FieldName", (System.String)(FieldName));
-				aSerializer.WriteWideString("DisplayName", (System.String)(DisplayName));
-				aSerializer.Write("LookupType", (NordaNex.TUserFieldLookupType)(LookupType), typeof(NordaNex.TUserFieldLookupType), StreamingFormat.Default);
+				aSerializer.WriteInt64("TableId", TableId);
+				aSerializer.WriteInt64("FieldId", FieldId);
+				aSerializer.WriteWideString("TableName", TableName);
+				aSerializer.WriteWideString("FieldName", FieldName);
+				aSerializer.WriteWideString("DisplayName", DisplayName);
+				aSerializer.Write("LookupType", LookupType, typeof(NordaNex.TUserFieldLookupType), StreamingFormat.Default);
 				// The array is written as is, so a null list is passed straight to the serializer
 				// rather than being replaced by an empty one.
-				aSerializer.Write("LookupList", (NordaNex.TUserFieldLookup[])(LookupList), typeof(NordaNex.TUserFieldLookup[]), StreamingFormat.Default);
-				aSerializer.WriteBoolean("SystemField", (System.Boolean)(SystemField));
-				aSerializer.WriteBoolean("ReadOnly", (System.Boolean)(ReadOnly));
-				aSerializer.WriteBoolean("Selectable", (System.Boolean)(Selectable));
-				aSerializer.WriteBoolean("ReadOnlyProperties", (System.Boolean)(ReadOnlyProperties));
-				aSerializer.WriteBoolean("StoreRevisions", (System.Boolean)(StoreRevisions));
-				aSerializer.WriteBoolean("HiddenInAdmin", (System.Boolean)(HiddenInAdmin));
-				aSerializer.WriteBoolean("HiddenColumn", (System.Boolean)(HiddenColumn));
-				aSerializer.WriteBoolean("FixedColumn", (System.Boolean)(FixedColumn));
-				aSerializer.WriteBoolean("DoNotExport", (System.Boolean)(DoNotExport));
-				aSerializer.WriteBoolean("DisplayAsURL", (System.Boolean)(DisplayAsURL));
-				aSerializer.WriteBoolean("UnavailableForDiscoveries", (System.Boolean)(UnavailableForDiscoveries));
-				aSerializer.WriteBoolean("Mandatory", (System.Boolean)(Mandatory));
+				aSerializer.Write("LookupList", LookupList, typeof(NordaNex.TUserFieldLookup[]), StreamingFormat.Default);
+				aSerializer.WriteBoolean("SystemField", SystemField);
+				aSerializer.WriteBoolean("ReadOnly", ReadOnly);
+				aSerializer.WriteBoolean("Selectable", Selectable);
+				aSerializer.WriteBoolean("ReadOnlyProperties", ReadOnlyProperties);
+				aSerializer.WriteBoolean("StoreRevisions", StoreRevisions);
+				aSerializer.WriteBoolean("HiddenInAdmin", HiddenInAdmin);
+				aSerializer.WriteBoolean("HiddenColumn", HiddenColumn);
+				aSerializer.WriteBoolean("FixedColumn", FixedColumn);
+				aSerializer.WriteBoolean("DoNotExport", DoNotExport);
+				aSerializer.WriteBoolean("DisplayAsURL", DisplayAsURL);
+				aSerializer.WriteBoolean("UnavailableForDiscoveries", UnavailableForDiscoveries);
+				aSerializer.WriteBoolean("Mandatory", Mandatory);
 				// Colours are written as variants, matching the SdkNative streaming declared on
 				// their properties.
-				aSerializer.WriteVariant("BackgroundColour", (System.Object)(BackgroundColour));
-				aSerializer.WriteVariant("FontColour", (System.Object)(FontColour));
-				aSerializer.WriteBoolean("FontBold", (System.Boolean)(FontBold));
-				aSerializer.WriteBoolean("FontItalic", (System.Boolean)(FontItalic));
-				aSerializer.WriteBoolean("FontUnderline", (System.Boolean)(FontUnderline));
-				aSerializer.WriteInt32("ColumnIndex", (System.Int32)(ColumnIndex));
-				aSerializer.WriteInt32("DefaultColumnWidth", (System.Int32)(DefaultColumnWidth));
-				aSerializer.WriteWideString("DefaultValue", (System.String)(DefaultValue));
-				aSerializer.WriteWideString("EditMask", (System.String)(EditMask));
-				aSerializer.WriteInt32("FieldSize", (System.Int32)(FieldSize));
-				aSerializer.Write("FieldType", (NordaNex.TEIPDataType)(FieldType), typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
-				aSerializer.WriteWideString("FieldTypeDescription", (System.String)(FieldTypeDescription));
-				aSerializer.Write("Indexed", (NordaNex.TFieldIndexType)(Indexed), typeof(NordaNex.TFieldIndexType), StreamingFormat.Default);
-				aSerializer.WriteWideString("FieldDelimiters", (System.String)(FieldDelimiters));
-				aSerializer.WriteInt32("Weight", (System.Int32)(Weight));
+				aSerializer.WriteVariant("BackgroundColour", BackgroundColour);
+				aSerializer.WriteVariant("FontColour", FontColour);
+				aSerializer.WriteBoolean("FontBold", FontBold);
+				aSerializer.WriteBoolean("FontItalic", FontItalic);
+				aSerializer.WriteBoolean("FontUnderline", FontUnderline);
+				aSerializer.WriteInt32("ColumnIndex", ColumnIndex);
+				aSerializer.WriteInt32("DefaultColumnWidth", DefaultColumnWidth);
+				aSerializer.WriteWideString("DefaultValue", DefaultValue);
+				aSerializer.WriteWideString("EditMask", EditMask);
+				aSerializer.WriteInt32("FieldSize", FieldSize);
+				aSerializer.Write("FieldType", FieldType, typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
+				aSerializer.WriteWideString("FieldTypeDescription", FieldTypeDescription);
+				aSerializer.Write("Indexed", Indexed, typeof(NordaNex.TFieldIndexType), StreamingFormat.Default);
+				aSerializer.WriteWideString("FieldDelimiters", FieldDelimiters);
+				aSerializer.WriteInt32("Weight", Weight);
 				return;
 			}
 			// Alphabetical layout, mirroring the non-strict read branch line for line.
-			aSerializer.WriteVariant("BackgroundColour", (System.Object)(BackgroundColour));
-			aSerializer.WriteInt32("ColumnIndex", (System.Int32)(ColumnIndex));
-			aSerializer.WriteInt32("DefaultColumnWidth", (System.Int32)(DefaultColumnWidth));
-			aSerializer.WriteWideString("DefaultValue", (System.String)(DefaultValue));
-			aSerializer.WriteBoolean("DisplayAsURL", (System.Boolean)(DisplayAsURL));
-			aSerializer.WriteWideString("DisplayName", (System.String)(DisplayName));
-			aSerializer.WriteBoolean("DoNotExport", (System.Boolean)(DoNotExport));
-			aSerializer.WriteWideString("EditMask", (System.String)(EditMask));
-			aSerializer.WriteWideString("FieldDelimiters", (System.String)(FieldDelimiters));
-			aSerializer.WriteInt64("FieldId", (System.Int64)(FieldId));
-			aSerializer.WriteWideString("FieldName", (System.String)(FieldName));
-			aSerializer.WriteInt32("FieldSize", (System.Int32)(FieldSize));
-			aSerializer.Write("FieldType", (NordaNex.TEIPDataType)(FieldType), typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
-			aSerializer.WriteWideString("FieldTypeDescription", (System.String)(FieldTypeDescription));
-			aSerializer.WriteBoolean("FixedColumn", (System.Boolean)(FixedColumn));
-			aSerializer.WriteBoolean("FontBold", (System.Boolean)(FontBold));
-			aSerializer.WriteVariant("FontColour", (System.Object)(FontColour));
-			aSerializer.WriteBoolean("FontItalic", (System.Boolean)(FontItalic));
-			aSerializer.WriteBoolean("FontUnderline", (System.Boolean)(FontUnderline));
-			aSerializer.WriteBoolean("HiddenColumn", (System.Boolean)(HiddenColumn));
-			aSerializer.WriteBoolean("HiddenInAdmin", (System.Boolean)(HiddenInAdmin));
-			aSerializer.Write("Indexed", (NordaNex.TFieldIndexType)(Indexed), typeof(NordaNex.TFieldIndexType), StreamingFormat.Default);
-			aSerializer.Write("LookupList", (NordaNex.TUserFieldLookup[])(LookupList), typeof(NordaNex.TUserFieldLookup[]), StreamingFormat.Default);
-			aSerializer.Write("LookupType", (NordaNex.TUserFieldLookupType)(LookupType), typeof(NordaNex.TUserFieldLookupType), StreamingFormat.Default);
-			aSerializer.WriteBoolean("Mandatory", (System.Boolean)(Mandatory));
-			aSerializer.WriteBoolean("ReadOnly", (System.Boolean)(ReadOnly));
-			aSerializer.WriteBoolean("ReadOnlyProperties", (System.Boolean)(ReadOnlyProperties));
-			aSerializer.WriteBoolean("Selectable", (System.Boolean)(Selectable));
-			aSerializer.WriteBoolean("StoreRevisions", (System.Boolean)(StoreRevisions));
-			aSerializer.WriteBoolean("SystemField", (System.Boolean)(SystemField));
-			aSerializer.WriteInt64("TableId", (System.Int64)(TableId));
-			aSerializer.WriteWideString("TableName", (System.String)(TableName));
-			aSerializer.WriteBoolean("UnavailableForDiscoveries", (System.Boolean)(UnavailableForDiscoveries));
-			aSerializer.WriteInt32("Weight", (System.Int32)(Weight));
+			aSerializer.WriteVariant("BackgroundColour", BackgroundColour);
+			aSerializer.WriteInt32("ColumnIndex", ColumnIndex);
+			aSerializer.WriteInt32("DefaultColumnWidth", DefaultColumnWidth);
+			aSerializer.WriteWideString("DefaultValue", DefaultValue);
+			aSerializer.WriteBoolean("DisplayAsURL", DisplayAsURL);
+			aSerializer.WriteWideString("DisplayName", DisplayName);
+			aSerializer.WriteBoolean("DoNotExport", DoNotExport);
+			aSerializer.WriteWideString("EditMask", EditMask);
+			aSerializer.WriteWideString("FieldDelimiters", FieldDelimiters);
+			aSerializer.WriteInt64("FieldId", FieldId);
+			aSerializer.WriteWideString("FieldName", FieldName);
+			aSerializer.WriteInt32("FieldSize", FieldSize);
+			aSerializer.Write("FieldType", FieldType, typeof(NordaNex.TEIPDataType), StreamingFormat.Default);
+			aSerializer.WriteWideString("FieldTypeDescription", FieldTypeDescription);
+			aSerializer.WriteBoolean("FixedColumn", FixedColumn);
+			aSerializer.WriteBoolean("FontBold", FontBold);
+			aSerializer.WriteVariant("FontColour", FontColour);
+			aSerializer.WriteBoolean("FontItalic", FontItalic);
+			aSerializer.WriteBoolean("FontUnderline", FontUnderline);
+			aSerializer.WriteBoolean("HiddenColumn", HiddenColumn);
+			aSerializer.WriteBoolean("HiddenInAdmin", HiddenInAdmin);
+			aSerializer.Write("Indexed", Indexed, typeof(NordaNex.TFieldIndexType), StreamingFormat.Default);
+			aSerializer.Write("LookupList", LookupList, typeof(NordaNex.TUserFieldLookup[]), StreamingFormat.Default);
+			aSerializer.Write("LookupType", LookupType, typeof(NordaNex.TUserFieldLookupType), StreamingFormat.Default);
+			aSerializer.WriteBoolean("Mandatory", Mandatory);
+			aSerializer.WriteBoolean("ReadOnly", ReadOnly);
+			aSerializer.WriteBoolean("ReadOnlyProperties", ReadOnlyProperties);
+			aSerializer.WriteBoolean("Selectable", Selectable);
+			aSerializer.WriteBoolean("StoreRevisions", StoreRevisions);
+			aSerializer.WriteBoolean("SystemField", SystemField);
+			aSerializer.WriteInt64("TableId", TableId);
+			aSerializer.WriteWideString("TableName", TableName);
+			aSerializer.WriteBoolean("UnavailableForDiscoveries", UnavailableForDiscoveries);
+			aSerializer.WriteInt32("Weight", Weight);
 		}
 
 		public virtual long TableId {

@@ -28,12 +28,12 @@ namespace NordaNex
 			if (aSerializer.RecordStrictOrder)
 			{
 				// FieldId is 32-bit here, unlike the 64-bit FieldId on TUserField.
-				FieldId = ((System.Int32)(aSerializer.ReadInt32("FieldId")));
-				FieldIndex = ((System.Int32)(aSerializer.ReadInt32("FieldIndex")));
+				FieldId = aSerializer.ReadInt32("FieldId");
+				FieldIndex = aSerializer.ReadInt32("FieldIndex");
 				return;
 			}
-			FieldId = ((System.Int32)(aSerializer.ReadInt32("FieldId")));
-			FieldIndex = ((System.Int32)(aSerializer.ReadInt32("FieldIndex")));
+			FieldId = aSerializer.ReadInt32("FieldId");
+			FieldIndex = aSerializer.ReadInt32("FieldIndex");
 		}
 
 		/// <summary>
@@ -43,12 +43,12 @@ namespace NordaNex
 		{
 			if (aSerializer.RecordStrictOrder)
 			{
-				aSerializer.WriteInt32("FieldId", (System.Int32)(FieldId));
-				aSerializer.WriteInt32("FieldIndex", (System.Int32)(FieldIndex));
+				aSerializer.WriteInt32("FieldId", FieldId);
+				aSerializer.WriteInt32("FieldIndex", FieldIndex);
 				return;
 			}
-			aSerializer.WriteInt32("FieldId", (System.Int32)(FieldId));
-			aSerializer.WriteInt32("FieldIndex", (System.Int32)(FieldIndex));
+			aSerializer.WriteInt32("FieldId", FieldId);
+			aSerializer.WriteInt32("FieldIndex", FieldIndex);
 		}
 
 		public virtual int FieldId {

@@ -33,26 +33,26 @@ namespace NordaNex
 		{
 			if (aSerializer.RecordStrictOrder)
 			{
-				Index = ((System.Int32)(aSerializer.ReadInt32("Index")));
-				Caption = ((System.String)(aSerializer.ReadWideString("Caption")));
-				Description = ((System.String)(aSerializer.ReadWideString("Description")));
+				Index = aSerializer.ReadInt32("Index");
+				Caption = aSerializer.ReadWideString("Caption");
+				Description = aSerializer.ReadWideString("Description");
 				// Variant colours may arrive null or as any supported type.
-				BackgroundColour = ((System.Object)(aSerializer.ReadVariant("BackgroundColour")));
-				FontColour = ((System.Object)(aSerializer.ReadVariant("FontColour")));
-				FontBold = ((System.Boolean)(aSerializer.ReadBoolean("FontBold")));
-				FontItalic = ((System.Boolean)(aSerializer.ReadBoolean("FontItalic")));
-				FontUnderline = ((System.Boolean)(aSerializer.ReadBoolean("FontUnderline")));
+				BackgroundColour = aSerializer.ReadVariant("BackgroundColour");
+				FontColour = aSerializer.ReadVariant("FontColour");
+				FontBold = aSerializer.ReadBoolean("FontBold");
+				FontItalic = aSerializer.ReadBoolean("FontItalic");
+				FontUnderline = aSerializer.ReadBoolean("FontUnderline");
 				return;
 			}
 			// Alphabetical order puts Index last, although it comes first in strict order.
-			BackgroundColour = ((System.Object)(aSerializer.ReadVariant("BackgroundColour")));
-			Caption = ((System.String)(aSerializer.ReadWideString("Caption")));
-			Description = ((System.String)(aSerializer.ReadWideString("Description")));
-			FontBold = ((System.Boolean)(aSerializer.ReadBoolean("FontBold")));
-			FontColour = ((System.Object)(aSerializer.ReadVariant("FontColour")));
-			FontItalic = ((System.Boolean)(aSerializer.ReadBoolean("FontItalic")));
-			FontUnderline = ((System.Boolean)(aSerializer.ReadBoolean("FontUnderline")));
-			Index = ((System.Int32)(aSerializer.ReadInt32("Index")));
+			BackgroundColour = aSerializer.ReadVariant("BackgroundColour");
+			Caption = aSerializer.ReadWideString("Caption");
+			Description = aSerializer.ReadWideString("Description");
+			FontBold = aSerializer.ReadBoolean("FontBold");
+			FontColour = aSerializer.ReadVariant("FontColour");
+			FontItalic = aSerializer.ReadBoolean("FontItalic");
+			FontUnderline = aSerializer.ReadBoolean("FontUnderline");
+			Index = aSerializer.ReadInt32("Index");
 		}
 
 		/// <summary>
@@ -63,24 +63,24 @@ namespace NordaNex
 		{
 			if (aSerializer.RecordStrictOrder)
 			{
-				aSerializer.WriteInt32("Index", (System.Int32)(Index));
-				aSerializer.WriteWideString("Caption", (System.String)(Caption));
-				aSerializer.WriteWideString("Description", (System.String)(Description));
-				aSerializer.WriteVariant("BackgroundColour", (System.Object)(BackgroundColour));
-				aSerializer.WriteVariant("FontColour", (System.Object)(FontColour));
-				aSerializer.WriteBoolean("FontBold", (System.Boolean)(FontBold));
-				aSerializer.WriteBoolean("FontItalic", (System.Boolean)(FontItalic));
-				aSerializer.WriteBoolean("FontUnderline", (System.Boolean)(FontUnderline));
+				aSerializer.WriteInt32("Index", Index);
+				aSerializer.WriteWideString("Caption", Caption);
+				aSerializer.WriteWideString("Description", Description);
+				aSerializer.WriteVariant("BackgroundColour", BackgroundColour);
+				aSerializer.WriteVariant("FontColour", FontColour);
+				aSerializer.WriteBoolean("FontBold", FontBold);
+				aSerializer.WriteBoolean("FontItalic", FontItalic);
+				aSerializer.WriteBoolean("FontUnderline", FontUnderline);
 				return;
 			}
-			aSerializer.WriteVariant("BackgroundColour", (System.Object)(BackgroundColour));
-			aSerializer.WriteWideString("Caption", (System.String)(Caption));
-			aSerializer.WriteWideString("Description", (System.String)(Description));
-			aSerializer.WriteBoolean("FontBold", (System.Boolean)(FontBold));
-			aSerializer.WriteVariant("FontColour", (System.Object)(FontColour));
-			aSerializer.WriteBoolean("FontItalic", (System.Boolean)(FontItalic));
-			aSerializer.WriteBoolean("FontUnderline", (System.Boolean)(FontUnderline));
-			aSerializer.WriteInt32("Index", (System.Int32)(Index));
+			aSerializer.WriteVariant("BackgroundColour", BackgroundColour);
+			aSerializer.WriteWideString("Caption", Caption);
+			aSerializer.WriteWideString("Description", Description);
+			aSerializer.WriteBoolean("FontBold", FontBold);
+			aSerializer.WriteVariant("FontColour", FontColour);
+			aSerializer.WriteBoolean("FontItalic", FontItalic);
+			aSerializer.WriteBoolean("FontUnderline", FontUnderline);
+			aSerializer.WriteInt32("Index", Index);
 		}
 
 		public virtual int Index {

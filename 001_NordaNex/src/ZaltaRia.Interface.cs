@@ -84,15 +84,15 @@ namespace NordaNex
       // stay in step or a reader will take the wrong value for each name.
       if (aSerializer.RecordStrictOrder)
       {
-        Description = (String)(aSerializer.ReadWideString("Description"));
-        AutonomousNetworkId = (Int64)(aSerializer.ReadInt64("AutonomousNetworkId"));
-        SubnetId = (Int64)(aSerializer.ReadInt64("SubnetId"));
+        Description = aSerializer.ReadWideString("Description");
+        AutonomousNetworkId = aSerializer.ReadInt64("AutonomousNetworkId");
+        SubnetId = aSerializer.ReadInt64("SubnetId");
       }
       else
       {
-        AutonomousNetworkId = (Int64)(aSerializer.ReadInt64("AutonomousNetworkId"));
-        Description = (String)(aSerializer.ReadWideString("Description"));
-        SubnetId = (Int64)(aSerializer.ReadInt64("SubnetId"));
+        AutonomousNetworkId = aSerializer.ReadInt64("AutonomousNetworkId");
+        Description = aSerializer.ReadWideString("Description");
+        SubnetId = aSerializer.ReadInt64("SubnetId");
       }
     }
 
@@ -154,17 +154,17 @@ namespace NordaNex
       // and in WriteComplex.
       if (aSerializer.RecordStrictOrder)
       {
-        Caption = (String)(aSerializer.ReadWideString("Caption"));
-        ToolPath = (String)(aSerializer.ReadWideString("ToolPath"));
-        Parameters = (String)(aSerializer.ReadWideString("Parameters"));
-        TableName = (String)(aSerializer.ReadWideString("TableName"));
+        Caption = aSerializer.ReadWideString("Caption");
+        ToolPath = aSerializer.ReadWideString("ToolPath");
+        Parameters = aSerializer.ReadWideString("Parameters");
+        TableName = aSerializer.ReadWideString("TableName");
       }
       else
       {
-        Caption = (String)(aSerializer.ReadWideString("Caption"));
-        Parameters = (String)(aSerializer.ReadWideString("Parameters"));
-        TableName = (String)(aSerializer.ReadWideString("TableName"));
-        ToolPath = (String)(aSerializer.ReadWideString("ToolPath"));
+        Caption = aSerializer.ReadWideString("Caption");
+        Parameters = aSerializer.ReadWideString("Parameters");
+        TableName = aSerializer.ReadWideString("TableName");
+        ToolPath = aSerializer.ReadWideString("ToolPath");
       }
     }
 
@@ -231,15 +231,15 @@ namespace NordaNex
     {
       if (aSerializer.RecordStrictOrder)
       {
-        IPAddress = (String)(aSerializer.ReadWideString("IPAddress"));
-        MACAddress = (String)(aSerializer.ReadWideString("MACAddress"));
-        RouterInterfaceId = (Int32)(aSerializer.ReadInt32("RouterInterfaceId"));
+        IPAddress = aSerializer.ReadWideString("IPAddress");
+        MACAddress = aSerializer.ReadWideString("MACAddress");
+        RouterInterfaceId = aSerializer.ReadInt32("RouterInterfaceId");
       }
       else
       {
-        IPAddress = (String)(aSerializer.ReadWideString("IPAddress"));
-        MACAddress = (String)(aSerializer.ReadWideString("MACAddress"));
-        RouterInterfaceId = (Int32)(aSerializer.ReadInt32("RouterInterfaceId"));
+        IPAddress = aSerializer.ReadWideString("IPAddress");
+        MACAddress = aSerializer.ReadWideString("MACAddress");
+        RouterInterfaceId = aSerializer.ReadInt32("RouterInterfaceId");
       }
     }
 
@@ -300,17 +300,17 @@ namespace NordaNex
     {
       if (aSerializer.RecordStrictOrder)
       {
-        FieldName = (String)(aSerializer.ReadWideString("FieldName"));
+        FieldName = aSerializer.ReadWideString("FieldName");
         // Old and new values travel as variants, so one entry can describe a field of any type.
         // The receiver must handle whatever runtime type comes back, including null.
-        OldValue = (Object)(aSerializer.ReadVariant("OldValue"));
-        NewValue = (Object)(aSerializer.ReadVariant("NewValue"));
+        OldValue = aSerializer.ReadVariant("OldValue");
+        NewValue = aSerializer.ReadVariant("NewValue");
       }
       else
       {
-        FieldName = (String)(aSerializer.ReadWideString("FieldName"));
-        NewValue = (Object)(aSerializer.ReadVariant("NewValue"));
-        OldValue = (Object)(aSerializer.ReadVariant("OldValue"));
+        FieldName = aSerializer.ReadWideString("FieldName");
+        NewValue = aSerializer.ReadVariant("NewValue");
+        OldValue = aSerializer.ReadVariant("OldValue");
       }
     }
 
@@ -384,23 +384,23 @@ namespace NordaNex
     {
       if (aSerializer.RecordStrictOrder)
       {
-        UndoId = (Int64)(aSerializer.ReadInt64("UndoId"));
-        SubnetId = (Int32)(aSerializer.ReadInt32("SubnetId"));
-        AddedIPAddressCount = (Int32)(aSerializer.ReadInt32("AddedIPAddressCount"));
-        UpdatedIPAddressCount = (Int32)(aSerializer.ReadInt32("UpdatedIPAddressCount"));
-        AddedUpdatedARPEntries = (Int32)(aSerializer.ReadInt32("AddedUpdatedARPEntries"));
+        UndoId = aSerializer.ReadInt64("UndoId");
+        SubnetId = aSerializer.ReadInt32("SubnetId");
+        AddedIPAddressCount = aSerializer.ReadInt32("AddedIPAddressCount");
+        UpdatedIPAddressCount = aSerializer.ReadInt32("UpdatedIPAddressCount");
+        AddedUpdatedARPEntries = aSerializer.ReadInt32("AddedUpdatedARPEntries");
         // Errors is an array of strings and may arrive null. Callers should treat a null array and
         // an empty array alike before iterating.
         Errors = (String[])(aSerializer.Read("Errors", typeof(string[]), StreamingFormat.String));
       }
       else
       {
-        AddedIPAddressCount = (Int32)(aSerializer.ReadInt32("AddedIPAddressCount"));
-        AddedUpdatedARPEntries = (Int32)(aSerializer.ReadInt32("AddedUpdatedARPEntries"));
+        AddedIPAddressCount = aSerializer.ReadInt32("AddedIPAddressCount");
+        AddedUpdatedARPEntries = aSerializer.ReadInt32("AddedUpdatedARPEntries");
         Errors = (String[])(aSerializer.Read("Errors", typeof(string[]), StreamingFormat.String));
-        SubnetId = (Int32)(aSerializer.ReadInt32("SubnetId"));
-        UndoId = (Int64)(aSerializer.ReadInt64("UndoId"));
-        UpdatedIPAddressCount = (Int32)(aSerializer.ReadInt32("UpdatedIPAddressCount"));
+        SubnetId = aSerializer.ReadInt32("SubnetId");
+        UndoId = aSerializer.ReadInt64("UndoId");
+        UpdatedIPAddressCount = aSerializer.ReadInt32("UpdatedIPAddressCount");
       }
     }
 
@@ -413,13 +413,13 @@ namespace NordaNex
         aSerializer.WriteInt32("AddedIPAddressCount", AddedIPAddressCount);
         aSerializer.WriteInt32("UpdatedIPAddressCount", UpdatedIPAddressCount);
         aSerializer.WriteInt32("AddedUpdatedARPEntries", AddedUpdatedARPEntries);
-        aSerializer.Write("Errors", (object)Errors, typeof(string[]), StreamingFormat.String);
+        aSerializer.Write("Errors", Errors, typeof(string[]), StreamingFormat.String);
       }
       else
       {
         aSerializer.WriteInt32("AddedIPAddressCount", AddedIPAddressCount);
         aSerializer.WriteInt32("AddedUpdatedARPEntries", AddedUpdatedARPEntries);
-        aSerializer.Write("Errors", (object)Errors, typeof(string[]), StreamingFormat.String);
+        aSerializer.Write("Errors", Errors, typeof(string[]), StreamingFormat.String);
         aSerializer.WriteInt32("SubnetId", SubnetId);
         aSerializer.WriteInt64("UndoId", UndoId);
         aSerializer.WriteInt32("UpdatedIPAddressCount", UpdatedIPAddressCount);
@@ -475,21 +475,21 @@ namespace NordaNex
     {
       if (aSerializer.RecordStrictOrder)
       {
-        PingID = (Int64)(aSerializer.ReadInt64("PingID"));
-        Alive = (Boolean)(aSerializer.ReadBoolean("Alive"));
-        ResponseTime = (Int32)(aSerializer.ReadInt32("ResponseTime"));
-        PingTimestamp = (DateTime)(aSerializer.ReadDateTime("PingTimestamp"));
-        UserId = (Int64)(aSerializer.ReadInt64("UserId"));
-        Username = (String)(aSerializer.ReadWideString("Username"));
+        PingID = aSerializer.ReadInt64("PingID");
+        Alive = aSerializer.ReadBoolean("Alive");
+        ResponseTime = aSerializer.ReadInt32("ResponseTime");
+        PingTimestamp = aSerializer.ReadDateTime("PingTimestamp");
+        UserId = aSerializer.ReadInt64("UserId");
+        Username = aSerializer.ReadWideString("Username");
       }
       else
       {
-        Alive = (Boolean)(aSerializer.ReadBoolean("Alive"));
-        PingID = (Int64)(aSerializer.ReadInt64("PingID"));
-        PingTimestamp = (DateTime)(aSerializer.ReadDateTime("PingTimestamp"));
-        ResponseTime = (Int32)(aSerializer.ReadInt32("ResponseTime"));
-        UserId = (Int64)(aSerializer.ReadInt64("UserId"));
-        Username = (String)(aSerializer.ReadWideString("Username"));
+        Alive = aSerializer.ReadBoolean("Alive");
+        PingID = aSerializer.ReadInt64("PingID");
+        PingTimestamp = aSerializer.ReadDateTime("PingTimestamp");
+        ResponseTime = aSerializer.ReadInt32("ResponseTime");
+        UserId = aSerializer.ReadInt64("UserId");
+        Username = aSerializer.ReadWideString("Username");
       }
     }
 
@@ -561,11 +561,11 @@ namespace NordaNex
       if (aSerializer.RecordStrictOrder)
       {
         PingHistories = (TPingHistory[])(aSerializer.Read("PingHistories", typeof(TPingHistory[]), StreamingFormat.Native));
-        AverageResponseTime = (Int32)(aSerializer.ReadInt32("AverageResponseTime"));
+        AverageResponseTime = aSerializer.ReadInt32("AverageResponseTime");
       }
       else
       {
-        AverageResponseTime = (Int32)(aSerializer.ReadInt32("AverageResponseTime"));
+        AverageResponseTime = aSerializer.ReadInt32("AverageResponseTime");
         PingHistories = (TPingHistory[])(aSerializer.Read("PingHistories", typeof(TPingHistory[]), StreamingFormat.Native));
       }
     }
@@ -639,32 +639,32 @@ namespace NordaNex
     {
       if (aSerializer.RecordStrictOrder)
       {
-        DiscoveryBotId = (Int64)(aSerializer.ReadInt64("DiscoveryBotId"));
-        Name = (String)(aSerializer.ReadWideString("Name"));
-        IPAddress = (String)(aSerializer.ReadWideString("IPAddress"));
-        LastSeen = (DateTime)(aSerializer.ReadDateTime("LastSeen"));
+        DiscoveryBotId = aSerializer.ReadInt64("DiscoveryBotId");
+        Name = aSerializer.ReadWideString("Name");
+        IPAddress = aSerializer.ReadWideString("IPAddress");
+        LastSeen = aSerializer.ReadDateTime("LastSeen");
         // Status is an enum streamed natively. The sender and receiver must share the same
         // TDiscoveryStatus members for a value to map back correctly.
         Status = (TDiscoveryStatus)(aSerializer.Read("Status", typeof(TDiscoveryStatus), StreamingFormat.Native));
-        Enabled = (Boolean)(aSerializer.ReadBoolean("Enabled"));
-        QueuedCount = (Int32)(aSerializer.ReadInt32("QueuedCount"));
-        DiscoveryId = (Int64)(aSerializer.ReadInt64("DiscoveryId"));
-        DiscoveryStatus = (String)(aSerializer.ReadWideString("DiscoveryStatus"));
-        DiscoveryProgress = (Int32)(aSerializer.ReadInt32("DiscoveryProgress"));
-        DiscoveryProgressMax = (Int32)(aSerializer.ReadInt32("DiscoveryProgressMax"));
+        Enabled = aSerializer.ReadBoolean("Enabled");
+        QueuedCount = aSerializer.ReadInt32("QueuedCount");
+        DiscoveryId = aSerializer.ReadInt64("DiscoveryId");
+        DiscoveryStatus = aSerializer.ReadWideString("DiscoveryStatus");
+        DiscoveryProgress = aSerializer.ReadInt32("DiscoveryProgress");
+        DiscoveryProgressMax = aSerializer.ReadInt32("DiscoveryProgressMax");
       }
       else
       {
-        DiscoveryBotId = (Int64)(aSerializer.ReadInt64("DiscoveryBotId"));
-        DiscoveryId = (Int64)(aSerializer.ReadInt64("DiscoveryId"));
-        DiscoveryProgress = (Int32)(aSerializer.ReadInt32("DiscoveryProgress"));
-        DiscoveryProgressMax = (Int32)(aSerializer.ReadInt32("DiscoveryProgressMax"));
-        DiscoveryStatus = (String)(aSerializer.ReadWideString("DiscoveryStatus"));
-        Enabled = (Boolean)(aSerializer.ReadBoolean("Enabled"));
-        IPAddress = (String)(aSerializer.ReadWideString("IPAddress"));
-        LastSeen = (DateTime)(aSerializer.ReadDateTime("LastSeen"));
-        Name = (String)(aSerializer.ReadWideString("Name"));
-        QueuedCount = (Int32)(aSerializer.ReadInt32("QueuedCount"));
+        DiscoveryBotId = aSerializer.ReadInt64("DiscoveryBotId");
+        DiscoveryId = aSerializer.ReadInt64("DiscoveryId");
+        DiscoveryProgress = aSerializer.ReadInt32("DiscoveryProgress");
+        DiscoveryProgressMax = aSerializer.ReadInt32("DiscoveryProgressMax");
+        DiscoveryStatus = aSerializer.ReadWideString("DiscoveryStatus");
+        Enabled = aSerializer.ReadBoolean("Enabled");
+        IPAddress = aSerializer.ReadWideString("IPAddress");
+        LastSeen = aSerializer.ReadDateTime("LastSeen");
+        Name = aSerializer.ReadWideString("Name");
+        QueuedCount = aSerializer.ReadInt32("QueuedCount");
         Status = (TDiscoveryStatus)(aSerializer.Read("Status", typeof(TDiscoveryStatus), StreamingFormat.Native));
       }
     }
@@ -681,7 +681,7 @@ namespace NordaNex
         aSerializer.WriteWideString("Name", Name);
         aSerializer.WriteWideString("IPAddress", IPAddress);
         aSerializer.WriteDateTime("LastSeen", LastSeen);
-        aSerializer.Write("Status", (object)Status, typeof(TDiscoveryStatus), StreamingFormat.Native);
+        aSerializer.Write("Status", Status, typeof(TDiscoveryStatus), StreamingFormat.Native);
         aSerializer.WriteBoolean("Enabled", Enabled);
         aSerializer.WriteInt32("QueuedCount", QueuedCount);
         aSerializer.WriteInt64("DiscoveryId", DiscoveryId);
@@ -701,7 +701,7 @@ namespace NordaNex
         aSerializer.WriteDateTime("LastSeen", LastSeen);
         aSerializer.WriteWideString("Name", Name);
         aSerializer.WriteInt32("QueuedCount", QueuedCount);
-        aSerializer.Write("Status", (object)Status, typeof(TDiscoveryStatus), StreamingFormat.Native);
+        aSerializer.Write("Status", Status, typeof(TDiscoveryStatus), StreamingFormat.Native);
       }
     }
 

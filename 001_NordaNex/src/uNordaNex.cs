@@ -25,41 +25,41 @@ namespace NordaNex {
       // WriteComplex must match that order exactly, since a stream without field names is read by
       // position and a mismatch shifts every later value.
       if (aSerializer.RecordStrictOrder) {
-        DiscoveryId = (long)aSerializer.ReadInt64("DiscoveryId");
-        UserId = (long)aSerializer.ReadInt64("UserId");
-        UserName = (string)aSerializer.ReadWideString("UserName");
-        DiscoveryBotId = (long)aSerializer.ReadInt64("DiscoveryBotId");
-        DiscoveryBotName = (string)aSerializer.ReadWideString("DiscoveryBotName");
-        DiscoveryBotIPAddress = (string)aSerializer.ReadWideString("DiscoveryBotIPAddress");
-        QueueTimeStamp = (System.DateTime)aSerializer.ReadDateTime("QueueTimeStamp");
-        FinishedTimeStamp = (System.DateTime)aSerializer.ReadDateTime("FinishedTimeStamp");
-        NextRunTime = (System.DateTime)aSerializer.ReadDateTime("NextRunTime");
-        ScheduledRunTime = (System.DateTime)aSerializer.ReadDateTime("ScheduledRunTime");
+        DiscoveryId = aSerializer.ReadInt64("DiscoveryId");
+        UserId = aSerializer.ReadInt64("UserId");
+        UserName = aSerializer.ReadWideString("UserName");
+        DiscoveryBotId = aSerializer.ReadInt64("DiscoveryBotId");
+        DiscoveryBotName = aSerializer.ReadWideString("DiscoveryBotName");
+        DiscoveryBotIPAddress = aSerializer.ReadWideString("DiscoveryBotIPAddress");
+        QueueTimeStamp = aSerializer.ReadDateTime("QueueTimeStamp");
+        FinishedTimeStamp = aSerializer.ReadDateTime("FinishedTimeStamp");
+        NextRunTime = aSerializer.ReadDateTime("NextRunTime");
+        ScheduledRunTime = aSerializer.ReadDateTime("ScheduledRunTime");
         ScheduledRunFrequency = (TScheduleEventFrequencyType)aSerializer.Read("ScheduledRunFrequency", typeof(TScheduleEventFrequencyType), StreamingFormat.Default);
         Status = (TDiscoveryStatus)aSerializer.Read("Status", typeof(TDiscoveryStatus), StreamingFormat.Default);
-        DiscoveryStatus = (string)aSerializer.ReadWideString("DiscoveryStatus");
+        DiscoveryStatus = aSerializer.ReadWideString("DiscoveryStatus");
         // DiscoveryProgress is read alongside DiscoveryProgressMax; the pair is streamed as two
         // separate Int32 values.
-        DiscoveryProgress = (int)aSerializer.ReadInt32("DiscoveryProgress");
-        DiscoveryProgressMax = (int)aSerializer.ReadInt32("DiscoveryProgressMax");
+        DiscoveryProgress = aSerializer.ReadInt32("DiscoveryProgress");
+        DiscoveryProgressMax = aSerializer.ReadInt32("DiscoveryProgressMax");
       } else {
         // Without strict order the fields go alphabetically by name; this list must stay in step
         // with the alphabetical branch of WriteComplex.
-        DiscoveryBotId = (long)aSerializer.ReadInt64("DiscoveryBotId");
-        DiscoveryBotIPAddress = (string)aSerializer.ReadWideString("DiscoveryBotIPAddress");
-        DiscoveryBotName = (string)aSerializer.ReadWideString("DiscoveryBotName");
-        DiscoveryId = (long)aSerializer.ReadInt64("DiscoveryId");
-        DiscoveryProgress = (int)aSerializer.ReadInt32("DiscoveryProgress");
-        DiscoveryProgressMax = (int)aSerializer.ReadInt32("DiscoveryProgressMax");
-        DiscoveryStatus = (string)aSerializer.ReadWideString("DiscoveryStatus");
-        FinishedTimeStamp = (System.DateTime)aSerializer.ReadDateTime("FinishedTimeStamp");
-        NextRunTime = (System.DateTime)aSerializer.ReadDateTime("NextRunTime");
-        QueueTimeStamp = (System.DateTime)aSerializer.ReadDateTime("QueueTimeStamp");
+        DiscoveryBotId = aSerializer.ReadInt64("DiscoveryBotId");
+        DiscoveryBotIPAddress = aSerializer.ReadWideString("DiscoveryBotIPAddress");
+        DiscoveryBotName = aSerializer.ReadWideString("DiscoveryBotName");
+        DiscoveryId = aSerializer.ReadInt64("DiscoveryId");
+        DiscoveryProgress = aSerializer.ReadInt32("DiscoveryProgress");
+        DiscoveryProgressMax = aSerializer.ReadInt32("DiscoveryProgressMax");
+        DiscoveryStatus = aSerializer.ReadWideString("DiscoveryStatus");
+        FinishedTimeStamp = aSerializer.ReadDateTime("FinishedTimeStamp");
+        NextRunTime = aSerializer.ReadDateTime("NextRunTime");
+        QueueTimeStamp = aSerializer.ReadDateTime("QueueTimeStamp");
         ScheduledRunFrequency = (TScheduleEventFrequencyType)aSerializer.Read("ScheduledRunFrequency", typeof(TScheduleEventFrequencyType), StreamingFormat.Default);
-        ScheduledRunTime = (System.DateTime)aSerializer.ReadDateTime("ScheduledRunTime");
+        ScheduledRunTime = aSerializer.ReadDateTime("ScheduledRunTime");
         Status = (TDiscoveryStatus)aSerializer.Read("Status", typeof(TDiscoveryStatus), StreamingFormat.Default);
-        UserId = (long)aSerializer.ReadInt64("UserId");
-        UserName = (string)aSerializer.ReadWideString("UserName");
+        UserId = aSerializer.ReadInt64("UserId");
+        UserName = aSerializer.ReadWideString("UserName");
       }
     }
  
@@ -231,13 +231,13 @@ namespace NordaNex {
  
     public override void ReadComplex(Serializer aSerializer) {
       if (aSerializer.RecordStrictOrder) {
-        DiscoveryScript = (string)aSerializer.ReadWideString("DiscoveryScript");
-        QueueCheckFrequency = (int)aSerializer.ReadInt32("QueueCheckFrequency");
+        DiscoveryScript = aSerializer.ReadWideString("DiscoveryScript");
+        QueueCheckFrequency = aSerializer.ReadInt32("QueueCheckFrequency");
       } else {
         // Declared and alphabetical order coincide for these two fields, so both branches are the
         // same; a new field may make them differ.
-        DiscoveryScript = (string)aSerializer.ReadWideString("DiscoveryScript");
-        QueueCheckFrequency = (int)aSerializer.ReadInt32("QueueCheckFrequency");
+        DiscoveryScript = aSerializer.ReadWideString("DiscoveryScript");
+        QueueCheckFrequency = aSerializer.ReadInt32("QueueCheckFrequency");
       }
     }
  
@@ -286,15 +286,15 @@ namespace NordaNex {
  
     public override void ReadComplex(Serializer aSerializer) {
       if (aSerializer.RecordStrictOrder) {
-        LogId = (long)aSerializer.ReadInt64("LogId");
-        Username = (string)aSerializer.ReadWideString("Username");
-        ChangeDateTime = (System.DateTime)aSerializer.ReadDateTime("ChangeDateTime");
+        LogId = aSerializer.ReadInt64("LogId");
+        Username = aSerializer.ReadWideString("Username");
+        ChangeDateTime = aSerializer.ReadDateTime("ChangeDateTime");
       } else {
         // Alphabetical order puts ChangeDateTime first, unlike the declared order used in the
         // strict branch.
-        ChangeDateTime = (System.DateTime)aSerializer.ReadDateTime("ChangeDateTime");
-        LogId = (long)aSerializer.ReadInt64("LogId");
-        Username = (string)aSerializer.ReadWideString("Username");
+        ChangeDateTime = aSerializer.ReadDateTime("ChangeDateTime");
+        LogId = aSerializer.ReadInt64("LogId");
+        Username = aSerializer.ReadWideString("Username");
       }
     }
  
@@ -353,15 +353,15 @@ namespace NordaNex {
  
     public override void ReadComplex(Serializer aSerializer) {
       if (aSerializer.RecordStrictOrder) {
-        ParamName = (string)aSerializer.ReadWideString("ParamName");
+        ParamName = aSerializer.ReadWideString("ParamName");
         // The value is streamed as a variant, so the receiver gets whatever runtime type the
         // sender stored, not a fixed type.
-        ParamValue = (object)aSerializer.ReadVariant("ParamValue");
+        ParamValue = aSerializer.ReadVariant("ParamValue");
       } else {
         // Both branches match because ParamName sorts before ParamValue and is also declared
         // first.
-        ParamName = (string)aSerializer.ReadWideString("ParamName");
-        ParamValue = (object)aSerializer.ReadVariant("ParamValue");
+        ParamName = aSerializer.ReadWideString("ParamName");
+        ParamValue = aSerializer.ReadVariant("ParamValue");
       }
     }
  
@@ -411,33 +411,33 @@ namespace NordaNex {
  
     public override void ReadComplex(Serializer aSerializer) {
       if (aSerializer.RecordStrictOrder) {
-        UserID = (long)aSerializer.ReadInt64("UserID");
+        UserID = aSerializer.ReadInt64("UserID");
         // This type streams its strings as ANSI rather than wide strings, so characters outside
         // the ANSI code page may not survive the round trip.
-        Username = (string)aSerializer.ReadAnsiString("Username");
-        FullName = (string)aSerializer.ReadAnsiString("FullName");
+        Username = aSerializer.ReadAnsiString("Username");
+        FullName = aSerializer.ReadAnsiString("FullName");
         UserType = (TUserType)aSerializer.Read("UserType", typeof(TUserType), StreamingFormat.Default);
         AuthenticationType = (TAuthenticationDetail)aSerializer.Read("AuthenticationType", typeof(TAuthenticationDetail), StreamingFormat.Default);
-        GroupID = (string)aSerializer.ReadAnsiString("GroupID");
-        Email = (string)aSerializer.ReadAnsiString("Email");
+        GroupID = aSerializer.ReadAnsiString("GroupID");
+        Email = aSerializer.ReadAnsiString("Email");
         // Created and LastLogin are carried as strings, not DateTime, so their format is whatever
         // the sender put in them.
-        Created = (string)aSerializer.ReadAnsiString("Created");
-        LastLogin = (string)aSerializer.ReadAnsiString("LastLogin");
-        UserDirectory = (string)aSerializer.ReadAnsiString("UserDirectory");
+        Created = aSerializer.ReadAnsiString("Created");
+        LastLogin = aSerializer.ReadAnsiString("LastLogin");
+        UserDirectory = aSerializer.ReadAnsiString("UserDirectory");
         // The privilege array is read last in declared order but falls between Username and
         // UserType in alphabetical order.
         UserPrivileges = (TUserPrivilege[])aSerializer.Read("UserPrivileges", typeof(TUserPrivilege[]), StreamingFormat.Default);
       } else {
         AuthenticationType = (TAuthenticationDetail)aSerializer.Read("AuthenticationType", typeof(TAuthenticationDetail), StreamingFormat.Default);
-        Created = (string)aSerializer.ReadAnsiString("Created");
-        Email = (string)aSerializer.ReadAnsiString("Email");
-        FullName = (string)aSerializer.ReadAnsiString("FullName");
-        GroupID = (string)aSerializer.ReadAnsiString("GroupID");
-        LastLogin = (string)aSerializer.ReadAnsiString("LastLogin");
-        UserDirectory = (string)aSerializer.ReadAnsiString("UserDirectory");
-        UserID = (long)aSerializer.ReadInt64("UserID");
-        Username = (string)aSerializer.ReadAnsiString("Username");
+        Created = aSerializer.ReadAnsiString("Created");
+        Email = aSerializer.ReadAnsiString("Email");
+        FullName = aSerializer.ReadAnsiString("FullName");
+        GroupID = aSerializer.ReadAnsiString("GroupID");
+        LastLogin = aSerializer.ReadAnsiString("LastLogin");
+        UserDirectory = aSerializer.ReadAnsiString("UserDirectory");
+        UserID = aSerializer.ReadInt64("UserID");
+        Username = aSerializer.ReadAnsiString("Username");
         // Ordinal sorting puts UserPrivileges before UserType because 'P' precedes 'T'; Username
         // comes before both since lowercase 'n' follows uppercase letters.
         UserPrivileges = (TUserPrivilege[])aSerializer.Read("UserPrivileges", typeof(TUserPrivilege[]), StreamingFormat.Default);
@@ -582,29 +582,29 @@ namespace NordaNex {
  
     public override void ReadComplex(Serializer aSerializer) {
       if (aSerializer.RecordStrictOrder) {
-        IPAddressID = (long)aSerializer.ReadInt64("IPAddressID");
-        LinkID = (long)aSerializer.ReadInt64("LinkID");
-        LongIPAddress = (string)aSerializer.ReadWideString("LongIPAddress");
-        ShortIPAddress = (string)aSerializer.ReadWideString("ShortIPAddress");
-        SubnetID = (long)aSerializer.ReadInt64("SubnetID");
-        LongSubnet = (string)aSerializer.ReadWideString("LongSubnet");
-        ShortSubnet = (string)aSerializer.ReadWideString("ShortSubnet");
-        AutonomousNetworkID = (long)aSerializer.ReadInt64("AutonomousNetworkID");
-        AutonomousNetworkName = (string)aSerializer.ReadWideString("AutonomousNetworkName");
-        LinkDescription = (string)aSerializer.ReadWideString("LinkDescription");
+        IPAddressID = aSerializer.ReadInt64("IPAddressID");
+        LinkID = aSerializer.ReadInt64("LinkID");
+        LongIPAddress = aSerializer.ReadWideString("LongIPAddress");
+        ShortIPAddress = aSerializer.ReadWideString("ShortIPAddress");
+        SubnetID = aSerializer.ReadInt64("SubnetID");
+        LongSubnet = aSerializer.ReadWideString("LongSubnet");
+        ShortSubnet = aSerializer.ReadWideString("ShortSubnet");
+        AutonomousNetworkID = aSerializer.ReadInt64("AutonomousNetworkID");
+        AutonomousNetworkName = aSerializer.ReadWideString("AutonomousNetworkName");
+        LinkDescription = aSerializer.ReadWideString("LinkDescription");
       } else {
         // Alphabetical order for this type starts with AutonomousNetwork... and ends with
         // SubnetID.
-        AutonomousNetworkID = (long)aSerializer.ReadInt64("AutonomousNetworkID");
-        AutonomousNetworkName = (string)aSerializer.ReadWideString("AutonomousNetworkName");
-        IPAddressID = (long)aSerializer.ReadInt64("IPAddressID");
-        LinkDescription = (string)aSerializer.ReadWideString("LinkDescription");
-        LinkID = (long)aSerializer.ReadInt64("LinkID");
-        LongIPAddress = (string)aSerializer.ReadWideString("LongIPAddress");
-        LongSubnet = (string)aSerializer.ReadWideString("LongSubnet");
-        ShortIPAddress = (string)aSerializer.ReadWideString("ShortIPAddress");
-        ShortSubnet = (string)aSerializer.ReadWideString("ShortSubnet");
-        SubnetID = (long)aSerializer.ReadInt64("SubnetID");
+        AutonomousNetworkID = aSerializer.ReadInt64("AutonomousNetworkID");
+        AutonomousNetworkName = aSerializer.ReadWideString("AutonomousNetworkName");
+        IPAddressID = aSerializer.ReadInt64("IPAddressID");
+        LinkDescription = aSerializer.ReadWideString("LinkDescription");
+        LinkID = aSerializer.ReadInt64("LinkID");
+        LongIPAddress = aSerializer.ReadWideString("LongIPAddress");
+        LongSubnet = aSerializer.ReadWideString("LongSubnet");
+        ShortIPAddress = aSerializer.ReadWideString("ShortIPAddress");
+        ShortSubnet = aSerializer.ReadWideString("ShortSubnet");
+        SubnetID = aSerializer.ReadInt64("SubnetID");
       }
     }
  
