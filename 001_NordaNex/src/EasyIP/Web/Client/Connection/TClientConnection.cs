@@ -661,7 +661,7 @@ namespace EasyIP.Web.Client.Connection
 			if (FHostname == string.Empty)
 				FHostname = "localhost";
 			if (!int.TryParse(FPortText, out FPort))
-				FPort = 8095;
+				FPort = __Global.DefaultPort;
 			FChannel.Hostname = FHostname;
 			FChannel.Port = FPort;
 			FAesEncryptionEnvelope = new AesEncryptionEnvelope();
@@ -747,7 +747,7 @@ namespace EasyIP.Web.Client.Connection
 		{
 			// The part size must stay equal to the 65536 that DownloadUserFile uses to count parts
 			// and compute offsets.
-			return GetDownloadFilePart(FileId, Chunk, 65536);
+			return GetDownloadFilePart(FileId, Chunk, __Global.ChunkSize);
 		}
 
 		public virtual Boolean IPMultiStackDescriptionExists(string Description)
@@ -1420,7 +1420,7 @@ namespace EasyIP.Web.Client.Connection
 		{
 			// The cached user tables are discarded so they are fetched again for the user who just
 			// logged in. Totals are refreshed from the server.
-			TLoginInfo aLoginInfo = LoginService.Login(aUsername, aPassword, 7, 2, TClientType.ctWebClient);
+			TLoginInfo aLoginInfo = LoginService.Login(aUsername, aPassword, __Global.ClientVersion, __Global.ClientInterface, TClientType.ctWebClient);
 
 			FLastUndoDescription = string.Empty;
 			FUsername = aUsername;
@@ -1634,10 +1634,10 @@ namespace EasyIP.Web.Client.Connection
 				// Ceiling division. A remainder above zero needs one extra, shorter part. A
 				// zero-byte file gives zero parts, so the loop never runs and an empty array is
 				// returned.
-				if (FileSize % 65536 > 0)
-					NrOfChunks = (FileSize / 65536) + 1;
+				if (FileSize % __Global.ChunkSize > 0)
+					NrOfChunks = (FileSize / __Global.ChunkSize) + 1;
 				else
-					NrOfChunks = FileSize / 65536;
+					NrOfChunks = FileSize / __Global.ChunkSize;
 
 				while (Index <= NrOfChunks)
 				{
