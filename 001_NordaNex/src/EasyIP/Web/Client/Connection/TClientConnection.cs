@@ -1646,8 +1646,7 @@ namespace EasyIP.Web.Client.Connection
 					if (FOnProgress != null)
 						FOnProgress(this, (int)Index, (int)NrOfChunks);
 					Binary FilePart = GetDownloadChunk((int)Index, FileId);
-					byte[] FilePartData = new byte[(int)FilePart.Length];
-					FilePartData = FilePart.ToArray();
+					byte[] FilePartData = FilePart.ToArray();
 					if (Index == 1)
 						FilePartData.CopyTo(Result, 0);
 					else
