@@ -654,13 +654,13 @@ namespace EasyIP.Web.Client.Connection
 			FBasicService = null;
 
 			FHostname = AppSetting("HostName");
-			string FPortText = AppSetting("Port");
+			string PortText = AppSetting("Port");
 			String EncryptionPassword = AppSetting("EncryptionPassword");
 
 			FChannel = new SuperTcpClientChannel();
 			if (FHostname == string.Empty)
 				FHostname = "localhost";
-			if (!int.TryParse(FPortText, out FPort))
+			if (!int.TryParse(PortText, out FPort))
 				FPort = __Global.DefaultPort;
 			FChannel.Hostname = FHostname;
 			FChannel.Port = FPort;
