@@ -92,9 +92,6 @@ namespace RemObjects.DataAbstract.Web {
     /// handler can still set the login properties that the check below reads.
     /// </summary>
     private void DoLoginNeeded(object aSender, LoginNeededEventArgs ea) {
-      bool t;
-
-      t = true;
       if (fBeforeLogin != null) fBeforeLogin(this, EventArgs.Empty);
       // The automatic login is tried only when the service name, the method name and the user name
       // are all non-empty. The password and the connection name may be null and are sent as they
@@ -121,7 +118,7 @@ namespace RemObjects.DataAbstract.Web {
         DataReq.Parameters.Add("Result", "boolean", RemObjects.SDK.ParameterDirection.Result);
         DataReq.MakeRequest();
         // The cast throws if the server returns null or a value that is not a boolean.
-        ea.LoginSuccessful = (bool)DataReq.ResultParameter.Value == t;
+        ea.LoginSuccessful = (bool)DataReq.ResultParameter.Value;
       }
       // LoginNeeded fires only when the automatic login was skipped or returned false. Its handler
       // can then set LoginSuccessful itself.
@@ -138,9 +135,7 @@ namespace RemObjects.DataAbstract.Web {
     }
 
     protected override object SaveViewState() {
-      object tmp = default(object);
-
-      return tmp;
+      return null;
     }
 
     protected override void TrackViewState() {
@@ -250,10 +245,7 @@ namespace RemObjects.DataAbstract.Web {
     [DefaultValue(DEFAULT_STREAMER)]
     public string DataStreamerType {
       get {
-        RemoteDataSource localThis;
-
-        localThis = this;
-        return localThis.RemoteDataAdapter.DataStreamer.GetType().Name;
+        return this.RemoteDataAdapter.DataStreamer.GetType().Name;
       }
       set {
         // The match ignores case, so "BIN2DATASTREAMER" is accepted. A null or any other name
@@ -507,19 +499,17 @@ namespace RemObjects.DataAbstract.Web {
     /// same field. Unlike ExecuteUpdate, values are stored without ConvertValue.
     /// </summary>
     protected override int ExecuteDelete(System.Collections.IDictionary keys, System.Collections.IDictionary oldValues) {
-      RemoteDataSourceView localThis;
       Binary Buffer;
 
-      localThis = this;
       Buffer = new Binary();
       // The streamer is finalized in finally so its buffer state is reset even when writing fails.
       // The request is sent only after finalization, because the buffer is complete only then.
-      localThis.DataStreamer.InitializeStreamer(Buffer, StreamerInitialization.Write);
+      DataStreamer.InitializeStreamer(Buffer, StreamerInitialization.Write);
       try {
         Delta D1;
         DeltaChange Change;
 
-        D1 = new Delta(localThis.TableSchema);
+        D1 = new Delta(TableSchema);
         // The single change in each delta uses the row id 1, since each call sends exactly one
         // row.
         Change = D1.Add(1);
@@ -534,29 +524,27 @@ namespace RemObjects.DataAbstract.Web {
           }
         }
         Change.Type = ChangeType.Delete;
-        localThis.DataStreamer.WriteDelta(D1, false);
+        DataStreamer.WriteDelta(D1, false);
       }
       finally {
-        localThis.DataStreamer.FinalizeStreamer();
+        DataStreamer.FinalizeStreamer();
       }
-      localThis.SendUpdate(Buffer);
+      SendUpdate(Buffer);
       // The affected row count is not reported. Callers always get 0, even when the server changed
       // rows.
       return 0;
     }
 
     protected override int ExecuteInsert(System.Collections.IDictionary values) {
-      RemoteDataSourceView localThis;
       Binary Buffer;
 
-      localThis = this;
       Buffer = new Binary();
-      localThis.DataStreamer.InitializeStreamer(Buffer, StreamerInitialization.Write);
+      DataStreamer.InitializeStreamer(Buffer, StreamerInitialization.Write);
       try {
         Delta D1;
         DeltaChange Change;
 
-        D1 = new Delta(localThis.TableSchema);
+        D1 = new Delta(TableSchema);
         Change = D1.Add(1);
         if (values != null) {
           foreach (DictionaryEntry Entry in values) {
@@ -564,12 +552,12 @@ namespace RemObjects.DataAbstract.Web {
           }
         }
         Change.Type = ChangeType.Insert;
-        localThis.DataStreamer.WriteDelta(D1, false);
+        DataStreamer.WriteDelta(D1, false);
       }
       finally {
-        localThis.DataStreamer.FinalizeStreamer();
+        DataStreamer.FinalizeStreamer();
       }
-      localThis.SendUpdate(Buffer);
+      SendUpdate(Buffer);
       return 0;
     }
 
@@ -579,43 +567,41 @@ namespace RemObjects.DataAbstract.Web {
     /// Fields[...] fail before anything is sent.
     /// </summary>
     protected override int ExecuteUpdate(System.Collections.IDictionary keys, System.Collections.IDictionary values, System.Collections.IDictionary oldValues) {
-      RemoteDataSourceView localThis;
       Binary Buffer;
 
-      localThis = this;
       Buffer = new Binary();
-      localThis.DataStreamer.InitializeStreamer(Buffer, StreamerInitialization.Write);
+      DataStreamer.InitializeStreamer(Buffer, StreamerInitialization.Write);
       try {
         Delta D1;
         DeltaChange Change;
         SchemaFieldCollection Fields;
 
-        D1 = new Delta(localThis.TableSchema);
+        D1 = new Delta(TableSchema);
         Change = D1.Add(1);
         Fields = D1.Schema.Fields;
         if (keys != null) {
           foreach (DictionaryEntry Entry in keys) {
-            Change.OldValues[Entry.Key.ToString()] = localThis.ConvertValue(Entry.Value, Fields[Entry.Key.ToString()].DataType);
-            Change.NewValues[Entry.Key.ToString()] = localThis.ConvertValue(Entry.Value, Fields[Entry.Key.ToString()].DataType);
+            Change.OldValues[Entry.Key.ToString()] = ConvertValue(Entry.Value, Fields[Entry.Key.ToString()].DataType);
+            Change.NewValues[Entry.Key.ToString()] = ConvertValue(Entry.Value, Fields[Entry.Key.ToString()].DataType);
           }
         }
         if (oldValues != null) {
           foreach (DictionaryEntry Entry in oldValues) {
-            Change.OldValues[Entry.Key.ToString()] = localThis.ConvertValue(Entry.Value, Fields[Entry.Key.ToString()].DataType);
+            Change.OldValues[Entry.Key.ToString()] = ConvertValue(Entry.Value, Fields[Entry.Key.ToString()].DataType);
           }
         }
         if (values != null) {
           foreach (DictionaryEntry Entry in values) {
-            Change.NewValues[Entry.Key.ToString()] = localThis.ConvertValue(Entry.Value, Fields[Entry.Key.ToString()].DataType);
+            Change.NewValues[Entry.Key.ToString()] = ConvertValue(Entry.Value, Fields[Entry.Key.ToString()].DataType);
           }
         }
         Change.Type = ChangeType.Update;
-        localThis.DataStreamer.WriteDelta(D1, false);
+        DataStreamer.WriteDelta(D1, false);
       }
       finally {
-        localThis.DataStreamer.FinalizeStreamer();
+        DataStreamer.FinalizeStreamer();
       }
-      localThis.SendUpdate(Buffer);
+      SendUpdate(Buffer);
       return 0;
     }
 
@@ -678,10 +664,7 @@ namespace RemObjects.DataAbstract.Web {
     /// </summary>
     public SchemaDataTable TableSchema {
       get {
-        RemoteDataSourceView localThis;
-
-        localThis = this;
-        return localThis.GetTableSchema();
+        return GetTableSchema();
       }
     }
 
