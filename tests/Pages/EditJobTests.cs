@@ -309,6 +309,8 @@ namespace EasyIP.Tests.Pages
             long an = connection.AddAutonomousNetwork("W10 net", "");
             long subnet = Subnet(connection, an, 0, "10.10.0.0/29");
             connection.AddAddressRangeToSubnet(subnet, "10.10.0.1", "10.10.0.3", false);
+            // A second operation is refused while the first still runs.
+            Assert.Throws<EasyIP.Web.Client.Connection.EEasyIPClientError>(() => connection.AddAddressRangeToSubnet(subnet, "10.10.0.4", "10.10.0.5", false));
             ServerFixture.Wait(connection);
             PageResponse main = site.Click(site.Get("Main.aspx"), "W10 net", "10.10.0.0");
             main = site.PostBack(main, "RadMenu1", Fields("RadGrid1", "0", "radGridClickedRowIndex", "0"), MenuPath(main, "RadMenu1", "MarkIPAddresses"));

@@ -82,6 +82,7 @@ namespace EasyIP.Web.Client.Connection
 
 		private void ClearASyncOperation()
 		{
+			FProxy = null;
 			FOperationId = null;
 			FAsyncOperation = null;
 			FToolsProxy = null;
@@ -169,6 +170,7 @@ namespace EasyIP.Web.Client.Connection
 			if (((FOperationId != null) || (FProxy != null)) || (FAsyncOperation != null))
 			{
 				EEasyIPClientError Ex = new EEasyIPClientError("ASync operation is currently running");
+				throw Ex;
 			}
 
 			FLastAsyncError = "";
@@ -214,6 +216,7 @@ namespace EasyIP.Web.Client.Connection
 			if (((FOperationId != null) || (FProxy != null)) || (FAsyncOperation != null))
 			{
 				EEasyIPClientError Ex = new EEasyIPClientError("ASync operation is currently running");
+				throw Ex;
 			}
 
 			IEasyIPReport_Async Proxy = new EasyIPReport_AsyncProxy(FMessage, FChannel);
@@ -475,6 +478,7 @@ namespace EasyIP.Web.Client.Connection
 			if (((FOperationId != null) || (FProxy != null)) || (FAsyncOperation != null))
 			{
 				EEasyIPClientError Ex = new EEasyIPClientError("ASync operation is currently running");
+				throw Ex;
 			}
 			Proxy = CreateEditProxy();
 			FProxy = Proxy;
