@@ -50,8 +50,8 @@ namespace AlveTia
                     if (RadioAddRange.Checked)
                     {
                         // Range mode checks both typed addresses against the subnet row before
-                        // anything is stored. Row 0 is read without a count check, so an unknown
-                        // subnet id throws here and surfaces through the alert below.
+                        // anything is stored. GetSubnetById raises for an unknown subnet id, which
+                        // surfaces through the alert below.
                         DataTable Data =  EasyIPConnection.GetSubnetById(__Global.EasyIPStateData().OperationInfo.GetInt64Param("SubnetId"), true);
                         // Both bounds must share the subnet's IP version; the version is taken
                         // from the SUBNET column.

@@ -300,6 +300,14 @@ namespace EasyIP.Tests.Pages
             dialog = Open(site.PostBack(main, "rbtnDeleteIPs"), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button2", "Yes"))));
             Assert.Empty(Store.Tree.Addresses.Values.Where(a => a.SubnetId == subnet.Id));
+
+            // A range for a subnet that another client deleted is refused by its id.
+            dialog = Open(site.PostBack(main, "rbtnAddIPs"), "AddIPAddresses.aspx");
+            EasyIP.Web.Client.Connection.TClientConnection connection = server.Connect();
+            connection.DeleteGroupsOrSubnets(new[] { subnet.Id });
+            ServerFixture.Wait(connection);
+            dialog = site.PostBack(dialog, "", Fields("1", "RadioAddRange", "EditLowIP", "10.9.0.1", "EditHighIP", "10.9.0.4", "ButtonAddGroup", "OK"));
+            Assert.Contains("Invalid subnet id: " + subnet.Id, dialog.Body);
         }
 
         [Fact]

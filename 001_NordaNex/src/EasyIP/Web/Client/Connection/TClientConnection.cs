@@ -1046,9 +1046,10 @@ namespace EasyIP.Web.Client.Connection
 		{
 			DataTable aResults = BinaryToDataset(BasicService.GetItemById(SubnetId));
 
-			if (aResults.Rows.Count == 0)
+			if ((aResults.Rows.Count == 0) && RaiseException)
 			{
 				EEasyIPClientError Ex = new EEasyIPClientError(String.Format("Invalid subnet id: {0}", SubnetId));
+				throw Ex;
 			}
 			return aResults;
 		}
