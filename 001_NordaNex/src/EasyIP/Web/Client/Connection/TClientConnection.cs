@@ -1201,7 +1201,7 @@ namespace EasyIP.Web.Client.Connection
 
 		public void AddAddressRangeToSubnet(long SubnetId, String LowIPAddress, String HighIPAddress, Boolean ReturnAddedAddresses)
 		{
-			CreateAsyncOperation("Adding IP address range", "Adding IP address range", true).BeginAddAddressRangeToSubnet(CurrentOperationId, SubnetId, LowIPAddress, HighIPAddress, ReturnAddedAddresses, ResultAddAllAddressesToSubnets, null);
+			CreateAsyncOperation("Adding IP address range", "Adding IP address range", true).BeginAddAddressRangeToSubnet(CurrentOperationId, SubnetId, LowIPAddress, HighIPAddress, ReturnAddedAddresses, ResultAddAddressRangeToSubnet, null);
 		}
 
 		public long AddAutonomousNetwork(String Name, String Description)
