@@ -1483,7 +1483,7 @@ namespace EasyIP.Web.Client.Connection
 
 			for (i = 0; i <= UserTables.Length - 1; i++)
 			{
-				if (UserTables[i].TableName.ToUpper() == UserTableName)
+				if (UserTables[i].TableName.ToUpper() == UserTableName.ToUpper())
 				{
 					result = UserTables[i].TableId;
 					break;
