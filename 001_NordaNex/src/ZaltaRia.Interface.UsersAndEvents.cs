@@ -614,9 +614,9 @@ namespace NordaNex {
         private TEasyIPUser[] __ZaltaRiaUsers;
 
         /// <summary>
-        /// In strict order the base fields come before ZaltaRiaUsers. In the other order
-        /// ZaltaRiaUsers comes first, then FullName and UserID inline without calling
-        /// base.ReadComplex. The write side uses the same sequence.
+        /// In strict order the base fields come before ZaltaRiaUsers. In the other order the
+        /// fields go by name, FullName and UserID inline without calling base.ReadComplex, then
+        /// ZaltaRiaUsers. The write side uses the same sequence.
         /// </summary>
         public override void ReadComplex(Serializer aSerializer) {
             if (aSerializer.RecordStrictOrder) {
@@ -625,9 +625,9 @@ namespace NordaNex {
             }
             else {
                 // This sequence must stay identical to the non-strict branch of WriteComplex.
-                this.ZaltaRiaUsers = ((TEasyIPUser[])(aSerializer.Read("ZaltaRiaUsers", typeof(TEasyIPUser[]), StreamingFormat.Default)));
                 this.FullName = aSerializer.ReadWideString("FullName");
                 this.UserID = aSerializer.ReadInt64("UserID");
+                this.ZaltaRiaUsers = ((TEasyIPUser[])(aSerializer.Read("ZaltaRiaUsers", typeof(TEasyIPUser[]), StreamingFormat.Default)));
             }
         }
         
@@ -642,9 +642,9 @@ namespace NordaNex {
             }
             else {
                 // Kept in the same sequence as the non-strict read branch.
-                aSerializer.Write("ZaltaRiaUsers", this.ZaltaRiaUsers, typeof(TEasyIPUser[]), StreamingFormat.Default);
                 aSerializer.WriteWideString("FullName", this.FullName);
                 aSerializer.WriteInt64("UserID", this.UserID);
+                aSerializer.Write("ZaltaRiaUsers", this.ZaltaRiaUsers, typeof(TEasyIPUser[]), StreamingFormat.Default);
             }
         }
         
