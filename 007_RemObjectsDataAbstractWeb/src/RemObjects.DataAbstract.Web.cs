@@ -548,7 +548,7 @@ namespace RemObjects.DataAbstract.Web {
         Change = D1.Add(1);
         if (values != null) {
           foreach (DictionaryEntry Entry in values) {
-            Change.NewValues[Entry.Key.ToString()] = Entry.Value;
+            Change.NewValues[Entry.Key.ToString()] = ConvertValue(Entry.Value, D1.Schema.Fields[Entry.Key.ToString()].DataType);
           }
         }
         Change.Type = ChangeType.Insert;
