@@ -496,7 +496,7 @@ namespace RemObjects.DataAbstract.Web {
 
     /// <summary>
     /// Keys are written first and then old values, so an old value overrides a key value for the
-    /// same field. Unlike ExecuteUpdate, values are stored without ConvertValue.
+    /// same field. Old values go through ConvertValue; keys are stored as they are.
     /// </summary>
     protected override int ExecuteDelete(System.Collections.IDictionary keys, System.Collections.IDictionary oldValues) {
       Binary Buffer;
@@ -520,7 +520,7 @@ namespace RemObjects.DataAbstract.Web {
         }
         if (oldValues != null) {
           foreach (DictionaryEntry Entry in oldValues) {
-            Change.OldValues[Entry.Key.ToString()] = Entry.Value;
+            Change.OldValues[Entry.Key.ToString()] = ConvertValue(Entry.Value, D1.Schema.Fields[Entry.Key.ToString()].DataType);
           }
         }
         Change.Type = ChangeType.Delete;
