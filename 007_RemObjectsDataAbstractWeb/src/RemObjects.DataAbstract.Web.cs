@@ -408,7 +408,7 @@ namespace RemObjects.DataAbstract.Web {
     /// Converts a form value through its string form into the CLR type of the schema field. Parsing
     /// uses the current culture, so dates and decimals must be formatted the way the server
     /// thread's culture expects. Parse failures surface as FormatException. Types not listed here
-    /// fall through and give null.
+    /// fall through and keep the value as it is.
     /// </summary>
     private object ConvertValue(object aValue, DataType aDataType) {
       string tmp;
@@ -459,7 +459,7 @@ namespace RemObjects.DataAbstract.Web {
           throw new DAException("Blobs are not supported in RemoteDataSource");
         }
       }
-      return null;
+      return aValue;
     }
 
     /// <summary>
