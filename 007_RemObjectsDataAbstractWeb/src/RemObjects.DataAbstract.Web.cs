@@ -408,7 +408,7 @@ namespace RemObjects.DataAbstract.Web {
     /// Converts a form value through its string form into the CLR type of the schema field. Parsing
     /// uses the current culture, so dates and decimals must be formatted the way the server
     /// thread's culture expects. Parse failures surface as FormatException. Types not listed here
-    /// fall through and give null.
+    /// fall through and keep the value as it is.
     /// </summary>
     private object ConvertValue(object aValue, DataType aDataType) {
       string tmp;
@@ -459,7 +459,7 @@ namespace RemObjects.DataAbstract.Web {
           throw new DAException("Blobs are not supported in RemoteDataSource");
         }
       }
-      return null;
+      return aValue;
     }
 
     /// <summary>
@@ -496,7 +496,7 @@ namespace RemObjects.DataAbstract.Web {
 
     /// <summary>
     /// Keys are written first and then old values, so an old value overrides a key value for the
-    /// same field. Unlike ExecuteUpdate, values are stored without ConvertValue.
+    /// same field. Old values go through ConvertValue; keys are stored as they are.
     /// </summary>
     protected override int ExecuteDelete(System.Collections.IDictionary keys, System.Collections.IDictionary oldValues) {
       Binary Buffer;
@@ -520,7 +520,7 @@ namespace RemObjects.DataAbstract.Web {
         }
         if (oldValues != null) {
           foreach (DictionaryEntry Entry in oldValues) {
-            Change.OldValues[Entry.Key.ToString()] = Entry.Value;
+            Change.OldValues[Entry.Key.ToString()] = ConvertValue(Entry.Value, D1.Schema.Fields[Entry.Key.ToString()].DataType);
           }
         }
         Change.Type = ChangeType.Delete;
@@ -548,7 +548,7 @@ namespace RemObjects.DataAbstract.Web {
         Change = D1.Add(1);
         if (values != null) {
           foreach (DictionaryEntry Entry in values) {
-            Change.NewValues[Entry.Key.ToString()] = Entry.Value;
+            Change.NewValues[Entry.Key.ToString()] = ConvertValue(Entry.Value, D1.Schema.Fields[Entry.Key.ToString()].DataType);
           }
         }
         Change.Type = ChangeType.Insert;
