@@ -69,7 +69,7 @@ namespace AlveTia
                 switch(VersionDropDown.SelectedIndex) {
                     case 0: // on the IPv4 pageview
                         // if at least one of the two boxes is checked, we must be this is a bulk subnet add operation
-		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv4SupernetCheck.Checked)
+		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv4SupernetCheck.Checked) && (IPv4SupernetCheck.Enabled)
 			                || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren) && (! IPv4SupernetCheck.Checked))
                         {
 			                // Page index above 0 means UpdateControls chose the add-single page
@@ -104,7 +104,7 @@ namespace AlveTia
                         break;
                     case 1: // on the IPv6 pageview
                         // if at least one of the two boxes is checked, we must be this is a bulk subnet add operation
-		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv6SupernetCheck.Checked)
+		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv6SupernetCheck.Checked) && (IPv6SupernetCheck.Enabled)
 			                || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren) && (! IPv6SupernetCheck.Checked))
                         {
 			                if (IPv6MultiPage.SelectedIndex > 0) throw new EEasyIPClientError("Too many subnets to add.");

@@ -183,6 +183,14 @@ namespace EasyIP.Tests.Pages
             dialog = Open(site.PostBack(main, "rbtnDelete"), "Prompt.aspx");
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("Button2", "Yes"))));
             Assert.False(Store.Tree.Items.ContainsKey(subnet.Id));
+
+            // The split box ticked, then the mask set to /32: the box is disabled and the one /32 is added.
+            main = site.Click(main, "W7 net");
+            dialog = Open(site.PostBack(main, "rbtnAddSubnets"), "AddSubnets.aspx");
+            dialog = site.PostBack(dialog, "IPv4SupernetCheck", Fields("IPv4SupernetCheck", "on"));
+            dialog = site.PostBack(dialog, "IPv4MaskDropDown", Fields("IPv4SupernetCheck", "on", "IPv4SubnetEdit", "10.7.0.1", "IPv4MaskDropDown", Option(dialog, "IPv4MaskDropDown", "32 ")));
+            main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("ButtonAddSubnets", "OK"))));
+            Assert.Contains(Store.Tree.Items.Values, i => i.AutonomousNetworkId == an && i.Text == "10.7.0.1/32");
         }
 
         [Fact]
