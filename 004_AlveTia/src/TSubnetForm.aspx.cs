@@ -315,8 +315,6 @@ namespace AlveTia
 				    // lower bound is read from the selected parent mask.
 				    SetComboMaskItems(IPv4MaskDropDown, 1, 32, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv4SubnetMask", 24), TIPVers.ivIPv4);
 				    SetComboMaskItems(IPv6MaskDropDown, 1, 128, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv6SubnetMask", 124), TIPVers.ivIPv6);
-				    // A cookie value at or below the new parent mask would give a negative index
-				    // in SetComboMaskItems.
 				    SetComboMaskItems(IPv4SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv4MaskDropDown) + 1, 32, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv4SecondarySubnetMask", 25), TIPVers.ivIPv4);
 				    SetComboMaskItems(IPv6SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv6MaskDropDown) + 1, 128, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv6SecondarySubnetMask", 125), TIPVers.ivIPv6);
 				    IPv4SupernetCheck.Checked = Cookies.__Global.GetCookieBool(Request, "AddSubnetIPv4SupernetChecked", false);
@@ -456,16 +454,18 @@ namespace AlveTia
 
 		private void SetComboMaskItems(DropDownList Combo, int LowMask, int HighMask, int SelectedMask, TIPVers IPvers)
 		{
+            // Under a /32 (or /128) parent the child range would start above HighMask, so the
+            // combo holds HighMask alone.
+            LowMask = Math.Min(LowMask, HighMask);
             string[] MaskValues = EasyIPConnection.GetMaskListValues(LowMask, HighMask, IPvers);
 
 			Combo.Items.Clear();
             if (MaskValues != null)
                 foreach (string s in MaskValues)
                     Combo.Items.Add(s);
-			// The index is the offset from LowMask, so SelectedMask must lie in LowMask..HighMask.
-			// For example, low 25 and selected 27 gives index 2. A remembered cookie mask outside
-			// the range would put the selection out of range.
-			Combo.SelectedIndex = SelectedMask - LowMask;
+			// The index is the offset from LowMask. For example, low 25 and selected 27 gives
+			// index 2. A remembered cookie mask outside LowMask..HighMask selects the nearer end.
+			Combo.SelectedIndex = Math.Max(LowMask, Math.Min(SelectedMask, HighMask)) - LowMask;
         }
     }
 }

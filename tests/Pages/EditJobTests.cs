@@ -191,6 +191,12 @@ namespace EasyIP.Tests.Pages
             dialog = site.PostBack(dialog, "IPv4MaskDropDown", Fields("IPv4SupernetCheck", "on", "IPv4SubnetEdit", "10.7.0.1", "IPv4MaskDropDown", Option(dialog, "IPv4MaskDropDown", "32 ")));
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("ButtonAddSubnets", "OK"))));
             Assert.Contains(Store.Tree.Items.Values, i => i.AutonomousNetworkId == an && i.Text == "10.7.0.1/32");
+
+            // Opened again with the /32 remembered: the form loads.
+            main = site.Click(main, "W7 net");
+            dialog = Open(site.PostBack(main, "rbtnAddSubnets"), "AddSubnets.aspx");
+            Assert.Equal(200, dialog.Status);
+            Assert.True(dialog.HasElement("IPv4SecondaryMaskEdit"));
         }
 
         [Fact]
