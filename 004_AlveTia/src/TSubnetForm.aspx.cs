@@ -291,7 +291,7 @@ namespace AlveTia
 						    VersionDropDown.SelectedIndex = 0;
 						    HiddenIPv4Subnet.Value = Subnet.Rows[0]["SHORT_SUBNET"].ToString();
 						    // In edit mode the parent mask combo holds only the subnet's own mask.
-						    // Children start at cm + 1.
+						    // Children start at cm + 1, or at cm for a /32.
 						    SetComboMaskItems(IPv4MaskDropDown, cm, cm, cm, TIPVers.ivIPv4);
 						    SetComboMaskItems(IPv4SecondaryMaskEdit, cm + 1, 32, cm + 1, TIPVers.ivIPv4);
 						    break;

@@ -192,11 +192,15 @@ namespace EasyIP.Tests.Pages
             main = Refresh(main, Progress(site.PostBack(dialog, "", Fields("ButtonAddSubnets", "OK"))));
             Assert.Contains(Store.Tree.Items.Values, i => i.AutonomousNetworkId == an && i.Text == "10.7.0.1/32");
 
-            // Opened again with the /32 remembered: the form loads.
+            // Opened again with the /32 remembered, and opened on the /32 itself: both forms load.
             main = site.Click(main, "W7 net");
             dialog = Open(site.PostBack(main, "rbtnAddSubnets"), "AddSubnets.aspx");
             Assert.Equal(200, dialog.Status);
             Assert.True(dialog.HasElement("IPv4SecondaryMaskEdit"));
+            main = site.Click(main, "10.7.0.1");
+            dialog = Open(site.PostBack(main, "AddSubnetMenu", null, MenuPath(main, "AddSubnetMenu", "AddUnallocatedSubnets")), "AddSubnets.aspx");
+            Assert.Equal(200, dialog.Status);
+            Assert.Equal("32", Option(dialog, "IPv4SecondaryMaskEdit", "32 ").Split(' ')[0]);
         }
 
         [Fact]
