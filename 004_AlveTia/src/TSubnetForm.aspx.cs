@@ -69,7 +69,7 @@ namespace AlveTia
                 switch(VersionDropDown.SelectedIndex) {
                     case 0: // on the IPv4 pageview
                         // if at least one of the two boxes is checked, we must be this is a bulk subnet add operation
-		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv4SupernetCheck.Checked)
+		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv4SupernetCheck.Checked) && (IPv4SupernetCheck.Enabled)
 			                || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren) && (! IPv4SupernetCheck.Checked))
                         {
 			                // Page index above 0 means UpdateControls chose the add-single page
@@ -104,7 +104,7 @@ namespace AlveTia
                         break;
                     case 1: // on the IPv6 pageview
                         // if at least one of the two boxes is checked, we must be this is a bulk subnet add operation
-		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv6SupernetCheck.Checked)
+		                if ((__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnets) && (IPv6SupernetCheck.Checked) && (IPv6SupernetCheck.Enabled)
 			                || (__Global.EasyIPStateData().OperationInfo.OperationType == TOperationType.AddSubnetChildren) && (! IPv6SupernetCheck.Checked))
                         {
 			                if (IPv6MultiPage.SelectedIndex > 0) throw new EEasyIPClientError("Too many subnets to add.");
@@ -291,7 +291,7 @@ namespace AlveTia
 						    VersionDropDown.SelectedIndex = 0;
 						    HiddenIPv4Subnet.Value = Subnet.Rows[0]["SHORT_SUBNET"].ToString();
 						    // In edit mode the parent mask combo holds only the subnet's own mask.
-						    // Children start at cm + 1.
+						    // Children start at cm + 1, or at cm for a /32.
 						    SetComboMaskItems(IPv4MaskDropDown, cm, cm, cm, TIPVers.ivIPv4);
 						    SetComboMaskItems(IPv4SecondaryMaskEdit, cm + 1, 32, cm + 1, TIPVers.ivIPv4);
 						    break;
@@ -315,8 +315,6 @@ namespace AlveTia
 				    // lower bound is read from the selected parent mask.
 				    SetComboMaskItems(IPv4MaskDropDown, 1, 32, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv4SubnetMask", 24), TIPVers.ivIPv4);
 				    SetComboMaskItems(IPv6MaskDropDown, 1, 128, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv6SubnetMask", 124), TIPVers.ivIPv6);
-				    // A cookie value at or below the new parent mask would give a negative index
-				    // in SetComboMaskItems.
 				    SetComboMaskItems(IPv4SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv4MaskDropDown) + 1, 32, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv4SecondarySubnetMask", 25), TIPVers.ivIPv4);
 				    SetComboMaskItems(IPv6SecondaryMaskEdit, SelectedCidrMaskFromCombo(IPv6MaskDropDown) + 1, 128, Cookies.__Global.GetCookieInt(Request, "AddSubnetIPv6SecondarySubnetMask", 125), TIPVers.ivIPv6);
 				    IPv4SupernetCheck.Checked = Cookies.__Global.GetCookieBool(Request, "AddSubnetIPv4SupernetChecked", false);
@@ -456,16 +454,18 @@ namespace AlveTia
 
 		private void SetComboMaskItems(DropDownList Combo, int LowMask, int HighMask, int SelectedMask, TIPVers IPvers)
 		{
+            // Under a /32 (or /128) parent the child range would start above HighMask, so the
+            // combo holds HighMask alone.
+            LowMask = Math.Min(LowMask, HighMask);
             string[] MaskValues = EasyIPConnection.GetMaskListValues(LowMask, HighMask, IPvers);
 
 			Combo.Items.Clear();
             if (MaskValues != null)
                 foreach (string s in MaskValues)
                     Combo.Items.Add(s);
-			// The index is the offset from LowMask, so SelectedMask must lie in LowMask..HighMask.
-			// For example, low 25 and selected 27 gives index 2. A remembered cookie mask outside
-			// the range would put the selection out of range.
-			Combo.SelectedIndex = SelectedMask - LowMask;
+			// The index is the offset from LowMask. For example, low 25 and selected 27 gives
+			// index 2. A remembered cookie mask outside LowMask..HighMask selects the nearer end.
+			Combo.SelectedIndex = Math.Max(LowMask, Math.Min(SelectedMask, HighMask)) - LowMask;
         }
     }
 }
